@@ -8,7 +8,7 @@ using scg = global::System.Collections.Generic;
 namespace Protocol {
 
 #region Messages
-public sealed partial class SubscribeRequest : pb::IMessage<SubscribeRequest>
+public sealed partial class SubscribeRequest : pb::IMessage<SubscribeRequest>, pb::IBufferMessage
 {
   private pb::UnknownFieldSet _unknownFields;
 
@@ -66,7 +66,6 @@ public sealed partial class SubscribeRequest : pb::IMessage<SubscribeRequest>
   }
 
   /// <summary>Field number for the "channel" field.</summary>
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int ChannelFieldNumber = 1;
@@ -87,7 +86,6 @@ public sealed partial class SubscribeRequest : pb::IMessage<SubscribeRequest>
   }
 
   /// <summary>Field number for the "token" field.</summary>
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int TokenFieldNumber = 2;
@@ -103,7 +101,6 @@ public sealed partial class SubscribeRequest : pb::IMessage<SubscribeRequest>
   }
 
   /// <summary>Field number for the "recover" field.</summary>
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int RecoverFieldNumber = 3;
@@ -119,7 +116,6 @@ public sealed partial class SubscribeRequest : pb::IMessage<SubscribeRequest>
   }
 
   /// <summary>Field number for the "epoch" field.</summary>
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int EpochFieldNumber = 6;
@@ -135,7 +131,6 @@ public sealed partial class SubscribeRequest : pb::IMessage<SubscribeRequest>
   }
 
   /// <summary>Field number for the "offset" field.</summary>
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int OffsetFieldNumber = 7;
@@ -151,7 +146,6 @@ public sealed partial class SubscribeRequest : pb::IMessage<SubscribeRequest>
   }
 
   /// <summary>Field number for the "data" field.</summary>
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int DataFieldNumber = 8;
@@ -170,7 +164,6 @@ public sealed partial class SubscribeRequest : pb::IMessage<SubscribeRequest>
   }
 
   /// <summary>Field number for the "positioned" field.</summary>
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int PositionedFieldNumber = 9;
@@ -186,7 +179,6 @@ public sealed partial class SubscribeRequest : pb::IMessage<SubscribeRequest>
   }
 
   /// <summary>Field number for the "recoverable" field.</summary>
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int RecoverableFieldNumber = 10;
@@ -202,7 +194,6 @@ public sealed partial class SubscribeRequest : pb::IMessage<SubscribeRequest>
   }
 
   /// <summary>Field number for the "join_leave" field.</summary>
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int JoinLeaveFieldNumber = 11;
@@ -501,7 +492,7 @@ public sealed partial class SubscribeRequest : pb::IMessage<SubscribeRequest>
 /// SubscribeResult is a response on subscribe request. In particular cases
 /// subscribe reply can contain recovered history and current channel state.
 /// </summary>
-public sealed partial class SubscribeResult : pb::IMessage<SubscribeResult>
+public sealed partial class SubscribeResult : pb::IMessage<SubscribeResult>, pb::IBufferMessage
 {
   private pb::UnknownFieldSet _unknownFields;
 
@@ -557,7 +548,6 @@ public sealed partial class SubscribeResult : pb::IMessage<SubscribeResult>
   }
 
   /// <summary>Field number for the "expires" field.</summary>
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int ExpiresFieldNumber = 1;
@@ -573,7 +563,6 @@ public sealed partial class SubscribeResult : pb::IMessage<SubscribeResult>
   }
 
   /// <summary>Field number for the "ttl" field.</summary>
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int TtlFieldNumber = 2;
@@ -589,7 +578,6 @@ public sealed partial class SubscribeResult : pb::IMessage<SubscribeResult>
   }
 
   /// <summary>Field number for the "recoverable" field.</summary>
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int RecoverableFieldNumber = 3;
@@ -605,7 +593,6 @@ public sealed partial class SubscribeResult : pb::IMessage<SubscribeResult>
   }
 
   /// <summary>Field number for the "epoch" field.</summary>
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int EpochFieldNumber = 6;
@@ -621,7 +608,6 @@ public sealed partial class SubscribeResult : pb::IMessage<SubscribeResult>
   }
 
   /// <summary>Field number for the "publications" field.</summary>
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int PublicationsFieldNumber = 7;
@@ -644,7 +630,6 @@ public sealed partial class SubscribeResult : pb::IMessage<SubscribeResult>
   }
 
   /// <summary>Field number for the "recovered" field.</summary>
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int RecoveredFieldNumber = 8;
@@ -660,7 +645,6 @@ public sealed partial class SubscribeResult : pb::IMessage<SubscribeResult>
   }
 
   /// <summary>Field number for the "offset" field.</summary>
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int OffsetFieldNumber = 9;
@@ -676,7 +660,6 @@ public sealed partial class SubscribeResult : pb::IMessage<SubscribeResult>
   }
 
   /// <summary>Field number for the "positioned" field.</summary>
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int PositionedFieldNumber = 10;
@@ -692,7 +675,6 @@ public sealed partial class SubscribeResult : pb::IMessage<SubscribeResult>
   }
 
   /// <summary>Field number for the "data" field.</summary>
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int DataFieldNumber = 11;
@@ -708,7 +690,6 @@ public sealed partial class SubscribeResult : pb::IMessage<SubscribeResult>
   }
 
   /// <summary>Field number for the "was_recovering" field.</summary>
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int WasRecoveringFieldNumber = 12;
