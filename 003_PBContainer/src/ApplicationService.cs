@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Threading;
 using BetSignalContainer;
 using PBBridge;
-using PBCommon.Models;
 using PBCommon.Utils;
 using PBConnector;
 using Sentry;
@@ -142,7 +141,7 @@ namespace PBContainer
 
             SentrySdk.Init(options =>
             {
-                options.Dsn = "YOUR_SENTRY_DSN";
+                options.Dsn = Environment.GetEnvironmentVariable("SENTRY_DSN") ?? "";
                 options.AutoSessionTracking = true;
                 options.TracesSampleRate = 0.1; // 10% performance tracing
                 options.ProfilesSampleRate = 0.1;
@@ -423,7 +422,7 @@ namespace PBContainer
         {
             switch (severity)
             {
-                case LogSeverity.Info:
+                case LogSeverity.Debug:
                     SentrySdk.AddBreadcrumb(message, level: BreadcrumbLevel.Debug);
                     return;
                 case LogSeverity.Warning:

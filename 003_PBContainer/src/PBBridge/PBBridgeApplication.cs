@@ -1,0 +1,63 @@
+using System;
+using Newtonsoft.Json.Linq;
+using PBCommon.Utils;
+
+namespace PBBridge
+{
+    /// <summary>
+    /// Joins the lobby pipe, the game server and the table pipes.
+    /// Lobby events handled here: firebase_token {token}, session_key {key, key2},
+    /// fraud_recheck {type}.
+    /// </summary>
+    public static class PBBridgeApplication
+    {
+        private static Action<string> _onFirebaseToken;
+        private static Action<string> _onFraudRecheck;
+        private static Action<string, string> _onSessionKeys;
+
+        public static void Init(
+            string username,
+            string partnerDomain,
+            string sessionId,
+            string lobbyPipeName,
+            string mainWsUrl,
+            string tourneyWsUrl,
+            string workingDomain,
+            string urlsToReplace,
+            string[] tlsDomains,
+            Action<string> onFirebaseToken,
+            Action<string> onFraudRecheck,
+            bool skipMainLobbyConnectOnLaunch,
+            Action<string, string> onSessionKeys)
+        {
+            _onFirebaseToken = onFirebaseToken;
+            _onFraudRecheck = onFraudRecheck;
+            _onSessionKeys = onSessionKeys;
+
+            LobbyPipeManager.Instance.OnMessage = HandleLobbyMessage;
+            LobbyPipeManager.Instance.StartLobbyPipeClient(new ConnectionParams(sessionId, lobbyPipeName), lobbyPipeName);
+        }
+
+        public static void SendMessageToLobby(string name, object data) =>
+            LobbyPipeManager.Instance.SendMessage(name, data);
+
+        private static void HandleLobbyMessage(string eventName, JToken data)
+        {
+            switch (eventName)
+            {
+                case "firebase_token":
+                    _onFirebaseToken?.Invoke((string)data?["token"]);
+                    break;
+                case "session_key":
+                    _onSessionKeys?.Invoke((string)data?["key"], (string)data?["key2"]);
+                    break;
+                case "fraud_recheck":
+                    _onFraudRecheck?.Invoke((string)data?["type"]);
+                    break;
+                default:
+                    PBLogger.Instance.Log($"[Bridge] unhandled lobby event {eventName}");
+                    break;
+            }
+        }
+    }
+}
