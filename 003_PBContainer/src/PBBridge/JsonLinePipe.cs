@@ -22,18 +22,21 @@ namespace PBBridge
         {
             _stream = stream;
             _tag = tag;
-            _writer = new StreamWriter(stream) { AutoFlush = true, NewLine = "\n" };
+            _writer = new StreamWriter(stream) { NewLine = "\n" };
         }
-
-        public bool IsConnected => _stream.IsConnected;
 
         public void Send(string eventName, object data)
         {
             var line = JsonConvert.SerializeObject(new JObject { ["event"] = eventName, ["data"] = data == null ? null : JToken.FromObject(data) });
             try
             {
+                if (!_stream.IsConnected)
+                    throw new InvalidOperationException("not connected");
                 lock (_writeLock)
+                {
                     _writer.WriteLine(line);
+                    _writer.Flush();
+                }
                 PBLogger.Instance.Log($"[Bridge] -> [{_tag}]: {line}");
             }
             catch (Exception e) when (e is IOException || e is ObjectDisposedException || e is InvalidOperationException)

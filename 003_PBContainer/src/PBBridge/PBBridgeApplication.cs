@@ -7,7 +7,7 @@ namespace PBBridge
     /// <summary>
     /// Joins the lobby pipe, the game server and the table pipes.
     /// Lobby events handled here: firebase_token {token}, session_key {key, key2},
-    /// fraud_recheck {type}.
+    /// fraud_recheck {type}, join_table {room_name, pipe_name}.
     /// </summary>
     public static class PBBridgeApplication
     {
@@ -36,7 +36,13 @@ namespace PBBridge
 
             LobbyPipeManager.Instance.OnMessage = HandleLobbyMessage;
             LobbyPipeManager.Instance.StartLobbyPipeClient(new ConnectionParams(sessionId, lobbyPipeName), lobbyPipeName);
+
+            WSConnectionManager.Instance.Configure(mainWsUrl, sessionId, tlsDomains, urlsToReplace, workingDomain);
+            if (!skipMainLobbyConnectOnLaunch)
+                _ = WSConnectionManager.Instance.ConnectAsync();
         }
+
+        public static void OnFraudRecheck(string fraudType) => _onFraudRecheck?.Invoke(fraudType);
 
         public static void SendMessageToLobby(string name, object data) =>
             LobbyPipeManager.Instance.SendMessage(name, data);
@@ -52,7 +58,10 @@ namespace PBBridge
                     _onSessionKeys?.Invoke((string)data?["key"], (string)data?["key2"]);
                     break;
                 case "fraud_recheck":
-                    _onFraudRecheck?.Invoke((string)data?["type"]);
+                    OnFraudRecheck((string)data?["type"]);
+                    break;
+                case "join_table":
+                    _ = TableManager.Instance.JoinTable((string)data?["room_name"], (string)data?["pipe_name"]);
                     break;
                 default:
                     PBLogger.Instance.Log($"[Bridge] unhandled lobby event {eventName}");

@@ -58,6 +58,19 @@ namespace Program.Tests.Bridge
             }
         }
 
+        /// <summary>
+        /// The data of the next message named eventName, skipping others; null if none came in time.
+        /// </summary>
+        public async Task<JToken> Next(string eventName, int timeoutMs = 5000)
+        {
+            var deadline = DateTime.UtcNow.AddMilliseconds(timeoutMs);
+            while (DateTime.UtcNow < deadline)
+                foreach (var message in await Read((int)(deadline - DateTime.UtcNow).TotalMilliseconds + 1, 1))
+                    if ((string)message["event"] == eventName)
+                        return message["data"];
+            return null;
+        }
+
         public void Dispose() => _pipe.Dispose();
     }
 }
