@@ -422,7 +422,7 @@ namespace PBContainer
         {
             switch (severity)
             {
-                case LogSeverity.Debug:
+                case LogSeverity.Info:
                     SentrySdk.AddBreadcrumb(message, level: BreadcrumbLevel.Debug);
                     return;
                 case LogSeverity.Warning:

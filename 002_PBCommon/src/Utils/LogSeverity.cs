@@ -5,7 +5,7 @@ namespace PBCommon.Utils
         /// <summary>
         /// Implicit values 0, 1, 2; inserting a member shifts later ones.
         /// </summary>
-        Debug,
+        Info,
         Warning,
         Error
     }

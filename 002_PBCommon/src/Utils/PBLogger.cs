@@ -6,7 +6,7 @@ namespace PBCommon.Utils
     {
         public static PBLogger Instance { get; } = new PBLogger();
 
-        public void Log(string message) => Write(LogSeverity.Debug, message, false);
+        public void Log(string message) => Write(LogSeverity.Info, message, false);
 
         public void Error(string message, bool sendTrace) => Write(LogSeverity.Error, message, sendTrace);
 
