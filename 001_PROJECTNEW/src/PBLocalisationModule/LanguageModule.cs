@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using ArabicSupport;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
@@ -292,7 +291,7 @@ namespace PBLocalisationModule
         /// <summary>
         /// Allow use font asset from LanguageFont even not from translation content (e.g. UI Config)
         /// </summary>
-        public static void SetTMP_FontAssetForLanguage(this TMP_Text textComp, bool isAllowMaterial = false)
+        public static void SetTMP_FontAssetForLanguage(this TMP_Text textComp, bool isAllowMaterial = false, bool startFromCurrentFont = false)
         {
             if (textComp == null)
                 return;
@@ -302,10 +301,10 @@ namespace PBLocalisationModule
                 Init();
             }
 
-            // Keep track
-            if (!originalEnglishFontMap.ContainsKey(textComp))
+            // Keep track; startFromCurrentFont makes the current font the base from now on.
+            if (startFromCurrentFont || !originalEnglishFontMap.ContainsKey(textComp))
             {
-                originalEnglishFontMap.Add(textComp, textComp.font);
+                originalEnglishFontMap[textComp] = textComp.font;
             }
 
             textComp.ApplyFont(isAllowMaterial);

@@ -1,0 +1,23 @@
+// Stand-in for the Unity engine: Canvas and CanvasGroup hold their settings and draw nothing.
+namespace UnityEngine
+{
+    public sealed partial class Canvas : Behaviour
+    {
+        public float scaleFactor { get; set; } = 1f;
+        public int sortingOrder { get; set; }
+        public bool overrideSorting { get; set; }
+
+        public static void ForceUpdateCanvases() { }
+    }
+
+    public sealed partial class CanvasGroup : Behaviour
+    {
+        [SerializeField] private float m_Alpha = 1f;
+        [SerializeField] private bool m_Interactable = true;
+        [SerializeField] private bool m_BlocksRaycasts = true;
+
+        public float alpha { get => m_Alpha; set => m_Alpha = Mathf.Clamp01(value); }
+        public bool interactable { get => m_Interactable; set => m_Interactable = value; }
+        public bool blocksRaycasts { get => m_BlocksRaycasts; set => m_BlocksRaycasts = value; }
+    }
+}

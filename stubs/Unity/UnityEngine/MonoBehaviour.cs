@@ -1,0 +1,80 @@
+// Stand-in for the Unity engine (UnityEngine.MonoBehaviour): coroutines and Invoke, run by the
+// frame loop of UnityHost.
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace UnityEngine
+{
+    public partial class MonoBehaviour : Behaviour
+    {
+        internal readonly List<Coroutine> coroutines = new List<Coroutine>();
+        internal readonly List<(string method, float at, float repeat)> invokes = new List<(string, float, float)>();
+
+        public bool useGUILayout { get; set; } = true;
+
+        public Coroutine StartCoroutine(IEnumerator routine)
+        {
+            if (routine == null) return null;
+            if (gameObject == null || !gameObject.activeInHierarchy || destroyed)
+            {
+                Debug.LogError($"Coroutine couldn't be started because the the game object '{name}' is inactive!");
+                return null;
+            }
+            var co = new Coroutine(this, routine);
+            coroutines.Add(co);
+            co.Advance();
+            return co;
+        }
+
+        public Coroutine StartCoroutine(string methodName)
+            => StartCoroutine((IEnumerator)GetType().GetMethod(methodName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic)?.Invoke(this, null));
+
+        public void StopCoroutine(Coroutine routine)
+        {
+            if (routine == null) return;
+            routine.Stop();
+            coroutines.Remove(routine);
+        }
+
+        public void StopCoroutine(IEnumerator routine)
+        {
+            foreach (var co in coroutines.Where(c => c.Root == routine).ToList()) StopCoroutine(co);
+        }
+
+        public void StopAllCoroutines()
+        {
+            foreach (var co in coroutines.ToList()) co.Stop();
+            coroutines.Clear();
+        }
+
+        public void Invoke(string methodName, float time) => invokes.Add((methodName, Time.time + time, -1f));
+
+        public void InvokeRepeating(string methodName, float time, float repeatRate)
+            => invokes.Add((methodName, Time.time + time, repeatRate));
+
+        public void CancelInvoke() => invokes.Clear();
+
+        public void CancelInvoke(string methodName) => invokes.RemoveAll(i => i.method == methodName);
+
+        public bool IsInvoking(string methodName) => invokes.Any(i => i.method == methodName);
+
+        public bool IsInvoking() => invokes.Count > 0;
+
+        /// <summary>Fires the Invoke calls that are due; run once a frame by UnityHost.</summary>
+        internal void RunInvokes()
+        {
+            for (int i = 0; i < invokes.Count; i++)
+            {
+                var (method, at, repeat) = invokes[i];
+                if (at > Time.time) continue;
+                if (repeat >= 0f) invokes[i] = (method, at + System.Math.Max(repeat, 0.0001f), repeat);
+                else invokes.RemoveAt(i--);
+                Call(method);
+                if (destroyed) return;
+            }
+        }
+
+        public static void print(object message) => Debug.Log(message);
+    }
+}

@@ -1,0 +1,90 @@
+// Stand-in for the Unity engine's player loop. Not a Unity API: the host program and the tests
+// run frames with Step; a frame runs Start for new behaviours, Update, due Invoke calls,
+// coroutines, DOTween tweens, LateUpdate, coroutines waiting for the frame's end, then the
+// destroys that are due.
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+
+namespace UnityEngine
+{
+    public static class UnityHost
+    {
+        internal static readonly Stopwatch clock = Stopwatch.StartNew();
+        internal static bool quitRequested;
+        private static readonly List<(Object obj, float at)> destroyQueue = new List<(Object, float)>();
+
+        /// <summary>True once the code called Application.Quit.</summary>
+        public static bool QuitRequested => quitRequested;
+
+        /// <summary>Runs one frame that lasts deltaTime seconds (game time is scaled by Time.timeScale).</summary>
+        public static void Step(float deltaTime)
+        {
+            Time.unscaledDeltaTime = deltaTime;
+            Time.deltaTime = deltaTime * Time.timeScale;
+            Time.unscaledTime += deltaTime;
+            Time.time += Time.deltaTime;
+            Time.frameCount++;
+
+            PimDeWitte.UnityMainThreadDispatcher.UnityMainThreadDispatcher.RunQueued();
+            var behaviours = GameObject.All().SelectMany(g => g.components.OfType<MonoBehaviour>()).ToList();
+            foreach (var b in behaviours)
+            {
+                if (!b.isActiveAndEnabled || b.started) continue;
+                b.started = true;
+                b.Call("Start");
+            }
+            Each(behaviours, b => b.started && b.isActiveAndEnabled, b => b.Call("Update"));
+            Each(behaviours, b => !b.destroyed, b => b.RunInvokes());
+            Each(behaviours, b => !b.destroyed, b => Resume(b, false));
+            DG.Tweening.DOTween.UpdateAll(Time.deltaTime);
+            Each(behaviours, b => b.started && b.isActiveAndEnabled, b => b.Call("LateUpdate"));
+            Each(behaviours, b => !b.destroyed, b => Resume(b, true));
+            RunDestroys();
+        }
+
+        /// <summary>Runs frames of the given length until the given game time has passed.</summary>
+        public static void Run(float seconds, float deltaTime = 1f / 60f)
+        {
+            for (float t = 0f; t < seconds; t += deltaTime) Step(deltaTime);
+        }
+
+        /// <summary>Destroys every object, stops all tweens and clears pending work (for tests).</summary>
+        public static void Reset()
+        {
+            foreach (var go in GameObject.All().Where(g => g.transform.parent == null)) Object.DestroyNow(go);
+            GameObject.ForgetAll();
+            DG.Tweening.DOTween.KillAll();
+            lock (destroyQueue) destroyQueue.Clear();
+            quitRequested = false;
+        }
+
+        private static void Each(List<MonoBehaviour> behaviours, System.Func<MonoBehaviour, bool> when, System.Action<MonoBehaviour> run)
+        {
+            foreach (var b in behaviours)
+                if (when(b)) run(b);
+        }
+
+        private static void Resume(MonoBehaviour b, bool endOfFrame)
+        {
+            foreach (var co in b.coroutines.ToList())
+                if (!co.finished && co.Ready(endOfFrame)) co.Advance();
+        }
+
+        internal static void QueueDestroy(Object obj, float delay)
+        {
+            lock (destroyQueue) destroyQueue.Add((obj, Time.time + delay));
+        }
+
+        private static void RunDestroys()
+        {
+            List<Object> due;
+            lock (destroyQueue)
+            {
+                due = destroyQueue.Where(d => d.at <= Time.time).Select(d => d.obj).ToList();
+                destroyQueue.RemoveAll(d => d.at <= Time.time);
+            }
+            foreach (var obj in due) Object.DestroyNow(obj);
+        }
+    }
+}
