@@ -1,5 +1,3 @@
-using AppAssets.UI.Constants;
-using WellaNix.Net.MessageHandling.Commands.Transaction;
 using UnityEngine;
 
 public class PopupConstantsKeys

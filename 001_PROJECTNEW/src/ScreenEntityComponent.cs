@@ -1,5 +1,4 @@
 using DG.Tweening;
-using PBNetworkApis;
 using UnityEngine;
 using UnityEngine.Serialization;
 

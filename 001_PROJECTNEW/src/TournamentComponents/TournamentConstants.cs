@@ -1,6 +1,3 @@
-using _PROJECT_NEW.Prefabs.Components;
-using _PROJECT_NEW.Scripts.EventBus.Models;
-using GameUtils;
 
 namespace TournamentComponents
 {

@@ -54,3 +54,33 @@ namespace UnityEngine.UI
         public float horizontalNormalizedPosition { get; set; }
     }
 }
+
+namespace UnityEngine.UI
+{
+    public partial class Slider : Selectable
+    {
+        public class SliderEvent : UnityEvent<float> { }
+
+        [SerializeField] private float m_MinValue;
+        [SerializeField] private float m_MaxValue = 1f;
+        [SerializeField] private bool m_WholeNumbers;
+        [SerializeField] private float m_Value;
+        [SerializeField] private SliderEvent m_OnValueChanged = new SliderEvent();
+
+        public SliderEvent onValueChanged { get => m_OnValueChanged; set => m_OnValueChanged = value; }
+        public bool wholeNumbers { get => m_WholeNumbers; set { m_WholeNumbers = value; Set(m_Value, false); } }
+        public float minValue { get => m_MinValue; set { m_MinValue = value; Set(m_Value, false); } }
+        public float maxValue { get => m_MaxValue; set { m_MaxValue = value; Set(m_Value, false); } }
+        public float value { get => m_Value; set => Set(value, true); }
+        public void SetValueWithoutNotify(float input) => Set(input, false);
+
+        private void Set(float input, bool notify)
+        {
+            float v = Mathf.Clamp(input, m_MinValue, m_MaxValue);
+            if (m_WholeNumbers) v = Mathf.Round(v);
+            if (v == m_Value) return;
+            m_Value = v;
+            if (notify) m_OnValueChanged.Invoke(v);
+        }
+    }
+}

@@ -1,8 +1,12 @@
 // Stand-in for the Unity engine: Canvas and CanvasGroup hold their settings and draw nothing.
 namespace UnityEngine
 {
+    public enum RenderMode { ScreenSpaceOverlay, ScreenSpaceCamera, WorldSpace }
+
     public sealed partial class Canvas : Behaviour
     {
+        public RenderMode renderMode { get; set; }
+        public Camera worldCamera { get; set; }
         public float scaleFactor { get; set; } = 1f;
         public int sortingOrder { get; set; }
         public bool overrideSorting { get; set; }

@@ -11,6 +11,7 @@ namespace UnityEngine
         private static readonly List<GameObject> all = new List<GameObject>();
         internal readonly List<Component> components = new List<Component>();
         private bool active = true;
+        internal bool dontDestroyOnLoad;
 
         public string tag { get; set; } = "Untagged";
         public int layer { get; set; }

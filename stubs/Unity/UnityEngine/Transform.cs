@@ -6,6 +6,8 @@ using System.Linq;
 
 namespace UnityEngine
 {
+    public enum Space { World, Self }
+
     public partial class Transform : Component, IEnumerable
     {
         internal Transform parentTransform;
@@ -68,6 +70,14 @@ namespace UnityEngine
         }
 
         private static float Div(float a, float b) => b == 0f ? 0f : a / b;
+
+        /// <summary>Turns by angle degrees about axis, in world space or in the local space.</summary>
+        public void Rotate(Vector3 axis, float angle, Space relativeTo = Space.Self)
+        {
+            var turn = Quaternion.AngleAxis(angle, axis);
+            if (relativeTo == Space.Self) localRotation = localRotation * turn;
+            else rotation = turn * rotation;
+        }
 
         public void SetParent(Transform newParent) => SetParent(newParent, true);
 

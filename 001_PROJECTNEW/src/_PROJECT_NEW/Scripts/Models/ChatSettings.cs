@@ -1,0 +1,13 @@
+namespace _PROJECT_NEW.Scripts.Models
+{
+    /// <summary>
+    /// The user's chat choices at the table, saved with the user's prefs (UserPrefs).
+    /// </summary>
+    public class ChatSettings
+    {
+        public bool muteSpectator;
+        public bool hideChatBubbles;
+        public bool muteAllChats;
+        public bool muteThrowables;
+    }
+}
