@@ -101,6 +101,7 @@ namespace UnityEngine
         public Component AddComponent(Type type)
         {
             var c = (Component)Activator.CreateInstance(type, true);
+            SerializedCopy.InitDefaults(c);
             if (c is Transform t && components.Count > 0)
             {
                 // Adding a RectTransform replaces the plain Transform, as in Unity.

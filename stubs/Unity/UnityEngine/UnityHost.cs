@@ -59,6 +59,25 @@ namespace UnityEngine
             quitRequested = false;
         }
 
+        /// <summary>
+        /// Sets a serialized field (public or [SerializeField], declared on the type or a base type)
+        /// as a scene or asset file would; returns the target.
+        /// </summary>
+        public static T Wire<T>(T target, string field, object value)
+        {
+            for (var type = target.GetType(); type != null; type = type.BaseType)
+            {
+                var f = type.GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public |
+                                             System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly);
+                if (f == null) continue;
+                if (!f.IsPublic && !System.Attribute.IsDefined(f, typeof(SerializeField)))
+                    throw new System.ArgumentException($"{type.Name}.{field} is not serialized");
+                f.SetValue(target, value);
+                return target;
+            }
+            throw new System.ArgumentException($"{target.GetType().Name} has no field {field}");
+        }
+
         private static void Each(List<MonoBehaviour> behaviours, System.Func<MonoBehaviour, bool> when, System.Action<MonoBehaviour> run)
         {
             foreach (var b in behaviours)
