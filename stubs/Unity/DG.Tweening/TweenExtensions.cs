@@ -14,7 +14,5 @@ namespace DG.Tweening
             if (t != null) t.playing = true;
             return t;
         }
-
-        public static void Complete(this Tween t) => t?.Kill(true);
     }
 }

@@ -13,12 +13,10 @@ namespace TMPro
         {
             [SerializeField] private TMP_Text m_Text;
             [SerializeField] private Image m_Image;
-            [SerializeField] private RectTransform m_RectTransform;
             [SerializeField] private Toggle m_Toggle;
 
             public TMP_Text text { get => m_Text; set => m_Text = value; }
             public Image image { get => m_Image; set => m_Image = value; }
-            public RectTransform rectTransform { get => m_RectTransform; set => m_RectTransform = value; }
             public Toggle toggle { get => m_Toggle; set => m_Toggle = value; }
         }
 

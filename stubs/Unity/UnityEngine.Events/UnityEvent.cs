@@ -34,8 +34,3 @@ namespace UnityEngine.Events
         }
     }
 }
-
-namespace UnityEngine.Events
-{
-    public delegate void UnityAction<T0, T1>(T0 arg0, T1 arg1);
-}

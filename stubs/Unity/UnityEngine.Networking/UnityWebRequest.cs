@@ -18,7 +18,6 @@ namespace UnityEngine.Networking
 
         public Result result { get; private set; } = Result.InProgress;
         public string error { get; private set; }
-        public long responseCode { get; private set; }
         public DownloadHandler downloadHandler { get; } = new DownloadHandler();
 
         public UnityWebRequestAsyncOperation SendWebRequest()
@@ -29,10 +28,9 @@ namespace UnityEngine.Networking
                 try
                 {
                     using var response = task.Result;
-                    responseCode = (long)response.StatusCode;
                     downloadHandler.text = await response.Content.ReadAsStringAsync();
                     result = response.IsSuccessStatusCode ? Result.Success : Result.ProtocolError;
-                    if (!response.IsSuccessStatusCode) error = $"HTTP/1.1 {responseCode} {response.ReasonPhrase}";
+                    if (!response.IsSuccessStatusCode) error = $"HTTP/1.1 {(int)response.StatusCode} {response.ReasonPhrase}";
                 }
                 catch (Exception e)
                 {

@@ -1,17 +1,14 @@
 // Stand-in for the Unity engine (UnityEngine.SceneManagement): one scene, the one the host builds
-// in code; loading it again unloads it (its objects are destroyed) and raises the scene events.
+// in code; loading it again unloads it (its objects are destroyed) and raises sceneUnloaded.
 using System.Linq;
 using UnityEngine.Events;
 
 namespace UnityEngine.SceneManagement
 {
-    public enum LoadSceneMode { Single, Additive }
-
     public partial struct Scene
     {
         public int buildIndex { get; internal set; }
         public string name { get; internal set; }
-        public bool isLoaded => true;
     }
 
     public static partial class SceneManager
@@ -19,7 +16,6 @@ namespace UnityEngine.SceneManagement
         private static Scene active = new Scene { buildIndex = 0, name = "TableScene" };
 
         public static event UnityAction<Scene> sceneUnloaded;
-        public static event UnityAction<Scene, LoadSceneMode> sceneLoaded;
 
         public static Scene GetActiveScene() => active;
 
@@ -30,7 +26,6 @@ namespace UnityEngine.SceneManagement
                 Object.DestroyNow(go);
             sceneUnloaded?.Invoke(old);
             active = new Scene { buildIndex = sceneBuildIndex, name = old.name };
-            sceneLoaded?.Invoke(active, LoadSceneMode.Single);
         }
     }
 }

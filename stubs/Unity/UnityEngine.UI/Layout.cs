@@ -6,18 +6,11 @@ namespace UnityEngine.UI
     public static partial class LayoutRebuilder
     {
         public static void ForceRebuildLayoutImmediate(RectTransform layoutRoot) { }
-        public static void MarkLayoutForRebuild(RectTransform rect) { }
     }
 
     public partial class LayoutElement : UIBehaviour
     {
-        public bool ignoreLayout { get; set; }
-        public float minWidth { get; set; } = -1f;
-        public float minHeight { get; set; } = -1f;
         public float preferredWidth { get; set; } = -1f;
-        public float preferredHeight { get; set; } = -1f;
-        public float flexibleWidth { get; set; } = -1f;
-        public float flexibleHeight { get; set; } = -1f;
     }
 
     public abstract partial class LayoutGroup : UIBehaviour
@@ -25,15 +18,6 @@ namespace UnityEngine.UI
         public RectOffset padding { get; set; } = new RectOffset();
         public TextAnchor childAlignment { get; set; }
     }
-
-    public abstract partial class HorizontalOrVerticalLayoutGroup : LayoutGroup
-    {
-        public float spacing { get; set; }
-    }
-
-    public partial class HorizontalLayoutGroup : HorizontalOrVerticalLayoutGroup { }
-
-    public partial class VerticalLayoutGroup : HorizontalOrVerticalLayoutGroup { }
 
     public partial class GridLayoutGroup : LayoutGroup
     {
@@ -45,12 +29,7 @@ namespace UnityEngine.UI
         public int constraintCount { get; set; } = 2;
     }
 
-    public partial class ContentSizeFitter : UIBehaviour
-    {
-        public enum FitMode { Unconstrained, MinSize, PreferredSize }
-        public FitMode horizontalFit { get; set; }
-        public FitMode verticalFit { get; set; }
-    }
+    public partial class ContentSizeFitter : UIBehaviour { }
 
     public partial class CanvasScaler : UIBehaviour
     {

@@ -24,7 +24,6 @@ namespace UnityEngine
         public static bool isPlaying => true;
         public static bool isEditor => false;
         public static bool runInBackground { get; set; }
-        public static bool isFocused { get; internal set; } = true;
 
         public static RuntimePlatform platform =>
             OperatingSystem.IsWindows() ? RuntimePlatform.WindowsPlayer
@@ -45,7 +44,5 @@ namespace UnityEngine
                 return dataPath;
             }
         }
-
-        public static void Quit() => UnityHost.quitRequested = true;
     }
 }

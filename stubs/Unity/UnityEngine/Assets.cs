@@ -1,43 +1,14 @@
 // Stand-in for the Unity engine: asset classes (sprites, textures, materials, fonts) that hold
-// their names and values and draw nothing.
+// their names and draw nothing.
 namespace UnityEngine
 {
-    public partial class Texture : Object
-    {
-        public virtual int width { get; set; }
-        public virtual int height { get; set; }
-    }
+    public partial class Texture : Object { }
 
-    public partial class Texture2D : Texture
-    {
-        public Texture2D(int width, int height)
-        {
-            this.width = width;
-            this.height = height;
-        }
-    }
+    public partial class Texture2D : Texture { }
 
-    public sealed partial class Sprite : Object
-    {
-        public Texture2D texture { get; private set; }
-        public Rect rect { get; private set; }
+    public sealed partial class Sprite : Object { }
 
-        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot)
-            => new Sprite { texture = texture, rect = rect, name = texture?.name };
-    }
-
-    public partial class Material : Object
-    {
-        public Color color { get; set; } = Color.white;
-        public Material(Material source)
-        {
-            name = source?.name;
-            color = source?.color ?? Color.white;
-        }
-        public Material(Shader shader) { }
-    }
-
-    public sealed partial class Shader : Object { }
+    public partial class Material : Object { }
 
     public sealed partial class Font : Object { }
 }

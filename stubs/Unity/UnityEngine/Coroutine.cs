@@ -39,7 +39,6 @@ namespace UnityEngine
             {
                 case WaitForEndOfFrame: return endOfFrame;
                 case WaitForSeconds: return !endOfFrame && Time.frameCount > yieldFrame && Time.time >= resumeAt;
-                case WaitForSecondsRealtime: return !endOfFrame && Time.frameCount > yieldFrame && Time.unscaledTime >= resumeAt;
                 case Coroutine other: return !endOfFrame && other.finished;
                 case AsyncOperation op: return !endOfFrame && op.isDone;
                 default: return !endOfFrame && Time.frameCount > yieldFrame;
@@ -79,7 +78,6 @@ namespace UnityEngine
                 waiting = current;
                 yieldFrame = Time.frameCount;
                 if (current is WaitForSeconds w) resumeAt = Time.time + w.seconds;
-                if (current is WaitForSecondsRealtime r) resumeAt = Time.unscaledTime + r.seconds;
                 return;
             }
             finished = true;
@@ -91,12 +89,6 @@ namespace UnityEngine
     {
         internal readonly float seconds;
         public WaitForSeconds(float seconds) => this.seconds = seconds;
-    }
-
-    public sealed class WaitForSecondsRealtime : YieldInstruction
-    {
-        internal readonly float seconds;
-        public WaitForSecondsRealtime(float time) => seconds = time;
     }
 
     public sealed class WaitForEndOfFrame : YieldInstruction { }
@@ -114,12 +106,5 @@ namespace UnityEngine
         private readonly System.Func<bool> predicate;
         public WaitUntil(System.Func<bool> predicate) => this.predicate = predicate;
         public override bool keepWaiting => !predicate();
-    }
-
-    public sealed class WaitWhile : CustomYieldInstruction
-    {
-        private readonly System.Func<bool> predicate;
-        public WaitWhile(System.Func<bool> predicate) => this.predicate = predicate;
-        public override bool keepWaiting => predicate();
     }
 }

@@ -177,8 +177,6 @@ namespace UnityEngine
             return default;
         }
 
-        public static GameObject Find(string name) => All().FirstOrDefault(g => g.name == name && g.activeInHierarchy);
-
         /// <summary>Copies this object, its components and children; see Object.Instantiate.</summary>
         internal GameObject CloneTree(Transform parent)
         {

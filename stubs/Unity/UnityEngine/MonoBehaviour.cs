@@ -9,9 +9,7 @@ namespace UnityEngine
     public partial class MonoBehaviour : Behaviour
     {
         internal readonly List<Coroutine> coroutines = new List<Coroutine>();
-        internal readonly List<(string method, float at, float repeat)> invokes = new List<(string, float, float)>();
-
-        public bool useGUILayout { get; set; } = true;
+        internal readonly List<(string method, float at)> invokes = new List<(string, float)>();
 
         public Coroutine StartCoroutine(IEnumerator routine)
         {
@@ -48,33 +46,23 @@ namespace UnityEngine
             coroutines.Clear();
         }
 
-        public void Invoke(string methodName, float time) => invokes.Add((methodName, Time.time + time, -1f));
-
-        public void InvokeRepeating(string methodName, float time, float repeatRate)
-            => invokes.Add((methodName, Time.time + time, repeatRate));
+        public void Invoke(string methodName, float time) => invokes.Add((methodName, Time.time + time));
 
         public void CancelInvoke() => invokes.Clear();
 
         public void CancelInvoke(string methodName) => invokes.RemoveAll(i => i.method == methodName);
-
-        public bool IsInvoking(string methodName) => invokes.Any(i => i.method == methodName);
-
-        public bool IsInvoking() => invokes.Count > 0;
 
         /// <summary>Fires the Invoke calls that are due; run once a frame by UnityHost.</summary>
         internal void RunInvokes()
         {
             for (int i = 0; i < invokes.Count; i++)
             {
-                var (method, at, repeat) = invokes[i];
+                var (method, at) = invokes[i];
                 if (at > Time.time) continue;
-                if (repeat >= 0f) invokes[i] = (method, at + System.Math.Max(repeat, 0.0001f), repeat);
-                else invokes.RemoveAt(i--);
+                invokes.RemoveAt(i--);
                 Call(method);
                 if (destroyed) return;
             }
         }
-
-        public static void print(object message) => Debug.Log(message);
     }
 }

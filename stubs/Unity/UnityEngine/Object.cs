@@ -90,8 +90,6 @@ namespace UnityEngine
             UnityHost.QueueDestroy(obj, t);
         }
 
-        public static void DestroyImmediate(Object obj) => DestroyNow(obj);
-
         internal static void DestroyNow(Object obj)
         {
             if (!IsAlive(obj)) return;

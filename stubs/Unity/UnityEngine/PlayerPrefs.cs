@@ -13,22 +13,8 @@ namespace UnityEngine
         }
 
         public static void SetString(string key, string value) => Set(key, value);
-        public static void SetInt(string key, int value) => Set(key, value);
-        public static void SetFloat(string key, float value) => Set(key, value);
 
         public static string GetString(string key, string defaultValue = "") => Get(key, defaultValue);
-        public static int GetInt(string key, int defaultValue = 0) => Get(key, defaultValue);
-        public static float GetFloat(string key, float defaultValue = 0f) => Get(key, defaultValue);
-
-        public static void DeleteKey(string key)
-        {
-            lock (values) values.Remove(key);
-        }
-
-        public static void DeleteAll()
-        {
-            lock (values) values.Clear();
-        }
 
         public static void Save() { }
 

@@ -4,8 +4,6 @@ namespace UnityEngine
 {
     public sealed partial class RectTransform : Transform
     {
-        public enum Axis { Horizontal, Vertical }
-
         [SerializeField] private Vector2 m_AnchorMin = new Vector2(0.5f, 0.5f);
         [SerializeField] private Vector2 m_AnchorMax = new Vector2(0.5f, 0.5f);
         [SerializeField] private Vector2 m_Pivot = new Vector2(0.5f, 0.5f);
@@ -44,12 +42,6 @@ namespace UnityEngine
             }
         }
 
-        public Vector3 anchoredPosition3D
-        {
-            get => new Vector3(anchoredPosition.x, anchoredPosition.y, localPosition.z);
-            set => anchoredPosition = value;
-        }
-
         public Rect rect
         {
             get
@@ -85,13 +77,6 @@ namespace UnityEngine
                 m_SizeDelta += offset;
                 anchoredPosition += Vector2.Scale(offset, m_Pivot);
             }
-        }
-
-        public void SetSizeWithCurrentAnchors(Axis axis, float size)
-        {
-            var current = rect;
-            if (axis == Axis.Horizontal) m_SizeDelta.x += size - current.width;
-            else m_SizeDelta.y += size - current.height;
         }
 
         /// <summary>Corners in world space: bottom-left, top-left, top-right, bottom-right.</summary>

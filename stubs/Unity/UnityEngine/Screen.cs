@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: Screen, Input, Random and RectTransformUtility. The screen has a
+// Stand-in for the Unity engine: Screen, Input and RectTransformUtility. The screen has a
 // fixed size that a host may change; no input device is attached.
 namespace UnityEngine
 {
@@ -14,26 +14,6 @@ namespace UnityEngine
         public static bool simulateMouseWithTouches { get; set; }
         public static Vector3 mousePosition { get; set; }
         public static bool GetMouseButton(int button) => false;
-    }
-
-    public static partial class Random
-    {
-        private static readonly System.Random random = new System.Random();
-
-        public static float value
-        {
-            get { lock (random) return (float)random.NextDouble(); }
-        }
-
-        /// <summary>Inclusive of both ends.</summary>
-        public static float Range(float minInclusive, float maxInclusive) => minInclusive + (maxInclusive - minInclusive) * value;
-
-        /// <summary>The maximum is exclusive.</summary>
-        public static int Range(int minInclusive, int maxExclusive)
-        {
-            if (maxExclusive <= minInclusive) return minInclusive;
-            lock (random) return random.Next(minInclusive, maxExclusive);
-        }
     }
 
     public static partial class RectTransformUtility

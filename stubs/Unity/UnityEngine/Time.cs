@@ -3,11 +3,9 @@ namespace UnityEngine
 {
     public static partial class Time
     {
-        public static float timeScale { get; set; } = 1f;
         public static float deltaTime { get; internal set; }
         public static float unscaledDeltaTime { get; internal set; }
         public static float time { get; internal set; }
-        public static float unscaledTime { get; internal set; }
         public static float realtimeSinceStartup => (float)UnityHost.clock.Elapsed.TotalSeconds;
         public static int frameCount { get; internal set; }
     }

@@ -11,18 +11,13 @@ namespace UnityEngine
     public static class UnityHost
     {
         internal static readonly Stopwatch clock = Stopwatch.StartNew();
-        internal static bool quitRequested;
         private static readonly List<(Object obj, float at)> destroyQueue = new List<(Object, float)>();
 
-        /// <summary>True once the code called Application.Quit.</summary>
-        public static bool QuitRequested => quitRequested;
-
-        /// <summary>Runs one frame that lasts deltaTime seconds (game time is scaled by Time.timeScale).</summary>
+        /// <summary>Runs one frame that lasts deltaTime seconds.</summary>
         public static void Step(float deltaTime)
         {
             Time.unscaledDeltaTime = deltaTime;
-            Time.deltaTime = deltaTime * Time.timeScale;
-            Time.unscaledTime += deltaTime;
+            Time.deltaTime = deltaTime;
             Time.time += Time.deltaTime;
             Time.frameCount++;
 
@@ -56,7 +51,6 @@ namespace UnityEngine
             GameObject.ForgetAll();
             DG.Tweening.DOTween.KillAll();
             lock (destroyQueue) destroyQueue.Clear();
-            quitRequested = false;
         }
 
         /// <summary>
