@@ -20,6 +20,7 @@ namespace TMPro
             public Toggle toggle { get => m_Toggle; set => m_Toggle = value; }
         }
 
+        [System.Serializable]
         public partial class OptionData
         {
             public string text { get; set; }

@@ -44,24 +44,6 @@ namespace UnityEngine
 
         public static T Instantiate<T>(T original, Transform parent) where T : Object => (T)Clone(original, parent);
 
-        public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object
-            => (T)Clone(original, parent);
-
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent = null)
-            where T : Object
-        {
-            var copy = (T)Clone(original, parent);
-            var t = copy is GameObject go ? go.transform : (copy as Component)?.transform;
-            if (t != null)
-            {
-                t.position = position;
-                t.rotation = rotation;
-            }
-            return copy;
-        }
-
-        public static Object Instantiate(Object original) => Clone(original, null);
-
         private static Object Clone(Object original, Transform parent)
         {
             if (!IsAlive(original))
@@ -82,12 +64,10 @@ namespace UnityEngine
 
         private static int NewId() => System.Threading.Interlocked.Increment(ref nextId);
 
-        public static void Destroy(Object obj) => Destroy(obj, 0f);
-
-        public static void Destroy(Object obj, float t)
+        /// <summary>Destroys the object at the end of the current (or next) frame, as Unity does.</summary>
+        public static void Destroy(Object obj)
         {
-            if (!IsAlive(obj)) return;
-            UnityHost.QueueDestroy(obj, t);
+            if (IsAlive(obj)) UnityHost.QueueDestroy(obj);
         }
 
         internal static void DestroyNow(Object obj)

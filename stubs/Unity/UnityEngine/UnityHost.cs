@@ -1,7 +1,7 @@
 // Stand-in for the Unity engine's player loop. Not a Unity API: the host program and the tests
-// run frames with Step; a frame runs Start for new behaviours, Update, due Invoke calls,
-// coroutines, DOTween tweens, LateUpdate, coroutines waiting for the frame's end, then the
-// destroys that are due.
+// run frames with Step; a frame runs the actions queued for the main thread, Start for new
+// behaviours, Update, due Invoke calls, coroutines, DOTween tweens, coroutines waiting for the
+// frame's end, then the destroys of the frame.
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
@@ -11,7 +11,7 @@ namespace UnityEngine
     public static class UnityHost
     {
         internal static readonly Stopwatch clock = Stopwatch.StartNew();
-        private static readonly List<(Object obj, float at)> destroyQueue = new List<(Object, float)>();
+        private static readonly List<Object> destroyQueue = new List<Object>();
 
         /// <summary>Runs one frame that lasts deltaTime seconds.</summary>
         public static void Step(float deltaTime)
@@ -33,7 +33,6 @@ namespace UnityEngine
             Each(behaviours, b => !b.destroyed, b => b.RunInvokes());
             Each(behaviours, b => !b.destroyed, b => Resume(b, false));
             DG.Tweening.DOTween.UpdateAll(Time.deltaTime);
-            Each(behaviours, b => b.started && b.isActiveAndEnabled, b => b.Call("LateUpdate"));
             Each(behaviours, b => !b.destroyed, b => Resume(b, true));
             RunDestroys();
         }
@@ -84,9 +83,9 @@ namespace UnityEngine
                 if (!co.finished && co.Ready(endOfFrame)) co.Advance();
         }
 
-        internal static void QueueDestroy(Object obj, float delay)
+        internal static void QueueDestroy(Object obj)
         {
-            lock (destroyQueue) destroyQueue.Add((obj, Time.time + delay));
+            lock (destroyQueue) destroyQueue.Add(obj);
         }
 
         private static void RunDestroys()
@@ -94,8 +93,8 @@ namespace UnityEngine
             List<Object> due;
             lock (destroyQueue)
             {
-                due = destroyQueue.Where(d => d.at <= Time.time).Select(d => d.obj).ToList();
-                destroyQueue.RemoveAll(d => d.at <= Time.time);
+                due = destroyQueue.ToList();
+                destroyQueue.Clear();
             }
             foreach (var obj in due) Object.DestroyNow(obj);
         }
