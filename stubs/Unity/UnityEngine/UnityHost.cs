@@ -8,7 +8,7 @@ using System.Linq;
 
 namespace UnityEngine
 {
-    public static class UnityHost
+    public static partial class UnityHost
     {
         internal static readonly Stopwatch clock = Stopwatch.StartNew();
         private static readonly List<Object> destroyQueue = new List<Object>();
