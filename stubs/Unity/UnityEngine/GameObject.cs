@@ -101,6 +101,7 @@ namespace UnityEngine
         public Component AddComponent(Type type)
         {
             var c = (Component)Activator.CreateInstance(type, true);
+            SerializedCopy.InitDefaults(c);
             if (c is Transform t && components.Count > 0)
             {
                 // Adding a RectTransform replaces the plain Transform, as in Unity.
@@ -175,8 +176,6 @@ namespace UnityEngine
             }
             return default;
         }
-
-        public static GameObject Find(string name) => All().FirstOrDefault(g => g.name == name && g.activeInHierarchy);
 
         /// <summary>Copies this object, its components and children; see Object.Instantiate.</summary>
         internal GameObject CloneTree(Transform parent)

@@ -1,28 +1,23 @@
 // Stand-in for the Unity engine's player loop. Not a Unity API: the host program and the tests
-// run frames with Step; a frame runs Start for new behaviours, Update, due Invoke calls,
-// coroutines, DOTween tweens, LateUpdate, coroutines waiting for the frame's end, then the
-// destroys that are due.
+// run frames with Step; a frame runs the actions queued for the main thread, Start for new
+// behaviours, Update, due Invoke calls, coroutines, DOTween tweens, coroutines waiting for the
+// frame's end, then the destroys of the frame.
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 
 namespace UnityEngine
 {
-    public static class UnityHost
+    public static partial class UnityHost
     {
         internal static readonly Stopwatch clock = Stopwatch.StartNew();
-        internal static bool quitRequested;
-        private static readonly List<(Object obj, float at)> destroyQueue = new List<(Object, float)>();
+        private static readonly List<Object> destroyQueue = new List<Object>();
 
-        /// <summary>True once the code called Application.Quit.</summary>
-        public static bool QuitRequested => quitRequested;
-
-        /// <summary>Runs one frame that lasts deltaTime seconds (game time is scaled by Time.timeScale).</summary>
+        /// <summary>Runs one frame that lasts deltaTime seconds.</summary>
         public static void Step(float deltaTime)
         {
             Time.unscaledDeltaTime = deltaTime;
-            Time.deltaTime = deltaTime * Time.timeScale;
-            Time.unscaledTime += deltaTime;
+            Time.deltaTime = deltaTime;
             Time.time += Time.deltaTime;
             Time.frameCount++;
 
@@ -38,7 +33,6 @@ namespace UnityEngine
             Each(behaviours, b => !b.destroyed, b => b.RunInvokes());
             Each(behaviours, b => !b.destroyed, b => Resume(b, false));
             DG.Tweening.DOTween.UpdateAll(Time.deltaTime);
-            Each(behaviours, b => b.started && b.isActiveAndEnabled, b => b.Call("LateUpdate"));
             Each(behaviours, b => !b.destroyed, b => Resume(b, true));
             RunDestroys();
         }
@@ -56,7 +50,25 @@ namespace UnityEngine
             GameObject.ForgetAll();
             DG.Tweening.DOTween.KillAll();
             lock (destroyQueue) destroyQueue.Clear();
-            quitRequested = false;
+        }
+
+        /// <summary>
+        /// Sets a serialized field (public or [SerializeField], declared on the type or a base type)
+        /// as a scene or asset file would; returns the target.
+        /// </summary>
+        public static T Wire<T>(T target, string field, object value)
+        {
+            for (var type = target.GetType(); type != null; type = type.BaseType)
+            {
+                var f = type.GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public |
+                                             System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly);
+                if (f == null) continue;
+                if (!f.IsPublic && !System.Attribute.IsDefined(f, typeof(SerializeField)))
+                    throw new System.ArgumentException($"{type.Name}.{field} is not serialized");
+                f.SetValue(target, value);
+                return target;
+            }
+            throw new System.ArgumentException($"{target.GetType().Name} has no field {field}");
         }
 
         private static void Each(List<MonoBehaviour> behaviours, System.Func<MonoBehaviour, bool> when, System.Action<MonoBehaviour> run)
@@ -71,9 +83,9 @@ namespace UnityEngine
                 if (!co.finished && co.Ready(endOfFrame)) co.Advance();
         }
 
-        internal static void QueueDestroy(Object obj, float delay)
+        internal static void QueueDestroy(Object obj)
         {
-            lock (destroyQueue) destroyQueue.Add((obj, Time.time + delay));
+            lock (destroyQueue) destroyQueue.Add(obj);
         }
 
         private static void RunDestroys()
@@ -81,8 +93,8 @@ namespace UnityEngine
             List<Object> due;
             lock (destroyQueue)
             {
-                due = destroyQueue.Where(d => d.at <= Time.time).Select(d => d.obj).ToList();
-                destroyQueue.RemoveAll(d => d.at <= Time.time);
+                due = destroyQueue.ToList();
+                destroyQueue.Clear();
             }
             foreach (var obj in due) Object.DestroyNow(obj);
         }
