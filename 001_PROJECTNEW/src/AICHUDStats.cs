@@ -3,7 +3,6 @@ using UnityEngine.UI;
 
 using _PROJECT_NEW.AllInClub;
 using _PROJECT_NEW.Scripts.LobbyData;
-using _PROJECT_NEW.Scripts.LobbyNetworking;
 using _PROJECT_NEW.Scripts.LobbyUtils;
 
 public class AICHUDStats : MonoBehaviour

@@ -5,9 +5,7 @@ using PokerSolver.Rule;
 using UnityEngine;
 using TMPro;
 using DG.Tweening;
-using PokerSolver.PokerManager;
 using Utils;
-using static PokerSolver.PokerManager.PokerManager;
 
 /// <summary>
 /// Chart of hand rankings with up to two markers showing where each board's best hand falls.

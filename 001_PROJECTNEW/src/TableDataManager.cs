@@ -1,4 +1,8 @@
+using System;
+using _PROJECT_NEW.Scripts.LobbyData;
+using _PROJECT_NEW.Scripts.State.AppStaticConfig;
 using _PROJECT_NEW.Scripts.UnityUtils.LobbyEventResponseModels;
+using PBCommon.TableEvents.Enums;
 
 /// <summary>
 /// State of the open table and of its user, set as the table's events and the lobby's responses
@@ -23,4 +27,55 @@ public static partial class TableDataManager
     public static bool IsShortDeck() => GameId == "18";
 
     public static bool IsShowStackInBB() => ShowStackInBB;
+
+    /// <summary>
+    /// Raised once the table's init event has filled this state.
+    /// </summary>
+    public static Action OnTableInit;
+
+    public static AppStaticConfigData AppStaticConfig;
+
+    public static string UserId;
+
+    public static AicMemberData AicMemberData;
+
+    public static AicBenefitsData AicBenefitsData;
+
+    public static CashierConfig CashierConfig = new CashierConfig();
+
+    /// <summary>
+    /// Live stage of the tournament, the key of its entry in the nudge config's stages.
+    /// </summary>
+    public static string TournamentLiveStage;
+
+    public static bool IsPracticeGameTable;
+
+    public static bool isPracticeChipsClaimed;
+
+    public static bool IsMultiDayQualifier;
+
+    public static bool MysteryBountyEnabled;
+
+    public static bool MysteryBountyShowYouAreInITM;
+
+    public static bool MysteryBountyGoldenBountyEnabled;
+
+    /// <summary>
+    /// The table's run-it-multiple-times type (Once, Twice, ...).
+    /// </summary>
+    public static InteractiveRITOption RitType;
+
+    public static bool IsPracticeGame() => IsPracticeGameTable;
+
+    public static CashierConfig GetCashierConfig() => CashierConfig;
+
+    public static bool IsMultiDayQualifierTable() => IsMultiDayQualifier;
+
+    public static bool IsMysteryBountyEnable() => MysteryBountyEnabled;
+
+    public static bool IsMysteryBountyShowYouAreInITMEnabled() => MysteryBountyShowYouAreInITM;
+
+    public static bool IsMysteryBountyGoldenBountyEnabled() => MysteryBountyGoldenBountyEnabled;
+
+    public static InteractiveRITOption GetRitType() => RitType;
 }

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using PBCommon.TableEvents.Model;
 using _PROJECT_NEW.Prefabs.Components;
+using TableEventHandler = _PROJECT_NEW.Prefabs.Components.TableEventHandler;
 using _PROJECT_NEW.Scripts.UnityUtils;
 using DG.Tweening;
 using SkiaSharp.Unity;

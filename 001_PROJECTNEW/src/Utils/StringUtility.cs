@@ -401,7 +401,7 @@ namespace Utils
         /// Greedy word wrap. With maxLen 10, "aaa bbbb cccc" becomes "aaa bbbb\ncccc". A null text
         /// throws.
         /// </summary>
-        public static string ConvertToMultilineText(string text, int maxLen)
+        public static string ConvertToMultilineText(this string text, int maxLen)
         {
             string[] words = text.Split(' ');
             StringBuilder stringBuilder = new StringBuilder();

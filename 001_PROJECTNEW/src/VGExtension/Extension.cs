@@ -1,4 +1,5 @@
 using PBLocalisationModule;
+using UnityEngine;
 using Utils;
 
 namespace VGExtension
@@ -37,6 +38,15 @@ namespace VGExtension
             return Conversions.FormatWithTaxonomy(currency, value, showInBB && TableDataManager.IsShowStackInBB(),
                 showSpaceBeforeBB, TableDataManager.GameBigBlind, withCurrencySymbol ? StringUtility.CurrencySymbol : "",
                 forceBB: forceBB);
+        }
+
+        /// <summary>
+        /// The position of the rect transform in the local space of the reference (for example an
+        /// anchored position under it).
+        /// </summary>
+        public static Vector2 GetPositionRelativeToGivenReference(this RectTransform rectTransform, Transform reference)
+        {
+            return reference.InverseTransformPoint(rectTransform.position);
         }
     }
 }

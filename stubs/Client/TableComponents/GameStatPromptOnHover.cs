@@ -1,0 +1,9 @@
+// Stand-in for the table's GameStatPromptOnHover (the stats prompt shown on hover, a whole feature).
+using UnityEngine;
+
+namespace _PROJECT_NEW.Prefabs.Components.TableComponents
+{
+    public class GameStatPromptOnHover : MonoBehaviour
+    {
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for the table's ResponsibleGamingManager (responsible gaming limits and prompts, a whole feature).
+using UnityEngine;
+
+namespace _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI
+{
+    public class ResponsibleGamingManager : MonoBehaviour
+    {
+    }
+}
