@@ -194,7 +194,7 @@ public class InteractiveRITUI : MonoBehaviour
             // Split on spaces takes only the first word, so "Ann Lee is deciding" gives "Ann"; an
             // empty message gives an empty name.
             string[] temp = ritData.message.Split(' ');
-            string msg = ConstructRITTableMessage(false, temp[0], 0, ritData.messageID);
+            string msg = ConstructRITTableMessage(null, temp[0], 0, ritData.messageID);
             GenericMonoSingleton<InfoToastComponent>.Instance.ShowAnimatedToastInfoText(msg);
             return;
         }

@@ -69,6 +69,7 @@ public class LottieDownloader : MonoBehaviour
 
     private void Start()
     {
+        GetAllLottieURL();
     }
 
     void GetAllLottieURL()

@@ -44,9 +44,9 @@ public static partial class TableDataManager
     public static CashierConfig CashierConfig = new CashierConfig();
 
     /// <summary>
-    /// Live stage of the tournament, the key of its entry in the nudge config's stages.
+    /// Live stage of the tournament; its name keys the stage's entry in the nudge config.
     /// </summary>
-    public static string TournamentLiveStage;
+    public static TournamentStages TournamentLiveStage;
 
     public static bool IsPracticeGameTable;
 
