@@ -231,5 +231,14 @@ public class TournamentPopupsTests
         Assert.True(SoundComponent.Instance.IsStopped);
         Assert.False(blackout.gameObject.activeSelf);
         Assert.False(skip.gameObject.activeSelf);
+
+        // The animation's own end tears it down before the seat chips but leaves the sound on.
+        UnityHost.Step(0.05f);
+        itm.ShowLottie(false);
+        itm.GetComponentInChildren<SkottiePlayerV2>().FinishAnimation();
+        Run(4f);
+        Assert.False(itm.IsPlaying);
+        Assert.False(SoundComponent.Instance.IsStopped);
+        Assert.Equal(2, seats.PlayedSeatIndexes.Count);
     }
 }
