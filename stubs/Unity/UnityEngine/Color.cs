@@ -21,6 +21,8 @@ namespace UnityEngine
 
         public static Color white => new Color(1f, 1f, 1f);
         public static Color gray => new Color(0.5f, 0.5f, 0.5f);
+        public static Color green => new Color(0f, 1f, 0f);
+        public static Color red => new Color(1f, 0f, 0f);
 
         public static Color Lerp(Color a, Color b, float t)
         {
