@@ -6,4 +6,9 @@ using UnityEngine;
 public static class ColorConstants
 {
     public static readonly Color ZeroAlphaWhiteColor = new Color(1f, 1f, 1f, 0f);
+
+    /// <summary>
+    /// Colour of a player note that has no text (hex, as notes carry their colour).
+    /// </summary>
+    public const string NoPlayerNoteColor = "#FFFFFF";
 }

@@ -38,5 +38,11 @@ namespace VGExtension
                 showSpaceBeforeBB, TableDataManager.GameBigBlind, withCurrencySymbol ? StringUtility.CurrencySymbol : "",
                 forceBB: forceBB);
         }
+
+        /// <summary>
+        /// True for null and for a Unity object that has been destroyed.
+        /// </summary>
+        public static bool IsNull(this object obj) =>
+            obj == null || (obj is UnityEngine.Object unityObject && unityObject == null);
     }
 }

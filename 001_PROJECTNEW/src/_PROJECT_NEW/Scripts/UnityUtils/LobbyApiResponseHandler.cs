@@ -7,12 +7,12 @@ using _PROJECT_NEW.Scripts.UnityUtils.LobbyEventResponseModels;
 using DG.Tweening;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using PBCommon.Localisation;
 using PBCommon.TourneyLobbyEvents.Model;
 using PBCommon.Utils;
 using UnityEngine;
 using _PROJECT_NEW.AllInClub;
 using _PROJECT_NEW.Scripts.State;
+using AppStaticConfig = _PROJECT_NEW.Scripts.State.AppStaticConfig;
 using _PROJECT_NEW.Components.CgwcStandings;
 using _PROJECT_NEW.Scripts.Components.MiniLobbyTheme;
 

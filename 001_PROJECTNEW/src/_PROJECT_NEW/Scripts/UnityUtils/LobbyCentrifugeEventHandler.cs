@@ -1,14 +1,12 @@
 using System;
 using System.Collections.Generic;
 using _PROJECT_NEW.Prefabs.Components;
+using TableEventHandler = _PROJECT_NEW.Prefabs.Components.TableEventHandler;
 using _PROJECT_NEW.Components.Player_Component;
-using _PROJECT_NEW.Components.TableComponent;
 using _PROJECT_NEW.Overlays;
 using _PROJECT_NEW.Scripts.SpecialPlayerTag;
 using _PROJECT_NEW.Scripts.UnityUtils.LobbyEventResponseModels;
 using Newtonsoft.Json;
-using PBCommon.Localisation;
-using PBCommon.TourneyV2.Model;
 using PBCommon.Utils;
 using UnityEngine;
 using VGExtension;

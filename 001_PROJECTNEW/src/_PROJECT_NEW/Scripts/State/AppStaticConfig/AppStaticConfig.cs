@@ -1,0 +1,20 @@
+namespace _PROJECT_NEW.Scripts.State.AppStaticConfig
+{
+    /// <summary>
+    /// The app's static config ("msg" of APP_STATIC_CONFIG): feature switches and texts.
+    /// </summary>
+    public class AppStaticConfig
+    {
+        public MyTicketsConfig MyTicketsConfig;
+
+        /// <summary>
+        /// The All-In Club (AIC) at the tables.
+        /// </summary>
+        public FeatureConfig AicConfig;
+
+        /// <summary>
+        /// The cash game leaderboards at the tables.
+        /// </summary>
+        public FeatureConfig LeaderboardConfig;
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the leaderboard panel (a screen of its own): keeps the leaderboards it was handed.
+using _PROJECT_NEW.Scripts.UnityUtils.LobbyEventResponseModels;
+using UnityEngine;
+
+namespace _PROJECT_NEW.Components.Leaderboard
+{
+    public class LeaderboardPanelComponent : MonoBehaviour
+    {
+        public LeaderboardApiResponse LastLeaderboards;
+
+        public void SetLeaderboardInfo(LeaderboardApiResponse leaderboards) => LastLeaderboards = leaderboards;
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for the leaderboard icon and prize pool at the table (a feature of its own): keeps the
+// last rank and prize pool it was handed.
+using Assets._PROJECT_NEW.Scripts.UnityUtils.LobbyEventResponseModels;
+using UnityEngine;
+
+namespace _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI
+{
+    public class LeaderBoardGamification : MonoBehaviour
+    {
+        public CentrifugeLBRankData LastRank;
+        public CentrifugeLBWinners LastPrizePool;
+
+        public void UpdateRankOnLeaderboardIcon(CentrifugeLBRankData rank) => LastRank = rank;
+
+        public void SetLeaderboardPrizePool(CentrifugeLBWinners winners) => LastPrizePool = winners;
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the table's animated panels (UI): counts the personalised target icon toggles.
+using UnityEngine;
+
+namespace _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI
+{
+    public class TableComponentAnim : MonoBehaviour
+    {
+        public int PTIconToggleCount;
+
+        public void TogglePTIcon() => PTIconToggleCount++;
+    }
+}
