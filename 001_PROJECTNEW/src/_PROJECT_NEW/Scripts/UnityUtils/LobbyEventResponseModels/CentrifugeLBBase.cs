@@ -8,7 +8,7 @@ namespace Assets._PROJECT_NEW.Scripts.UnityUtils.LobbyEventResponseModels
     /// </summary>
     public class CentrifugeLBBase
     {
-        public List<int> MiniGameTypeIds = new List<int>();
-        public List<double> BigBlinds = new List<double>();
+        public List<int> MiniGameTypeIds;
+        public List<double> BigBlinds;
     }
 }
