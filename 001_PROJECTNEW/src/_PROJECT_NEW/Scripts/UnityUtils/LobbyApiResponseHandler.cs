@@ -11,7 +11,6 @@ using PBCommon.TourneyLobbyEvents.Model;
 using PBCommon.Utils;
 using UnityEngine;
 using _PROJECT_NEW.AllInClub;
-using _PROJECT_NEW.Scripts.State;
 using AppStaticConfig = _PROJECT_NEW.Scripts.State.AppStaticConfig;
 using _PROJECT_NEW.Components.CgwcStandings;
 using _PROJECT_NEW.Scripts.Components.MiniLobbyTheme;

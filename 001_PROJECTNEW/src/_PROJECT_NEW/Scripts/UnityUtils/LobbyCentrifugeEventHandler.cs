@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using _PROJECT_NEW.Prefabs.Components;
 using TableEventHandler = _PROJECT_NEW.Prefabs.Components.TableEventHandler;
 using _PROJECT_NEW.Components.Player_Component;
 using _PROJECT_NEW.Overlays;
