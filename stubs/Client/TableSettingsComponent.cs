@@ -1,10 +1,13 @@
 // Stand-in for the table's TableSettingsComponent (the table settings screen, a whole feature):
 // holds the settings a host gives it.
+// Stand-in for the table settings panel (a screen of its own): keeps the settings it was handed.
+using System.Collections.Generic;
 using UnityEngine;
 
 public class TableSettingsComponent : MonoBehaviour
 {
     public static TableSettings CurrentTableSettings = new TableSettings();
+    public static Dictionary<string, object> LastSettings;
 
     public class TableSettings
     {
@@ -15,4 +18,5 @@ public class TableSettingsComponent : MonoBehaviour
     {
         public bool emoji = true;
     }
+    public static void OnTableSettingsRecv(Dictionary<string, object> settings) => LastSettings = settings;
 }

@@ -48,5 +48,7 @@ namespace VGExtension
         {
             return reference.InverseTransformPoint(rectTransform.position);
         }
+        public static bool IsNull(this object obj) =>
+            obj == null || (obj is UnityEngine.Object unityObject && unityObject == null);
     }
 }

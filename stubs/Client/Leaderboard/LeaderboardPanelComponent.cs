@@ -1,9 +1,13 @@
-// Stand-in for the table's LeaderboardPanelComponent (the leaderboard panel, a whole feature).
+// Stand-in for the leaderboard panel (a screen of its own): keeps the leaderboards it was handed.
+using _PROJECT_NEW.Scripts.UnityUtils.LobbyEventResponseModels;
 using UnityEngine;
 
 namespace _PROJECT_NEW.Components.Leaderboard
 {
     public class LeaderboardPanelComponent : MonoBehaviour
     {
+        public LeaderboardApiResponse LastLeaderboards;
+
+        public void SetLeaderboardInfo(LeaderboardApiResponse leaderboards) => LastLeaderboards = leaderboards;
     }
 }

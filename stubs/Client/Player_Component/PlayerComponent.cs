@@ -1,5 +1,6 @@
-// Stand-in for the table's PlayerComponent (one seat's player widget, a whole feature): holds its
-// seat number and the chips collection transform a scene gave it.
+// Stand-in for the table's PlayerComponent (one seat's player widget, a whole feature): holds what
+// a scene gave it (seat number, chips transform, user name, AIC badge).
+using _PROJECT_NEW.AllInClub;
 using UnityEngine;
 
 namespace _PROJECT_NEW.Components.Player_Component
@@ -8,5 +9,7 @@ namespace _PROJECT_NEW.Components.Player_Component
     {
         public int SeatNumber;
         public RectTransform ChipsCollectionReference;
+        public string infoUsername;
+        public PlayerAICComponent aicPlayerComponent;
     }
 }

@@ -7,7 +7,9 @@ namespace _PROJECT_NEW.Prefabs.Components.TableComponents
     public class HudStatsView : MonoBehaviour
     {
         public int selectedUserId;
+        public int AicDataRefreshCount;
 
         public int GetSelectHudStatsUserId() => selectedUserId;
+        public void SetHudStatsAICData() => AicDataRefreshCount++;
     }
 }

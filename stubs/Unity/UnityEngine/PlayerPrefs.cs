@@ -16,6 +16,8 @@ namespace UnityEngine
 
         public static string GetString(string key, string defaultValue = "") => Get(key, defaultValue);
 
+        public static void SetInt(string key, int value) => Set(key, value);
+
         public static void Save() { }
 
         private static void Set(string key, object value)

@@ -21,7 +21,7 @@ public class TableHudPopupsTests
     {
         UnityScene.Reset();
         TableDataManager.GameId = null;
-        TableDataManager.IsPracticeGameTable = false;
+        TableDataManager.ListType = null;
         TableDataManager.CashierConfig = new CashierConfig();
     }
 
@@ -56,7 +56,7 @@ public class TableHudPopupsTests
         Assert.Equal(AppStringKey.PopupConstant_AddCash, rebuy.SecondaryButton);
         Assert.Equal(rebuy.PrimaryButtonColor, rebuy.SecondaryButtonColor);
 
-        TableDataManager.IsPracticeGameTable = true;
+        TableDataManager.ListType = "Practice";
         TableDataManager.isPracticeChipsClaimed = true;
         Assert.Equal(AppStringKey.PopupConstant_ClaimedChips, PopupManager.GetRebuyPopupData().SecondaryButton);
         TableDataManager.isPracticeChipsClaimed = false;

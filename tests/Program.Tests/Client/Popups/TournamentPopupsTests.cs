@@ -147,7 +147,7 @@ public class TournamentPopupsTests
     [Fact]
     public void NotificationSlidesInAnimatesItsIconAndHidesAfterTheConfiguredDuration()
     {
-        TableDataManager.AppStaticConfig = new AppStaticConfigData { TournamentNudgeConfig = new TournamentNudgeConfig { Enabled = true, Duration = 2000 } };
+        TableDataManager.AppStaticConfig = new AppStaticConfig { TournamentNudgeConfig = new TournamentNudgeConfig { Enabled = true, Duration = 2000 } };
         var n = Notification();
         Assert.Equal(-1050f, n.notification.localPosition.x);
         bool redirected = false;
@@ -185,7 +185,7 @@ public class TournamentPopupsTests
                 { "MONEY", new TournamentNudgeStageConfig { TableNudgeEnabled = false, ShowRankUp = true } }
             }
         };
-        TableDataManager.AppStaticConfig = new AppStaticConfigData { TournamentNudgeConfig = nudge };
+        TableDataManager.AppStaticConfig = new AppStaticConfig { TournamentNudgeConfig = nudge };
         TableDataManager.TournamentLiveStage = TournamentStages.BUBBLE;
         Assert.False(n.component.ShowNotification(NotificationType.RankUp, "up"));
         Assert.True(n.component.ShowNotification(NotificationType.RankDown, "down"));

@@ -1,11 +1,15 @@
 namespace _PROJECT_NEW.Scripts.LobbyData
 {
     /// <summary>
-    /// The user's All-In Club membership, as the lobby sends it.
+    /// The user's All-In Club membership and power-up state, as the lobby sends it.
     /// </summary>
     public class AicMemberData
     {
         public bool aicActiveMember;
         public double rakeBackPowerUpRatio;
+        public bool isPowerActive;
+        public int totalPowerupCount;
+        public int powerUpUsedCount;
+        public string powerUpEndTime;
     }
 }

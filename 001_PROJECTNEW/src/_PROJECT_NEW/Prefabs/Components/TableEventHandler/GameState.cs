@@ -14,5 +14,6 @@ namespace _PROJECT_NEW.Prefabs.Components.TableEventHandler
         /// The players seated at the table.
         /// </summary>
         public static List<UserSeatBean> GetPlayerList() => playerList;
+        public static bool CurrentPlayerSeated;
     }
 }

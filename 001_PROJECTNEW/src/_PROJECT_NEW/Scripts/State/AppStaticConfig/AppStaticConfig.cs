@@ -1,0 +1,23 @@
+namespace _PROJECT_NEW.Scripts.State.AppStaticConfig
+{
+    /// <summary>
+    /// The app's static config ("msg" of APP_STATIC_CONFIG): feature switches and texts.
+    /// </summary>
+    public class AppStaticConfig
+    {
+        public MyTicketsConfig MyTicketsConfig;
+        public TournamentNudgeConfig TournamentNudgeConfig;
+        public NewCashFeaturesConfig NewCashFeaturesConfig;
+        public RitBottomSheetInfoConfig RitBottomSheetInfoConfig;
+
+        /// <summary>
+        /// The All-In Club (AIC) at the tables.
+        /// </summary>
+        public FeatureConfig AicConfig;
+
+        /// <summary>
+        /// The cash game leaderboards at the tables.
+        /// </summary>
+        public FeatureConfig LeaderboardConfig;
+    }
+}
