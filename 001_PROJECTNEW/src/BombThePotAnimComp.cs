@@ -3,7 +3,6 @@ using _PROJECT_NEW.Scripts.State;
 using _PROJECT_NEW.Scripts.UnityUtils;
 using DG.Tweening;
 using LottiePlayer_Animation;
-using PBCommon.StaticConfig;
 using TMPro;
 using UnityEngine;
 

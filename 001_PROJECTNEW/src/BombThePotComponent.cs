@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using PBCommon.StaticConfig;
 using PBCommon.TableEvents.Model;
 using _PROJECT_NEW.Components.Player_Component;
 using UnityEngine;

@@ -5,7 +5,7 @@ using System;
 using TMPro;
 using UnityEngine;
 using VGExtension;
-using _PROJECT_NEW.Scripts.State;
+using AppStaticConfig = _PROJECT_NEW.Scripts.State.AppStaticConfig;
 
 public class BombThePotInfoPopup : MonoBehaviour
 {

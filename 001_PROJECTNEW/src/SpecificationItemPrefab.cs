@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using _PROJECT_NEW.Scripts.GameUtilities;
-using PBClient.Runtime.Sound;
 using PBCommon.TableEvents.Enums;
 using PBLocalisationModule;
 using TMPro;

@@ -13,7 +13,7 @@ using SkiaSharp.Unity;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
-using Utils.Conversions;
+using static Utils.Conversions;
 using VGExtension;
 
 /// <summary>

@@ -1,4 +1,10 @@
+using System.Collections.Generic;
+using _PROJECT_NEW.Scripts.LobbyUtils.Models;
+using _PROJECT_NEW.Scripts.State;
+using _PROJECT_NEW.Scripts.State.AppStaticConfig;
 using _PROJECT_NEW.Scripts.UnityUtils.LobbyEventResponseModels;
+using PBCommon.TableEvents.Enums;
+using Utils;
 
 /// <summary>
 /// State of the open table and of its user, set as the table's events and the lobby's responses
@@ -23,4 +29,125 @@ public static partial class TableDataManager
     public static bool IsShortDeck() => GameId == "18";
 
     public static bool IsShowStackInBB() => ShowStackInBB;
+    /// <summary>
+    /// The lobby's static configuration, null until it has loaded (OnAppStaticConfigLoaded).
+    /// </summary>
+    public static _PROJECT_NEW.Scripts.State.AppStaticConfig.AppStaticConfig AppStaticConfig;
+
+    public static System.Action OnAppStaticConfigLoaded;
+
+    /// <summary>
+    /// Table id (room name) and its list type ("Allinfold" for all-in-or-fold tables).
+    /// </summary>
+    public static string Id;
+    public static string ListType;
+    public static string UserName;
+    public static double GameSmallBlind;
+    public static int NumberOfPlayers;
+
+    public static bool IsTourney;
+    public static bool IsFreeRoll;
+    public static bool IsSitAndGo;
+    public static bool IsPrivate;
+    public static bool IsKPoker;
+    public static bool IsPasswordProtected;
+    public static bool IsBlackHoursTable;
+    public static bool IsFixedBombPot;
+    public static bool IsStateBannedUser;
+    public static bool IsAICFeatureEnabled;
+    public static bool ShowJoinNowAIC;
+
+    public static CashierConfig CashierConfig = new CashierConfig();
+
+    public static bool IsPracticeGameTable;
+
+    public static bool isPracticeChipsClaimed;
+    public static bool isBombpotHand;
+    public static bool IsBombPotInducesDoubleBoardHand;
+    public static bool IsSplashThePotEnabled;
+    public static double SplashSharedBonusPercentage;
+
+    public static DynamicRakeConfigType DynamicRakeConfigType;
+
+    /// <summary>
+    /// Run-it-multiple-times type of the table and the runs players may pick (InteractiveRITOption);
+    /// a null list allows every run.
+    /// </summary>
+    public static InteractiveRITOption RitType;
+    public static List<InteractiveRITOption> InteractiveRitOptions;
+
+    /// <summary>
+    /// Smallest pot, in big blinds, that EV cashout and RIT apply to, and the pot above which they no
+    /// longer do (0: no upper threshold).
+    /// </summary>
+    public static float MinPotEvChopBB;
+    public static float UpperThresholdPotEVChopBB;
+    public static float MinPotRitBB;
+    public static float UpperThresholdPotRITBB;
+
+    /// <summary>
+    /// Whether the table marks EV cashout and RIT as new features until the user has seen them.
+    /// </summary>
+    public static bool ShowNewTagOnEVChop;
+    public static bool ShowNewTagOnRIT;
+
+    public static UserFireStoreSetting UserFireStoreSetting;
+
+    public static bool IsFreeRollTourney() => IsTourney && IsFreeRoll;
+
+    public static bool IsSng() => IsSitAndGo;
+
+    public static bool IsPracticeGame() => IsPracticeGameTable;
+
+    public static bool IsPrivateTable() => IsPrivate;
+
+    public static bool IsAllInFold() => ListType == "Allinfold";
+
+    public static bool IsBlackHours() => IsBlackHoursTable;
+
+    public static bool IsStateBanned() => IsStateBannedUser;
+
+    public static bool IsFixedBombPotTable() => IsFixedBombPot;
+
+    public static bool IsAICEnabled() => IsAICFeatureEnabled;
+
+    public static bool IsShowJoinNowAIC() => ShowJoinNowAIC;
+
+    public static bool IsDynamicRakeBattleCapEnabled() => DynamicRakeConfigType == DynamicRakeConfigType.BattleCap;
+
+    public static bool IsNewSplashUIEnabled() => AppStaticConfig?.SplashThePotConfig?.IsNewUIEnabled == true;
+
+    public static CashierConfig GetCashierConfig() => CashierConfig;
+
+    /// <summary>
+    /// Translated name of the table's game type (Hold'em, PLO4, ...).
+    /// </summary>
+    public static string GetGameTypeTitle() => StringUtility.GetGameTypeText(int.TryParse(GameId, out var id) ? id : 0);
+
+    public static InteractiveRITOption GetRitType() => RitType;
+
+    public static float GetMinPotEvChopBB() => MinPotEvChopBB;
+
+    public static float GetUpperThresholdPotEVChopBB() => UpperThresholdPotEVChopBB;
+
+    public static bool IsUpperThresholdPotEVChopApplicable() => UpperThresholdPotEVChopBB > 0;
+
+    public static float GetMinPotRitBB() => MinPotRitBB;
+
+    public static float GetUpperThresholdPotRITBB() => UpperThresholdPotRITBB;
+
+    public static bool IsUpperThresholdPotRITApplicable() => UpperThresholdPotRITBB > 0;
+
+    public static bool ShowNewTagOnEVChopIsApplicable() => ShowNewTagOnEVChop;
+
+    public static bool ShowNewTagOnRITIsApplicable() => ShowNewTagOnRIT;
+
+    public static bool IsEVNewTagRevealed() => UserFireStoreSetting?.isEVChopNewFeatureDisplayed == true;
+
+    public static bool IsRITNewTagRevealed() => UserFireStoreSetting?.isRITNewFeatureDisplayed == true;
+
+    /// <summary>
+    /// What the lobby needs to open this table's settings on the given tab.
+    /// </summary>
+    public static TableSettingParams GetTableSettingParams(TableSettingsTabs tab) => new TableSettingParams(Id, tab);
 }

@@ -3,20 +3,14 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using DG.Tweening;
-using PBCommon.Models;
 using SkiaSharp.Unity;
-using Unity.Mathematics;
 using UnityEngine;
 using UnityEngine.UI;
-using VGAnimationSystem.Runtime;
-using VGAnimationSystem.Runtime.Models;
 using VGExtension;
 using LottiePlayer_Animation;
 using _PROJECT_NEW.Components;
 using _PROJECT_NEW.Scripts;
 using _PROJECT_NEW.Scripts.LobbyUtils;
-using _PROJECT_NEW.Scripts.LobbyUtils.Handlers;
-using _PROJECT_NEW.Scripts.LobbyUtils.LobbyRedirection;
 using _PROJECT_NEW.Scripts.LobbyUtils.Models;
 using _PROJECT_NEW.Scripts.State.AppStaticConfig;
 using _PROJECT_NEW.Prefabs.Components.TableEventHandler;
@@ -26,6 +20,8 @@ using _PROJECT_NEW.Scripts.TableEventHandlers;
 using _PROJECT_NEW.Scripts.UnityUtils;
 using PBLocalisationModule;
 using TMPro;
+using Player_Component = _PROJECT_NEW.Components.Player_Component;
+using TableEventHandler = _PROJECT_NEW.Prefabs.Components.TableEventHandler;
 
 public class ThrowablePopupComponent : MonoBehaviour
 {

@@ -11,21 +11,13 @@ using VGExtension;
 using _PROJECT_NEW.Scripts.LobbyUtils;
 using _PROJECT_NEW.Scripts.LobbyUtils.Models;
 using _PROJECT_NEW.Scripts.TableEventHandlers;
-using _PROJECT_NEW.Scripts.Utilities;
-using Melnenia.ElveFen.Scripts.GlobalEventManager.TableEvents;
-using Caldalio.Utilities.CallbackBoy;
 using _PROJECT_NEW.ElveFen;
 using _PROJECT_NEW.ElveFen.Scripts;
 using _PROJECT_NEW.ElveFen.Scripts.PasswordProtectedTable;
-using Utilities;
 using GameUtilities;
 using _PROJECT_NEW.Overlays;
 using _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI;
-using _PROJECT_NEW.Scripts.Config;
 using _PROJECT_NEW.Scripts.UnityUtils;
-using GameUtilities.Lobby.Responses.App_Constant;
-using GameUtilities.Nail.Tables.Responses;
-using PBLocalisationModule.Models;
 
 /// <summary>
 /// Dialog shared by the buy-in, top-up and waitlist flows; each Setup_* method hides every section

@@ -1,4 +1,7 @@
 using PBLocalisationModule;
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
 using Utils;
 
 namespace VGExtension
@@ -38,5 +41,53 @@ namespace VGExtension
                 showSpaceBeforeBB, TableDataManager.GameBigBlind, withCurrencySymbol ? StringUtility.CurrencySymbol : "",
                 forceBB: forceBB);
         }
+            public static string Taxonomy(this float value, Conversions.CURRENCY currency = Conversions.CURRENCY.INTERNATIONAL)
+            => ((double)value).Taxonomy(currency);
+
+        /// <summary>
+        /// Taxonomy without the currency symbol in front.
+        /// </summary>
+        public static string TaxonomyNoPrefix(this double value, Conversions.CURRENCY currency = Conversions.CURRENCY.INTERNATIONAL)
+            => value.Taxonomy(currency, withCurrencySymbol: false);
+
+        public static string TaxonomyNoPrefix(this float value, Conversions.CURRENCY currency = Conversions.CURRENCY.INTERNATIONAL)
+            => ((double)value).TaxonomyNoPrefix(currency);
+
+        public static float TryParseFloat(this string value) => StringUtility.TryParseFloat(value);
+
+        /// <summary>
+        /// The amount with a K, L or Cr suffix written out in full ("2K" gives "2000").
+        /// </summary>
+        public static string RemoveKLC(this string amount) => StringUtility.RemoveKLC(amount);
+
+        public static RectTransform AsRectTransform(this Transform transform) => transform as RectTransform;
+
+        /// <summary>
+        /// The text component that shows the text; language fonts and translations go to it.
+        /// </summary>
+        public static TMP_Text AsTextMeshMainTextComp(this TMP_Text text) => text;
+
+        /// <summary>
+        /// Lays the element out again at once, so its size follows new content in the same frame.
+        /// </summary>
+        public static void Rebuild(this RectTransform rectTransform) => LayoutRebuilder.ForceRebuildLayoutImmediate(rectTransform);
+
+        /// <summary>
+        /// The element's position in the local space of reference (for example a canvas).
+        /// </summary>
+        public static Vector2 GetPositionRelativeToGivenReference(this RectTransform element, Transform reference)
+            => reference.InverseTransformPoint(element.position);
+
+        /// <summary>
+        /// The branded build this client is; DEFAULT unless a build sets another.
+        /// </summary>
+        public static AppVarient CurrentAppVarient = AppVarient.DEFAULT;
+
+        public static AppVarient GetAppVarient() => CurrentAppVarient;
+
+        /// <summary>
+        /// True for the client's own (ElveFen) build, the DEFAULT variant.
+        /// </summary>
+        public static bool IsElveFen() => GetAppVarient() == AppVarient.DEFAULT;
     }
 }

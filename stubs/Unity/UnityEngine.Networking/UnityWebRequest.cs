@@ -30,7 +30,8 @@ namespace UnityEngine.Networking
                 {
                     using var response = task.Result;
                     responseCode = (long)response.StatusCode;
-                    downloadHandler.text = await response.Content.ReadAsStringAsync();
+                    downloadHandler.data = await response.Content.ReadAsByteArrayAsync();
+                    downloadHandler.text = System.Text.Encoding.UTF8.GetString(downloadHandler.data);
                     result = response.IsSuccessStatusCode ? Result.Success : Result.ProtocolError;
                     if (!response.IsSuccessStatusCode) error = $"HTTP/1.1 {responseCode} {response.ReasonPhrase}";
                 }
@@ -50,6 +51,7 @@ namespace UnityEngine.Networking
     public partial class DownloadHandler
     {
         public string text { get; internal set; }
+        public byte[] data { get; internal set; }
     }
 
     public partial class UnityWebRequestAsyncOperation : AsyncOperation { }

@@ -3,8 +3,8 @@ using PBCommon.TableEvents.Model;
 using _PROJECT_NEW.Prefabs.Components.CommonComponents.Notification;
 using _PROJECT_NEW.Scripts.LobbyUtils;
 using _PROJECT_NEW.Scripts.LobbyUtils.Models;
+using _PROJECT_NEW.Overlays;
 using _PROJECT_NEW.Scripts.State.AppStaticConfig;
-using PBCommon.TableEvents.Constants;
 using UnityEngine;
 using VGExtension;
 

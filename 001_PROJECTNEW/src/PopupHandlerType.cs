@@ -1,0 +1,9 @@
+/// <summary>
+/// Info popups requested through AppLevelEvents.ShowPopupType.
+/// </summary>
+public enum PopupHandlerType
+{
+    RitInfo,
+    SplashThePotInfo,
+    BombThePotInfo
+}

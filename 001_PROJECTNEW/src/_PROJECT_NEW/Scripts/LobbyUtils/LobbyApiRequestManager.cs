@@ -1,0 +1,33 @@
+using PBClient;
+using _PROJECT_NEW.Scripts.LobbyUtils.Models;
+
+namespace _PROJECT_NEW.Scripts.LobbyUtils
+{
+    /// <summary>
+    /// Lobby API calls made for the table, sent up the table pipe as
+    /// {"event": "lobby_api_request", "data": {"api": NAME, "params": {...}}}; the lobby's answer
+    /// comes back under the same API name (LobbyApiResponseHandler).
+    /// </summary>
+    public static class LobbyApiRequestManager
+    {
+        public const string RequestEvent = "lobby_api_request";
+
+        /// <summary>
+        /// The last splashes of this kind of table; answered as SPLASH_TABLE_STATS.
+        /// </summary>
+        public static void FetchLastSplashPotList(LastSplashPotsRequestParams requestParams)
+        {
+            SendApiRequest("SPLASH_TABLE_STATS", requestParams);
+        }
+
+        public static void ClaimPracticeChips()
+        {
+            SendApiRequest("CLAIM_PRACTICE_CHIPS", new { roomName = TableDataManager.Id });
+        }
+
+        private static void SendApiRequest(string api, object requestParams)
+        {
+            ClientEventHandler.Send(RequestEvent, new { api, @params = requestParams });
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// A bomb pot (bomb-the-pot): isBombpotHand marks the hand, ante is in big blinds.
+    /// </summary>
+    public class BombThePotBean : BaseBean
+    {
+        public bool isBombpotHand;
+        public bool bombpotInducesDoubleBoard;
+        public double ante;
+    }
+}

@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// The top-up dialog opens (table-top-up-open) when topupLoad is set, with the top-up bounds; errorCode is null when there is no error.
+    /// </summary>
+    public class TopUpLoadBean : BaseBean
+    {
+        public bool topupLoad;
+        public double balance;
+        public double minbuyin;
+        public double maxbuyin;
+        public int? errorCode;
+        public string message;
+    }
+}

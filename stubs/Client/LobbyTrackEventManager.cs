@@ -1,0 +1,27 @@
+// Stand-in for the lobby's analytics (LobbyTrackEventManager): logs each event and remembers the
+// last one and its parameters.
+using UnityEngine;
+
+namespace _PROJECT_NEW.Scripts.LobbyUtils
+{
+    public static class LobbyTrackEventManager
+    {
+        public static string LastEvent;
+        public static object LastParams;
+
+        private static void Track(string eventName, object eventParams = null)
+        {
+            LastEvent = eventName;
+            LastParams = eventParams;
+            Debug.Log($"[Analytics] {eventName}");
+        }
+
+        public static void GameMenuTopUpClicked(object eventParams) => Track(nameof(GameMenuTopUpClicked), eventParams);
+        public static void SeatSelected() => Track(nameof(SeatSelected));
+        public static void Buyin(decimal amount) => Track(nameof(Buyin), amount);
+        public static void BuyInPopUpCounter() => Track(nameof(BuyInPopUpCounter));
+        public static void BuyInModalClicked() => Track(nameof(BuyInModalClicked));
+        public static void ThrowableClicked(object eventParams) => Track(nameof(ThrowableClicked), eventParams);
+        public static void SplashHistoryIconClicked() => Track(nameof(SplashHistoryIconClicked));
+    }
+}

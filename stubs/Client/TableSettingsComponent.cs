@@ -1,0 +1,34 @@
+// Stand-in for the table's TableSettingsComponent (the table settings screen, a whole feature):
+// holds the settings a host gives it and the buy-in preference event the screen raises.
+using System;
+using UnityEngine;
+
+public class TableSettingsComponent : MonoBehaviour
+{
+    public static TableSettings CurrentTableSettings = new TableSettings();
+
+    public static Action<BuyInPreferenceData> OnBuyInPreferenceUpdate;
+
+    public class TableSettings
+    {
+        public SoundSettings sound = new SoundSettings();
+        public BuyInPreferenceData buyIn = new BuyInPreferenceData();
+        public GameSettings game = new GameSettings();
+    }
+
+    public class BuyInPreferenceData
+    {
+        public int buyInPercentage;
+        public bool isdefaultBuyinAllowed;
+    }
+
+    public class GameSettings
+    {
+        public bool? bombPotAnimation;
+    }
+
+    public class SoundSettings
+    {
+        public bool emoji = true;
+    }
+}
