@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using _PROJECT_NEW.Scripts.LobbyUtils.Models;
-using _PROJECT_NEW.Scripts.State;
+using _PROJECT_NEW.Scripts.LobbyUtils;
 using _PROJECT_NEW.Scripts.State.AppStaticConfig;
 using _PROJECT_NEW.Scripts.UnityUtils.LobbyEventResponseModels;
 using PBCommon.TableEvents.Enums;

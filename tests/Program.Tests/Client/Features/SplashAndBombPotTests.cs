@@ -119,7 +119,7 @@ namespace Program.Tests.Client.Features
 
             AppLevelEvents.OnToggleSplashHistoryAction(true);
             var request = JObject.Parse(pipe.ReadLine());
-            Assert.Equal(("SPLASH_TABLE_STATS", "CASH"), ((string)request["data"]["api"], (string)request["data"]["params"]["tableTag"]));
+            Assert.Equal(("splash_table_stats", "CASH"), ((string)request["data"]["api"], (string)request["data"]["params"]["tableTag"]));
             var view = references.tableComponentAnim.PanelHolder.GetComponentInChildren<SplashThePotHistoryView>();
             UnityHost.Step(0.02f);
             Assert.True(Get<LoaderManager>(view, "loader").isShowingLoader);

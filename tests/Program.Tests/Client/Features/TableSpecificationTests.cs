@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using _PROJECT_NEW.Scripts.State;
 using Newtonsoft.Json.Linq;
 using PBCommon.TableEvents.Enums;
 using PBLocalisationModule;

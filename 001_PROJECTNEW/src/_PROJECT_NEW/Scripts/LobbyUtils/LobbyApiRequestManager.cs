@@ -6,23 +6,23 @@ namespace _PROJECT_NEW.Scripts.LobbyUtils
     /// <summary>
     /// Lobby API calls made for the table, sent up the table pipe as
     /// {"event": "lobby_api_request", "data": {"api": NAME, "params": {...}}}; the lobby's answer
-    /// comes back under the same API name (LobbyApiResponseHandler).
+    /// comes back under the same API name (LobbyEvents.ApiEvent, LobbyApiResponseHandler).
     /// </summary>
     public static class LobbyApiRequestManager
     {
         public const string RequestEvent = "lobby_api_request";
 
         /// <summary>
-        /// The last splashes of this kind of table; answered as SPLASH_TABLE_STATS.
+        /// The last splashes of this kind of table; answered as splash_table_stats.
         /// </summary>
         public static void FetchLastSplashPotList(LastSplashPotsRequestParams requestParams)
         {
-            SendApiRequest("SPLASH_TABLE_STATS", requestParams);
+            SendApiRequest("splash_table_stats", requestParams);
         }
 
         public static void ClaimPracticeChips()
         {
-            SendApiRequest("CLAIM_PRACTICE_CHIPS", new { roomName = TableDataManager.Id });
+            SendApiRequest("claim_practice_chips", new { roomName = TableDataManager.Id });
         }
 
         private static void SendApiRequest(string api, object requestParams)

@@ -1,4 +1,3 @@
-using _PROJECT_NEW.Scripts.State;
 
 namespace _PROJECT_NEW.Scripts.LobbyUtils
 {

@@ -1,4 +1,4 @@
-namespace _PROJECT_NEW.Scripts.State
+namespace _PROJECT_NEW.Scripts.LobbyUtils
 {
     /// <summary>
     /// The user's settings kept in the lobby's Firestore; the flags record the new features whose
