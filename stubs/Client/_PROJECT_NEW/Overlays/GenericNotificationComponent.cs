@@ -1,0 +1,17 @@
+// Stand-in for the table's notification toast (UI): the notification kinds the client names, and
+// custom notification prefabs put under it.
+using UnityEngine;
+
+namespace _PROJECT_NEW.Overlays
+{
+    public class GenericNotificationComponent : GenericMonoSingleton<GenericNotificationComponent>
+    {
+        public enum NotificationType
+        {
+            Tickets,
+            Error
+        }
+
+        public GameObject ShowCustom(GameObject notificationPrefab) => Instantiate(notificationPrefab, transform);
+    }
+}
