@@ -10,7 +10,11 @@ public class SoundComponent : GenericMonoSingleton<SoundComponent>
     public SoundType? LastSoundType;
     public bool IsStopped;
 
-    public void PlayAudioClip(SoundType soundType, bool loop, float volume, bool oneShot)
+    public int buttonTapCount;
+
+    public void PlayButtonTapSound() => buttonTapCount++;
+
+    public void PlayAudioClip(SoundType soundType, bool loop = false, float volume = 1f, bool oneShot = false)
     {
         LastSoundType = soundType;
         IsStopped = false;

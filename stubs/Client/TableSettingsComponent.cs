@@ -2,6 +2,8 @@
 // holds the settings a host gives it.
 // Stand-in for the table settings panel (a screen of its own): keeps the settings it was handed.
 using System.Collections.Generic;
+// holds the settings a host gives it and the buy-in preference event the screen raises.
+using System;
 using UnityEngine;
 
 public class TableSettingsComponent : MonoBehaviour
@@ -9,9 +11,24 @@ public class TableSettingsComponent : MonoBehaviour
     public static TableSettings CurrentTableSettings = new TableSettings();
     public static Dictionary<string, object> LastSettings;
 
+    public static Action<BuyInPreferenceData> OnBuyInPreferenceUpdate;
+
     public class TableSettings
     {
         public SoundSettings sound = new SoundSettings();
+        public BuyInPreferenceData buyIn = new BuyInPreferenceData();
+        public GameSettings game = new GameSettings();
+    }
+
+    public class BuyInPreferenceData
+    {
+        public int buyInPercentage;
+        public bool isdefaultBuyinAllowed;
+    }
+
+    public class GameSettings
+    {
+        public bool? bombPotAnimation;
     }
 
     public class SoundSettings

@@ -1,5 +1,6 @@
 // Stand-in for the client's LottiePlayerBridge (one Lottie widget that the controller plays and
-// stops): hands back a new Handle on Play and remembers whether it plays; draws nothing.
+// stops): hands back a new Handle on Play, remembered for the host to fire, and remembers whether it
+// plays; draws nothing.
 using UnityEngine;
 
 namespace LottiePlayer_Animation.Bridge
@@ -7,11 +8,12 @@ namespace LottiePlayer_Animation.Bridge
     public class LottiePlayerBridge : MonoBehaviour
     {
         public bool IsPlaying;
+        public Handle LastHandle;
 
         public Handle Play()
         {
             IsPlaying = true;
-            return new Handle();
+            return LastHandle = new Handle();
         }
 
         public void Stop() => IsPlaying = false;

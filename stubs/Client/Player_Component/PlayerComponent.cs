@@ -9,7 +9,25 @@ namespace _PROJECT_NEW.Components.Player_Component
     {
         public int SeatNumber;
         public RectTransform ChipsCollectionReference;
+
+        public enum PlayerState
+        {
+            Empty
+        }
+
+        public enum TablePosition
+        {
+            Top,
+            Bottom,
+            Left,
+            Right
+        }
+
         public string infoUsername;
         public PlayerAICComponent aicPlayerComponent;
+        public TablePosition PositionOnTable;
+        public PlayerState? state;
+
+        public void SetPlayerState(PlayerState playerState) => state = playerState;
     }
 }

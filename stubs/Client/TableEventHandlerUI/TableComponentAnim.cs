@@ -8,5 +8,6 @@ namespace _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI
         public int PTIconToggleCount;
 
         public void TogglePTIcon() => PTIconToggleCount++;
+        public Transform PanelHolder;
     }
 }

@@ -18,6 +18,7 @@ namespace UnityEngine.Networking
 
         public Result result { get; private set; } = Result.InProgress;
         public string error { get; private set; }
+        public long responseCode { get; private set; }
         public DownloadHandler downloadHandler { get; } = new DownloadHandler();
 
         public UnityWebRequestAsyncOperation SendWebRequest()
@@ -28,9 +29,11 @@ namespace UnityEngine.Networking
                 try
                 {
                     using var response = task.Result;
-                    downloadHandler.text = await response.Content.ReadAsStringAsync();
+                    responseCode = (long)response.StatusCode;
+                    downloadHandler.data = await response.Content.ReadAsByteArrayAsync();
+                    downloadHandler.text = System.Text.Encoding.UTF8.GetString(downloadHandler.data);
                     result = response.IsSuccessStatusCode ? Result.Success : Result.ProtocolError;
-                    if (!response.IsSuccessStatusCode) error = $"HTTP/1.1 {(int)response.StatusCode} {response.ReasonPhrase}";
+                    if (!response.IsSuccessStatusCode) error = $"HTTP/1.1 {responseCode} {response.ReasonPhrase}";
                 }
                 catch (Exception e)
                 {
@@ -48,6 +51,7 @@ namespace UnityEngine.Networking
     public partial class DownloadHandler
     {
         public string text { get; internal set; }
+        public byte[] data { get; internal set; }
     }
 
     public partial class UnityWebRequestAsyncOperation : AsyncOperation { }

@@ -3,11 +3,14 @@ using UnityEngine;
 
 namespace _PROJECT_NEW.Overlays
 {
-    public class GenericNotificationComponent : MonoBehaviour
+    public class GenericNotificationComponent : GenericMonoSingleton<GenericNotificationComponent>
     {
         public enum NotificationType
         {
-            Tickets
+            Tickets,
+            Error
         }
+
+        public GameObject ShowCustom(GameObject notificationPrefab) => Instantiate(notificationPrefab, transform);
     }
 }

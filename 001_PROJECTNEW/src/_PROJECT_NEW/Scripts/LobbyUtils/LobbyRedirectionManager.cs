@@ -1,5 +1,5 @@
 using Assets._PROJECT_NEW.Scripts.LobbyUtils.Params;
-using _PROJECT_NEW.Scripts.UnityUtils;
+using _PROJECT_NEW.Scripts.LobbyUtils.Models;
 
 namespace _PROJECT_NEW.Scripts.LobbyUtils
 {
@@ -10,7 +10,32 @@ namespace _PROJECT_NEW.Scripts.LobbyUtils
     {
         public static void RedirectOnBlindRollbackScreen(BlindRollbackRedirectParams redirectParams)
         {
-            UnityLogger.Instance.Log("[LobbyRedirection] blind rollback screen");
+            Redirect("BLIND_ROLLBACK", redirectParams);
+        }
+
+        public static void RedirectOnAddCash(object redirectParams)
+        {
+            Redirect("ADD_CASH", redirectParams);
+        }
+
+        public static void RedirectOnTableSettings(TableSettingParams tableSettingParams)
+        {
+            Redirect("TABLE_SETTINGS", tableSettingParams);
+        }
+
+        public static void RedirectOnViewAllSplash()
+        {
+            Redirect("SPLASH_HISTORY", null);
+        }
+
+        public static void RedirectOnAICDashboard()
+        {
+            Redirect("AIC_DASHBOARD", null);
+        }
+
+        private static void Redirect(string page, object pageParams)
+        {
+            LobbyActionManager.SendAction("REDIRECT", new { page, @params = pageParams });
         }
     }
 }

@@ -5,5 +5,7 @@ namespace _PROJECT_NEW.Scripts.LobbyUtils
     /// </summary>
     public class UserFireStoreSetting
     {
+        public bool isEVChopNewFeatureDisplayed;
+        public bool isRITNewFeatureDisplayed;
     }
 }

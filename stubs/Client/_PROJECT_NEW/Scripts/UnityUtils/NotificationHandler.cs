@@ -10,8 +10,9 @@ namespace _PROJECT_NEW.Scripts.UnityUtils
         public static string LastMessage;
         public static GenericNotificationComponent.NotificationType LastType;
 
-        public static void ShowNotification(string message, GenericNotificationComponent.NotificationType type,
-            float duration, string title)
+        public static void ShowNotification(string message,
+            GenericNotificationComponent.NotificationType type = GenericNotificationComponent.NotificationType.Tickets,
+            float duration = 3f, string title = null)
         {
             LastMessage = message;
             LastType = type;

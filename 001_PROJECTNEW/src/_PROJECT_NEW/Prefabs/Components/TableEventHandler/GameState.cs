@@ -11,9 +11,22 @@ namespace _PROJECT_NEW.Prefabs.Components.TableEventHandler
         private static readonly List<UserSeatBean> playerList = new List<UserSeatBean>();
 
         /// <summary>
+        /// True while the user holds a seat at this table (not a spectator).
+        /// </summary>
+        public static bool CurrentPlayerSeated;
+
+        /// <summary>
         /// The players seated at the table.
         /// </summary>
         public static List<UserSeatBean> GetPlayerList() => playerList;
-        public static bool CurrentPlayerSeated;
+
+        /// <summary>
+        /// True while a new cash feature (EV cashout, RIT) is marked new and not yet opened.
+        /// </summary>
+        public static bool IsAnyNewCashFeatureAvailable()
+        {
+            return (TableDataManager.ShowNewTagOnEVChopIsApplicable() && !TableDataManager.IsEVNewTagRevealed())
+                   || (TableDataManager.ShowNewTagOnRITIsApplicable() && !TableDataManager.IsRITNewTagRevealed());
+        }
     }
 }

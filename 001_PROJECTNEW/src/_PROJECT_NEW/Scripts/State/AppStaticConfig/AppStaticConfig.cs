@@ -19,5 +19,10 @@ namespace _PROJECT_NEW.Scripts.State.AppStaticConfig
         /// The cash game leaderboards at the tables.
         /// </summary>
         public FeatureConfig LeaderboardConfig;
+        public SplashThePotConfig SplashThePotConfig;
+        public BombThePotConfig BombThePotConfig;
+        public BombPotAnimationConfig BombPotAnimationConfig;
+        public ThrowablesConfig ThrowablesConfig;
+        public RestrictedStateConfig RestrictedStateConfig;
     }
 }
