@@ -13,6 +13,11 @@ public static partial class TableDataManager
 
     public static ThemeData ThemeData;
 
+    /// <summary>
+    /// Name of the open table's room.
+    /// </summary>
+    public static string RoomName;
+
     public static double GameBigBlind;
 
     /// <summary>

@@ -15,8 +15,17 @@ namespace UnityEngine
         LinuxEditor = 16,
     }
 
+    public enum LogType { Error, Assert, Warning, Log, Exception }
+
     public static partial class Application
     {
+        public delegate void LogCallback(string condition, string stackTrace, LogType type);
+
+        public static event LogCallback logMessageReceived;
+
+        internal static void RaiseLogMessage(object message, string level)
+            => logMessageReceived?.Invoke(message?.ToString(), (message as Exception)?.StackTrace ?? "", Enum.Parse<LogType>(level));
+
         private static string dataPath;
 
         public static string productName { get; set; } = "PROJECTNEW";

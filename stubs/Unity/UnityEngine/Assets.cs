@@ -15,7 +15,19 @@ namespace UnityEngine
             this.width = width;
             this.height = height;
         }
+
+        public Texture2D(int width, int height, TextureFormat textureFormat, bool mipChain) : this(width, height)
+            => format = textureFormat;
+
+        public TextureFormat format { get; } = TextureFormat.RGBA32;
+
+        /// <summary>Nothing is rendered here, so the screen's pixels read are blank.</summary>
+        public void ReadPixels(Rect source, int destX, int destY) { }
+
+        public void Apply() { }
     }
+
+    public enum TextureFormat { RGB24 = 3, RGBA32 = 4 }
 
     public sealed partial class Sprite : Object
     {

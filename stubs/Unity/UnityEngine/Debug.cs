@@ -1,4 +1,5 @@
-// Stand-in for the Unity engine (UnityEngine.Debug): the log calls print to the console.
+// Stand-in for the Unity engine (UnityEngine.Debug): the log calls print to the console and raise
+// Application.logMessageReceived.
 using System;
 
 namespace UnityEngine
@@ -21,6 +22,7 @@ namespace UnityEngine
             var line = $"[{level}] {message}";
             if (level == "Log") Console.Out.WriteLine(line);
             else Console.Error.WriteLine(line);
+            Application.RaiseLogMessage(message, level);
         }
     }
 }

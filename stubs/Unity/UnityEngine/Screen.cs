@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine: Screen, Input, Random and RectTransformUtility. The screen has a
-// fixed size that a host may change; no input device is attached.
+// fixed size that a host may change, on one 60 Hz display; no input device is attached.
 namespace UnityEngine
 {
     public static partial class Screen
@@ -7,6 +7,46 @@ namespace UnityEngine
         public static int width { get; set; } = 1920;
         public static int height { get; set; } = 1080;
         public static float dpi { get; set; } = 96f;
+
+        public static DisplayInfo mainWindowDisplayInfo => new DisplayInfo
+        {
+            handle = (System.IntPtr)1,
+            width = width,
+            height = height,
+            refreshRate = new RefreshRate { numerator = 60, denominator = 1 },
+            name = "Display 1"
+        };
+
+        public static void GetDisplayLayout(System.Collections.Generic.List<DisplayInfo> displayLayout)
+        {
+            displayLayout.Clear();
+            displayLayout.Add(mainWindowDisplayInfo);
+        }
+    }
+
+    public partial struct RefreshRate
+    {
+        public uint numerator;
+        public uint denominator;
+        public double value => (double)numerator / denominator;
+    }
+
+    public partial struct DisplayInfo
+    {
+        public System.IntPtr handle;
+        public int width;
+        public int height;
+        public RefreshRate refreshRate;
+        public string name;
+    }
+
+    public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
+
+    public partial struct Touch
+    {
+        public int fingerId { get; set; }
+        public Vector2 position { get; set; }
+        public TouchPhase phase { get; set; }
     }
 
     public static partial class Input
