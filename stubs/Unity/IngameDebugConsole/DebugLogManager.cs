@@ -68,10 +68,18 @@ namespace IngameDebugConsole
         /// <summary>Runs the parameterless static method whose [ConsoleMethod] has this command.</summary>
         public static void ExecuteCommand(string command)
         {
-            var method = AppDomain.CurrentDomain.GetAssemblies()
-                .SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null); } })
-                .SelectMany(t => t.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
-                .FirstOrDefault(m => m.GetCustomAttributes<ConsoleMethodAttribute>().Any(a => a.Command == command.Trim()));
+            MethodInfo method = null;
+            foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies())
+            {
+                // As the package does, assemblies whose types can't all be read are skipped.
+                try
+                {
+                    method ??= assembly.GetTypes()
+                        .SelectMany(t => t.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+                        .FirstOrDefault(m => m.GetCustomAttributes<ConsoleMethodAttribute>().Any(a => a.Command == command.Trim()));
+                }
+                catch (Exception) { }
+            }
             if (method == null) Debug.LogWarning("Can't find command: " + command);
             else method.Invoke(null, null);
         }
