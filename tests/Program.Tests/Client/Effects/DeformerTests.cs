@@ -77,7 +77,6 @@ namespace Program.Tests.Client.Effects
         {
             var bend = new GameObject("card").AddComponent<ConicalBendDeformer>();
             bend.Angle = 90f;
-            float r = 1f / (Mathf.PI / 2f);
             var bent = Deform(bend, new Vector3(0f, 1f, 0f));
             bend.Span = 2f;
 
