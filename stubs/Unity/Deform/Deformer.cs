@@ -10,7 +10,7 @@ using UnityEngine;
 namespace Deform
 {
     [Flags]
-    public enum DataFlags { None = 0, Vertices = 1, Normals = 2, Tangents = 4, UVs = 8, Colors = 16, Triangles = 32, Bounds = 64 }
+    public enum DataFlags { None = 0, Vertices = 1 }
 
     public enum BoundsMode { Unlimited, Limited }
 

@@ -11,7 +11,6 @@ namespace Kirurobo
         public enum WindowStateEventType
         {
             None = 0,
-            StyleChanged = 1,
             Resized = 2,
             TopMostEnabled = 17,
             TopMostDisabled = 16,

@@ -1,19 +1,16 @@
 // Stand-in for the Unity.Collections package (NativeArray): an array shared by every copy of the
 // struct, as native memory is, so a job's writes are seen by its owner.
-using System;
-
 namespace Unity.Collections
 {
     public enum Allocator { Invalid, None, Temp, TempJob, Persistent }
 
-    public partial struct NativeArray<T> : IDisposable where T : struct
+    public partial struct NativeArray<T> where T : struct
     {
-        private T[] buffer;
+        private readonly T[] buffer;
 
         public NativeArray(T[] array, Allocator allocator) => buffer = (T[])array.Clone();
 
         public int Length => buffer?.Length ?? 0;
-        public bool IsCreated => buffer != null;
 
         public T this[int index]
         {
@@ -22,7 +19,5 @@ namespace Unity.Collections
         }
 
         public T[] ToArray() => (T[])buffer.Clone();
-
-        public void Dispose() => buffer = null;
     }
 }

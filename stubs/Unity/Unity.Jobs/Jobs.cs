@@ -9,7 +9,6 @@ namespace Unity.Jobs
 
     public partial struct JobHandle
     {
-        public bool IsCompleted => true;
         public void Complete() { }
     }
 

@@ -9,8 +9,6 @@ namespace UnityEngine
         public float m20, m21, m22, m23;
         public float m30, m31, m32, m33;
 
-        public static Matrix4x4 identity => new Matrix4x4 { m00 = 1f, m11 = 1f, m22 = 1f, m33 = 1f };
-
         public Matrix4x4 inverse
         {
             get
@@ -33,11 +31,6 @@ namespace UnityEngine
                 m33 = 1f
             };
         }
-
-        public Vector3 MultiplyPoint3x4(Vector3 p) => new Vector3(
-            m00 * p.x + m01 * p.y + m02 * p.z + m03,
-            m10 * p.x + m11 * p.y + m12 * p.z + m13,
-            m20 * p.x + m21 * p.y + m22 * p.z + m23);
 
         public static Matrix4x4 operator *(Matrix4x4 a, Matrix4x4 b)
             => FromNumerics(System.Numerics.Matrix4x4.Multiply(ToNumerics(b), ToNumerics(a)));
