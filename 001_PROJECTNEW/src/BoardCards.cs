@@ -8,6 +8,7 @@ using PBCommon.TableEvents.Model;
 using PBCommon.TableEvents.Utils;
 using PBLocalisationModule;
 using UnityEngine;
+using GameState = _PROJECT_NEW.Prefabs.Components.TableEventHandler.GameState;
 
 public class BoardCards : GenericMonoSingleton<BoardCards>
 {

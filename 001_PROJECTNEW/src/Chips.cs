@@ -2,8 +2,8 @@ using System.Linq;
 using _PROJECT_NEW.Components.Player_Component;
 using _PROJECT_NEW.Prefabs.Poker;
 using PBCommon.TableEvents.Model;
-using _PROJECT_NEW.Scripts.Utils;
 using UnityEngine;
+using GameState = _PROJECT_NEW.Prefabs.Components.TableEventHandler.GameState;
 
 public class Chips : GenericMonoSingleton<Chips>
 {

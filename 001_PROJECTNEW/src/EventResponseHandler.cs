@@ -9,38 +9,21 @@ using PBCommon.TableEvents;
 using PBCommon.TableEvents.Enums;
 using PBCommon.TableEvents.Model;
 using PBCommon.TourneyLobbyEvents.Model;
-using _PROJECT_NEW.ElveFen.API.Tourney.Themes.Models;
 using _PROJECT_NEW.ElveFen.Utility.SkillScoreBoard;
 using PBLocalisationModule;
 using VGExtension;
-using _PROJECT_NEW.BridgeModule;
 using _PROJECT_NEW.Components.Player_Component;
-using _PROJECT_NEW.Components.TableCenter;
-using _PROJECT_NEW.Components.TableLobbyComponents;
-using _PROJECT_NEW.Managers;
-using _PROJECT_NEW.Models;
-using _PROJECT_NEW.Models.popUpConfigs;
-using _PROJECT_NEW.Models.UserStats;
-using _PROJECT_NEW.Native_Plugins.OfflineSupport;
-using _PROJECT_NEW.OldAssets.SplashWinner.Scripts;
-using _PROJECT_NEW.Overlays;
 using _PROJECT_NEW.Prefabs.Components.TableEventHandler;
 using _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI;
 using _PROJECT_NEW.Scripts;
-using _PROJECT_NEW.Scripts.API;
 using _PROJECT_NEW.Scripts.BridgeUtils;
 using _PROJECT_NEW.Scripts.LobbyUtils;
 using _PROJECT_NEW.Scripts.LobbyUtils.Models;
 using _PROJECT_NEW.Scripts.LobbyUtils.Params;
 using _PROJECT_NEW.Scripts.MemoryOptimization;
-using _PROJECT_NEW.Scripts.PokerTable;
-using _PROJECT_NEW.Scripts.State;
-using _PROJECT_NEW.Scripts.State.AppStaticConfig;
 using _PROJECT_NEW.Scripts.TableEventHandlers;
 using _PROJECT_NEW.Scripts.UnityUtils;
 using _PROJECT_NEW.Scripts.UnityUtils.LobbyEventResponseModels;
-using _PROJECT_NEW.Scripts.UnityUtils.PBTables;
-using _PROJECT_NEW.Scripts.Views;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using GameState = _PROJECT_NEW.Prefabs.Components.TableEventHandler.GameState;
@@ -464,7 +447,7 @@ public class EventResponseHandler : GenericMonoSingleton<EventResponseHandler>, 
                 dealerCardsRit = initBean.gameInitResponseData.dealerCardsRit,
                 dealerCardsDoubleBoard = initBean.gameInitResponseData.dealerCardsDoubleBoard
             };
-            BoardCards.Instance.OpenTableCards(dealerCardsBean, isInit: true);
+            BoardCards.Instance.OpenTableCards(dealerCardsBean, isFromTableInit: true);
         }
 
         if (initBean.playerInfoResponseData is not null)

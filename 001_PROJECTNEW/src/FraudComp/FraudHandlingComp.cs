@@ -1,6 +1,5 @@
 using _PROJECT_NEW.Scripts.BridgeUtils;
 using JetBrains.Annotations;
-using PBCommon.TableEvents.Interfaces;
 using PBLocalisationModule;
 using TMPro;
 using UnityEngine;

@@ -1,4 +1,3 @@
-using PBCommon.TournamentEvents.Model;
 using UnityEngine;
 
 namespace TournamentComponents

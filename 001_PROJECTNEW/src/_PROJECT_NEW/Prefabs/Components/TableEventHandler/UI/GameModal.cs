@@ -1,15 +1,14 @@
 using System;
 using System.Collections.Generic;
-using _PROJECT_NEW.Enums;
 using _PROJECT_NEW.Scripts;
 using _PROJECT_NEW.Scripts.LobbyUtils;
 using _PROJECT_NEW.Scripts.TableEventHandlers;
 using _PROJECT_NEW.Scripts.UnityUtils;
+using PBCommon.TableEvents.Enums;
 using PBCommon.TableEvents.Model;
 using PBLocalisationModule;
-using SentryUtils;
 using UnityEngine;
-using Utils.Conversions;
+using VGExtension;
 using Math = System.Math;
 
 namespace _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI

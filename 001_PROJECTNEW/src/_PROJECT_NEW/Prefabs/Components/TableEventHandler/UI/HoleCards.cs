@@ -1,14 +1,12 @@
 using _PROJECT_NEW.Components.Player_Component;
 using _PROJECT_NEW.Components.Player_Component.DealCards;
-using _PROJECT_NEW.Overlays.TournamentComponents;
+using TournamentComponents;
 using _PROJECT_NEW.Scripts.UnityUtils;
 using PBCommon.TableEvents.Enums;
 using PBCommon.TableEvents.Model;
 using PBCommon.TableEvents.Utils;
-using Seat_Component;
 using System.Collections.Generic;
 using UnityEngine;
-using static _PROJECT_NEW.UI.LeaderboardGamification;
 
 namespace _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI
 {

@@ -1,7 +1,6 @@
-using _PROJECT_NEW.Overlays;
 using PBCommon.TableEvents.Enums;
 using PBCommon.TableEvents.Model;
-using GenericNotificationComponent = _PROJECT_NEW.Overlays.GenericNotificationComponent;
+using GenericNotificationComponent = VGExtension.GenericNotificationComponent;
 using PBLocalisationModule;
 using _PROJECT_NEW.Scripts.UnityUtils;
 

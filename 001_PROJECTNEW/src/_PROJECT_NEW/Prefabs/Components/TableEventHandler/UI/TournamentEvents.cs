@@ -12,13 +12,10 @@ using System.Linq;
 using System.Text;
 using UnityEngine;
 using Utils;
-using Utils.GenericMonoSingleton;
 using VGExtension;
-using _PROJECT_NEW.Overlays;
 using _PROJECT_NEW.Scripts.UnityUtils;
-using static TournamentComponents;
+using TournamentComponents;
 using static Utils.Conversions;
-using AppLevelEvents = CustomTitlebar.AppLevelEvents;
 
 namespace _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI
 {

@@ -1,0 +1,11 @@
+using System;
+
+/// <summary>
+/// Which info popup a handler opens.
+/// </summary>
+public enum PopupHandlerType
+{
+    SplashThePotInfo,
+    BombThePotInfo,
+    RitInfo
+}

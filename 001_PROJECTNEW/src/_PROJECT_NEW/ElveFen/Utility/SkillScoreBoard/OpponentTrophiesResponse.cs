@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+
+namespace _PROJECT_NEW.ElveFen.Utility.SkillScoreBoard
+{
+    /// <summary>
+    /// An opponent's trophies.
+    /// </summary>
+    public class OpponentTrophiesResponse
+    {
+    }
+}

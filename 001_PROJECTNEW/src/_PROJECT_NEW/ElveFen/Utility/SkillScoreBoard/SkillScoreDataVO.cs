@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+
+namespace _PROJECT_NEW.ElveFen.Utility.SkillScoreBoard
+{
+    /// <summary>
+    /// A skill-score board's data.
+    /// </summary>
+    public class SkillScoreDataVO
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace PBCommon.TableEvents.Constants
+{
+    /// <summary>
+    /// The status a seat shows.
+    /// </summary>
+    public enum StatusLabel
+    {
+        None,
+        Fold,
+        AllIn
+    }
+}

@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// The pre-selected actions (table-player-advance-action).
+    /// </summary>
+    public class AdvanceActionBean : BaseBean
+    {
+        public int advanceActionId;
+    }
+}

@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// A tournament blind level.
+    /// </summary>
+    public class BlindLevel
+    {
+        public double ante;
+        public double bigBlind;
+        public double smallBlind;
+    }
+}

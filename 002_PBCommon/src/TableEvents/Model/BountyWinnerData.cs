@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// A bounty winner and whom they eliminated.
+    /// </summary>
+    public class BountyWinnerData
+    {
+        public List<EliminationDetail> eliminationDetails = new List<EliminationDetail>();
+    }
+}

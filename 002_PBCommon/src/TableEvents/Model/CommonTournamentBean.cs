@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// Tournament state in table-init.
+    /// </summary>
+    public class CommonTournamentBean
+    {
+        public bool isPausedForMergeAndBalance;
+    }
+}

@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// A tournament deal's details (deal-details).
+    /// </summary>
+    public class DealDetailsBean : BaseBean
+    {
+    }
+}

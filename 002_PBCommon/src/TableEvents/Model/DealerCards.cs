@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// Board cards by street.
+    /// </summary>
+    public class DealerCards
+    {
+        public List<Card> FLOP;
+        public List<Card> TURN;
+        public List<Card> RIVER;
+    }
+}

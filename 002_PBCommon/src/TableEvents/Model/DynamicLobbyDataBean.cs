@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// The tournament's lobby figures (tournament-dynamic-lobby-data).
+    /// </summary>
+    public class DynamicLobbyDataBean : BaseBean
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// A player eliminated for a bounty.
+    /// </summary>
+    public class EliminationDetail
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// The EV cash-out offer (table-player-ev-chop-action).
+    /// </summary>
+    public class EvChopBean : BaseBean
+    {
+    }
+}

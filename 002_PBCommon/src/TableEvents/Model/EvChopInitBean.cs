@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// The EV cash-out state in table-init.
+    /// </summary>
+    public class EvChopInitBean
+    {
+        public EvChopBean evChopActionResponseData;
+        public List<EvChopOptedActionBean> processedEvChopPlayersList;
+    }
+}

@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// The players' EV cash-out choices (table-ev-chop-player-list).
+    /// </summary>
+    public class EvChopOptedActionBean : BaseBean
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// Settings that change during the game (game-dynamic-properties).
+    /// </summary>
+    public class GameDynamicPropertiesBean : BaseBean
+    {
+        public bool isSplashThePotEnabled;
+    }
+}

@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// The running hand in a table-init: board cards and dealer seat (1-based, 0 for none).
+    /// </summary>
+    public class GameInitBean : BaseBean
+    {
+        public DealerCards dealerCards;
+        public DealerCards dealerCardsRit;
+        public DealerCards dealerCardsDoubleBoard;
+        public int dealerSeatId;
+    }
+}

@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// The user's own hole cards (table-deal-cards-deal-cards).
+    /// </summary>
+    public class HoleCardsBean : BaseBean
+    {
+        public List<Card> holeCards;
+    }
+}

@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// The table's waiting list (table-waiting-list).
+    /// </summary>
+    public class JoinWaitListBean : BaseBean
+    {
+    }
+}

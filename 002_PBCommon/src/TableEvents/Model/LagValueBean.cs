@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// The connection's lag in ms (server-lag-value).
+    /// </summary>
+    public class LagValueBean : BaseBean
+    {
+        public int lagValue;
+    }
+}

@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// A server message to the table (show-message), by messageID.
+    /// </summary>
+    public class MessageBean : BaseBean
+    {
+        public GameMessages messageID;
+        public string message;
+        public int? locId;
+        public object data;
+    }
+}

@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// Mystery bounties handed out (mystery-bounty-distribution).
+    /// </summary>
+    public class MysteryBountyDistributionBean : BaseBean
+    {
+        public List<MysteryLevel> mysteryLevels;
+    }
+}

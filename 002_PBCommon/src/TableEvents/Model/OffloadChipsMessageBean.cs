@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// The user may offload chips (offload-chips-eligibility-message).
+    /// </summary>
+    public class OffloadChipsMessageBean : BaseBean
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// A rebuy was made (table-rebuy).
+    /// </summary>
+    public class ReBuyBean : BaseBean
+    {
+        public string message;
+    }
+}

@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// A seat was reserved and the buy-in opens (table-buy-in-open).
+    /// </summary>
+    public class ReserveSeatBean : BaseBean
+    {
+        public double balance;
+        public int seatId;
+        public int errorCode;
+    }
+}

@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// The hand is over (table-reset).
+    /// </summary>
+    public class ResetBean : BaseBean
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// Restrictions of a room.
+    /// </summary>
+    public class RestrictedTableData
+    {
+        public bool? isCgwc;
+    }
+}

@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// Cards shown at the final showdown (table-reveal-cards).
+    /// </summary>
+    public class RevealCardsBean : BaseBean
+    {
+        public List<UserCardListMap> userCardListMap;
+    }
+}

@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// The run-it-twice choice in table-init.
+    /// </summary>
+    public class RunItTwiceBean : BaseBean
+    {
+        public bool runItTwice;
+    }
+}

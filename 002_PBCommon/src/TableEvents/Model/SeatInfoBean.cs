@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// The table's seats (table-seats-update); isGameStarted false means no hand is running.
+    /// </summary>
+    public class SeatInfoBean : BaseBean
+    {
+        public List<SeatResponseData> seatResponseDataList = new List<SeatResponseData>();
+        public bool? isGameStarted;
+    }
+}

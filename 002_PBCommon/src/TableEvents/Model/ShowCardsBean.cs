@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// Cards a player chose to show (table-show-users-reveal-cards), seatId 1-based.
+    /// </summary>
+    public class ShowCardsBean : BaseBean
+    {
+        public int seatId;
+        public List<Card> cards;
+    }
+}

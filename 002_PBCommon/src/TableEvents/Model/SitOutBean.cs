@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// The user's sit-out choices (table-sit-out).
+    /// </summary>
+    public class SitOutBean : BaseBean
+    {
+        public SitOutMap sitOutMap = new SitOutMap();
+    }
+}

@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// The sit-out choices.
+    /// </summary>
+    public class SitOutMap
+    {
+        public bool sitOutNextHand;
+        public bool sitOutAllClusters;
+        public bool sitOutAllNextBB;
+    }
+}

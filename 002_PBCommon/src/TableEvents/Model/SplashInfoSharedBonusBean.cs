@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// A splash prize shared among the players (shared-splash-details).
+    /// </summary>
+    public class SplashInfoSharedBonusBean : BaseBean
+    {
+    }
+}

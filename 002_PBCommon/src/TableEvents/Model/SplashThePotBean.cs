@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// A splash of the pot (splash-the-pot).
+    /// </summary>
+    public class SplashThePotBean : BaseBean
+    {
+        public bool isIllusion;
+    }
+}

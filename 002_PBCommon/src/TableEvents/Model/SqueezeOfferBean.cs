@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// The river is offered for a squeeze (table-squeeze-offer) for windowMs.
+    /// </summary>
+    public class SqueezeOfferBean : BaseBean
+    {
+        public Card riverCard;
+        public string squeezerName;
+        public int windowMs;
+    }
+}

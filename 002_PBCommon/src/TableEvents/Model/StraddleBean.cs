@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// The straddle choice (table-straddle-button).
+    /// </summary>
+    public class StraddleBean : BaseBean
+    {
+        public bool straddle;
+    }
+}

@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// A top-up was made (table-top-up).
+    /// </summary>
+    public class TopupBean : BaseBean
+    {
+    }
+}

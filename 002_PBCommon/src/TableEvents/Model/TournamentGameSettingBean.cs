@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// The user's tournament settings in table-init.
+    /// </summary>
+    public class TournamentGameSettingBean
+    {
+        public bool autoRebuyEnabled;
+    }
+}

@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// Time left before the tournament starts, in table-init.
+    /// </summary>
+    public class TournamentStartTimerBean
+    {
+        public int countDownTime;
+    }
+}

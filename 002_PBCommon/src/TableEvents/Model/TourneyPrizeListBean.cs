@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// The tournament's prizes (table-tourney-prize-list).
+    /// </summary>
+    public class TourneyPrizeListBean : BaseBean
+    {
+    }
+}

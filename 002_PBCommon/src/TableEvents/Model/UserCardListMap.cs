@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// A seat's cards at the showdown, seatId 1-based.
+    /// </summary>
+    public class UserCardListMap
+    {
+        public int seatId;
+        public List<Card> cards;
+    }
+}

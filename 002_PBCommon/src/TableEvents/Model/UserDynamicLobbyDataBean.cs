@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// The user's tournament figures (tournament-user-dynamic-lobby-data).
+    /// </summary>
+    public class UserDynamicLobbyDataBean : BaseBean
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// Whose turn it is (table-show-user-turn).
+    /// </summary>
+    public class UserTurnBean : BaseBean
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// The winners' best cards (winner-hand-strength-info).
+    /// </summary>
+    public class WinnerHandStrengthInfoBean : BaseBean
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// The hand's winners (table-show-winners).
+    /// </summary>
+    public class WinnerInfoBean : BaseBean
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using PBCommon.TableEvents.Enums;
+
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// Win chances in an all-in (table-win-percentage).
+    /// </summary>
+    public class WinningPercentageBean : BaseBean
+    {
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for the pot chips view (BankChipsComponent).
+using System.Collections.Generic;
+using UnityEngine;
+using PBCommon.TableEvents.Model;
+using _PROJECT_NEW.Components.Player_Component;
+
+public class BankChipsComponent : MonoBehaviour
+{
+    public void CollectChips(int[] seatIndexes, bool isFromTableInit) => StandIn.Called(this, nameof(CollectChips), seatIndexes, isFromTableInit);
+    public void Reset() => StandIn.Called(this, nameof(Reset));
+    public void UpdatePotsAmounts(PotInfoBean potInfoBean, bool isFromTableInit) => StandIn.Called(this, nameof(UpdatePotsAmounts), potInfoBean, isFromTableInit);
+    public void UpdateSplashPotAmount(double amount) => StandIn.Called(this, nameof(UpdateSplashPotAmount), amount);
+    public void UpdateTotalPotAmount(double amount) => StandIn.Called(this, nameof(UpdateTotalPotAmount), amount);
+    public void UpdateBoardPotUI(int boardCount) => StandIn.Called(this, nameof(UpdateBoardPotUI), boardCount);
+    public void SetParent(Transform parent) => StandIn.Called(this, nameof(SetParent), parent);
+}

@@ -1,0 +1,15 @@
+// Stand-in for the extra time view (ExtraTimerComponent).
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using PBCommon.TableEvents.Model;
+using PBCommon.TableEvents.Constants;
+
+namespace _PROJECT_NEW.Components.Player_Component
+{
+    public class ExtraTimerComponent : MonoBehaviour
+    {
+        public void Show(string time) => StandIn.Called(this, nameof(Show), time);
+        public void ToggleVisibility(bool isActive) => StandIn.Called(this, nameof(ToggleVisibility), isActive);
+    }
+}

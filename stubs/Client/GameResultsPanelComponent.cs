@@ -1,0 +1,12 @@
+// Stand-in for the game results panel (GameResultsPanelComponent).
+using System.Collections.Generic;
+using UnityEngine;
+using PBCommon.TableEvents.Model;
+using _PROJECT_NEW.Components.Player_Component;
+
+public class GameResultsPanelComponent : MonoBehaviour
+{
+    public TableSpecificationComponent TableSpecificationComponent;
+    public void Show(UserProfitLossBean userProfitLossBean) => StandIn.Called(this, nameof(Show), userProfitLossBean);
+    public void SetTableSpecificationData(TableSpecification tableSpecification) => StandIn.Called(this, nameof(SetTableSpecificationData), tableSpecification);
+}

@@ -1,0 +1,10 @@
+// Stand-in for the info toast (InfoToastComponent).
+using System.Collections.Generic;
+using UnityEngine;
+using PBCommon.TableEvents.Model;
+using _PROJECT_NEW.Components.Player_Component;
+
+public class InfoToastComponent : GenericMonoSingleton<InfoToastComponent>
+{
+    public void SetToastInfoText(string text) => StandIn.Called(this, nameof(SetToastInfoText), text);
+}

@@ -1,0 +1,10 @@
+// Stand-in for the memory cleanup (MemoryCleanupManager).
+using UnityEngine;
+
+namespace _PROJECT_NEW.Scripts.MemoryOptimization
+{
+    public class MemoryCleanupManager : GenericMonoSingleton<MemoryCleanupManager>
+    {
+        public void EvaluateAndCleanup() => StandIn.Called(this, nameof(EvaluateAndCleanup));
+    }
+}

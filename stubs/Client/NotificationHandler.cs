@@ -1,0 +1,13 @@
+// Stand-in for the notifications (NotificationHandler).
+using UnityEngine;
+using PBCommon.TableEvents.Model;
+
+namespace _PROJECT_NEW.Scripts.UnityUtils
+{
+    public static class NotificationHandler
+    {
+        public static void ShowNotification(string message, VGExtension.GenericNotificationComponent.NotificationType type, float duration = 3f) => StandIn.Called(typeof(NotificationHandler), nameof(ShowNotification), message, type, duration);
+        public static void ShowOffloadChipsEligibleNotification(OffloadChipsMessageBean offloadChipsMessageBean) => StandIn.Called(typeof(NotificationHandler), nameof(ShowOffloadChipsEligibleNotification), offloadChipsMessageBean);
+        public static void ShowTopUpNotification(TopupBean topupBean) => StandIn.Called(typeof(NotificationHandler), nameof(ShowTopUpNotification), topupBean);
+    }
+}

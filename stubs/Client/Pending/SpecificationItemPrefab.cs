@@ -1,0 +1,17 @@
+// Stand-in for the first-commit SpecificationItemPrefab (src/SpecificationItemPrefab.cs), not yet in the build; delete this file when it comes in.
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using PBCommon.TableEvents.Model;
+using TournamentComponents;
+using _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI;
+using _PROJECT_NEW.Components.Player_Component;
+
+public class SpecificationItemPrefab : MonoBehaviour
+{
+    public void SetFeatureSpecificationData(SpecsInfoData specsInfoData) => StandIn.Called(this, nameof(SetFeatureSpecificationData), specsInfoData);
+    public void SetBottomPartDescription(string description) => StandIn.Called(this, nameof(SetBottomPartDescription), description);
+    public void SetTopPart1ToolTipText(AppStringKey tooltipText, float valueInBB) => StandIn.Called(this, nameof(SetTopPart1ToolTipText), tooltipText, valueInBB);
+    public void SetTopPart2ToolTipText(AppStringKey tooltipText, float valueInBB) => StandIn.Called(this, nameof(SetTopPart2ToolTipText), tooltipText, valueInBB);
+    public void SetTopPart3ToolTipText(AppStringKey tooltipText, float valueInBB) => StandIn.Called(this, nameof(SetTopPart3ToolTipText), tooltipText, valueInBB);
+}

@@ -1,0 +1,10 @@
+// Stand-in for the leaderboard's held stack updates (PendingStackHandler).
+using UnityEngine;
+
+namespace _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI
+{
+    public class PendingStackHandler
+    {
+        public void ExecuteActionsOnHold() => StandIn.Called(this, nameof(ExecuteActionsOnHold));
+    }
+}

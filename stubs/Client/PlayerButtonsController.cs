@@ -1,0 +1,13 @@
+// Stand-in for the user's action buttons (PlayerButtonsController).
+using System.Collections.Generic;
+using UnityEngine;
+using PBCommon.TableEvents.Model;
+using _PROJECT_NEW.Components.Player_Component;
+
+public class PlayerButtonsController : MonoBehaviour
+{
+    public void HideAdvanceActionPanel() => StandIn.Called(this, nameof(HideAdvanceActionPanel));
+    public void ResetAdvanceActionCheckBtn() => StandIn.Called(this, nameof(ResetAdvanceActionCheckBtn));
+    public void ToggleRabbitPanel(bool isActive) => StandIn.Called(this, nameof(ToggleRabbitPanel), isActive);
+    public void ToggleStraddlePanel(bool isActive) => StandIn.Called(this, nameof(ToggleStraddlePanel), isActive);
+}

@@ -1,0 +1,38 @@
+// Stand-in for the table's seats view (PlayersComponent): its player views and boards, looked up by seat (0-based) or name.
+using System.Collections.Generic;
+using UnityEngine;
+using PBCommon.TableEvents.Model;
+using _PROJECT_NEW.Components.Player_Component;
+
+public class PlayersComponent : MonoBehaviour
+{
+    public List<PlayerComponent> playerComponents = new List<PlayerComponent>();
+    public int playersCount;
+    public int currentPlayerSeatNumber = -1;
+    public PlayerComponent CurrentDealer;
+    public OpenCardsComponent mainBoardOpenCards;
+    public OpenCardsComponent secondBoardOpenCards;
+    public OpenCardsComponent thirdBoardOpenCards;
+    public BankChipsComponent bankChipsComponent;
+    public ExtraTimerComponent extraTimerComponent;
+    public ExtraTimerComponent preflopExtraTimerComponent;
+    public HandStrengthMeterPrompt handStrengthMeterPrompt;
+    public Transform SpotLightLayerTransform;
+    public bool IsSpotlightActive;
+    public PlayerComponent GetPlayerComponent(int seatIndex) => seatIndex >= 0 && seatIndex < playerComponents.Count ? playerComponents[seatIndex] : null;
+    public PlayerComponent GetPlayerComponent(string userName) => playerComponents.Find(p => p != null && p.infoUsername == userName);
+    public PlayerComponent GetPlayerBySeatNo(int seatIndex) => GetPlayerComponent(seatIndex);
+    public PlayerComponent GetPlayerByName(string userName) => GetPlayerComponent(userName);
+    public PlayerComponent GetPlayerByUserId(int userId) => playerComponents.Find(p => p != null && p.infoUserId == userId);
+    public PlayerComponent GetCurrentPlayerComponent() => GetPlayerComponent(currentPlayerSeatNumber);
+    public void InitializePlayers() => StandIn.Called(this, nameof(InitializePlayers));
+    public void HideCardPeakComp() => StandIn.Called(this, nameof(HideCardPeakComp));
+    public void ResetBoardCards() => StandIn.Called(this, nameof(ResetBoardCards));
+    public void RefreshNotes() => StandIn.Called(this, nameof(RefreshNotes));
+    public void RefreshStatsData() => StandIn.Called(this, nameof(RefreshStatsData));
+    public void ShowCardSqueezeComp(string[] cards, _PROJECT_NEW.Components.Player_Component.DealCards.DealCardsComponent dealCardsComponent) => StandIn.Called(this, nameof(ShowCardSqueezeComp), cards, dealCardsComponent);
+    public void ToggleSpotLightLayer(bool isActive) => StandIn.Called(this, nameof(ToggleSpotLightLayer), isActive);
+    public void UpdateBoardPositions() => StandIn.Called(this, nameof(UpdateBoardPositions));
+    public void UpdateDealerIconBlock(int seatIndex) => StandIn.Called(this, nameof(UpdateDealerIconBlock), seatIndex);
+    public void UpdateStackFromSettings() => StandIn.Called(this, nameof(UpdateStackFromSettings));
+}

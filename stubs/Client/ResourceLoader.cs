@@ -1,0 +1,10 @@
+// Stand-in for the resource loader (ResourceLoader).
+using System.Collections.Generic;
+using UnityEngine;
+using PBCommon.TableEvents.Model;
+using _PROJECT_NEW.Components.Player_Component;
+
+public static class ResourceLoader
+{
+    public static void UnloadAllResources() => StandIn.Called(typeof(ResourceLoader), nameof(UnloadAllResources));
+}

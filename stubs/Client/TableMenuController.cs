@@ -1,0 +1,20 @@
+// Stand-in for the table menu (TableMenuController).
+using System.Collections.Generic;
+using UnityEngine;
+using PBCommon.TableEvents.Model;
+using _PROJECT_NEW.Components.Player_Component;
+
+public class TableMenuController : MonoBehaviour
+{
+    public void HideMenu() => StandIn.Called(this, nameof(HideMenu));
+    public void OnLayoutsBtnClick() => StandIn.Called(this, nameof(OnLayoutsBtnClick));
+    public void OnLobbyBtnClick() => StandIn.Called(this, nameof(OnLobbyBtnClick));
+    public void OnPostTableInit() => StandIn.Called(this, nameof(OnPostTableInit));
+    public void OnSettingBtnClick() => StandIn.Called(this, nameof(OnSettingBtnClick));
+    public void OnSpectatorChatReceived() => StandIn.Called(this, nameof(OnSpectatorChatReceived));
+    public void PlayTopUpSuccessAnimation() => StandIn.Called(this, nameof(PlayTopUpSuccessAnimation));
+    public void SetChatWindowViewing(bool isViewing) => StandIn.Called(this, nameof(SetChatWindowViewing), isViewing);
+    public void ToggleOffloadChipsButton(bool isActive) => StandIn.Called(this, nameof(ToggleOffloadChipsButton), isActive);
+    public void ToggleTopButton(bool isActive) => StandIn.Called(this, nameof(ToggleTopButton), isActive);
+    public void UpdateIcons() => StandIn.Called(this, nameof(UpdateIcons));
+}

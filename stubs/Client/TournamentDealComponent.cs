@@ -1,0 +1,17 @@
+// Stand-in for the tournament deal panel (TournamentDealComponent).
+using System.Collections.Generic;
+using UnityEngine;
+using PBCommon.TableEvents.Model;
+using _PROJECT_NEW.Components.Player_Component;
+
+public class TournamentDealComponent : MonoBehaviour
+{
+    public int GetDealMakingTime(long dealStartTime, long dealAcceptanceTime)
+    {
+        StandIn.Called(this, nameof(GetDealMakingTime), dealStartTime, dealAcceptanceTime);
+        return default;
+    }
+    public void ToggleDealButton(bool isActive) => StandIn.Called(this, nameof(ToggleDealButton), isActive);
+    public void TogglePopUp(bool isActive) => StandIn.Called(this, nameof(TogglePopUp), isActive);
+    public void UpdateDealPopUpData(DealDetailsBean dealDetailsBean) => StandIn.Called(this, nameof(UpdateDealPopUpData), dealDetailsBean);
+}

@@ -1,0 +1,19 @@
+// Stand-in for the tournament popups (TournamentPopups).
+using System.Collections.Generic;
+using UnityEngine;
+using PBCommon.TableEvents.Model;
+using _PROJECT_NEW.Components.Player_Component;
+
+public class TournamentPopups : GenericMonoSingleton<TournamentPopups>
+{
+    public bool finishedActive;
+    public bool isFinishedActive() => finishedActive;
+    public void HideBreakPopup() => StandIn.Called(this, nameof(HideBreakPopup));
+    public void HideFTLottieAnimation() => StandIn.Called(this, nameof(HideFTLottieAnimation));
+    public void ShowBubbleIcon(bool isActive) => StandIn.Called(this, nameof(ShowBubbleIcon), isActive);
+    public void ShowDealInProgressPopup(int time) => StandIn.Called(this, nameof(ShowDealInProgressPopup), time);
+    public void ShowFTBreakPopup(int remainingSeconds) => StandIn.Called(this, nameof(ShowFTBreakPopup), remainingSeconds);
+    public void ShowTournamentBreakPopup(int remainingSeconds) => StandIn.Called(this, nameof(ShowTournamentBreakPopup), remainingSeconds);
+    public void ShowTournamentBreakSummaryPopup() => StandIn.Called(this, nameof(ShowTournamentBreakSummaryPopup));
+    public void ToggleFinishedPopup(bool isActive) => StandIn.Called(this, nameof(ToggleFinishedPopup), isActive);
+}

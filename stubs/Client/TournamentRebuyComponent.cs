@@ -1,0 +1,11 @@
+// Stand-in for the tournament rebuy panel (TournamentRebuyComponent).
+using System.Collections.Generic;
+using UnityEngine;
+using PBCommon.TableEvents.Model;
+using _PROJECT_NEW.Components.Player_Component;
+
+public class TournamentRebuyComponent : MonoBehaviour
+{
+    public void HideRebuyModal() => StandIn.Called(this, nameof(HideRebuyModal));
+    public void ShowRebuyModal(ReBuyTimerBean reBuyTimerBean) => StandIn.Called(this, nameof(ShowRebuyModal), reBuyTimerBean);
+}

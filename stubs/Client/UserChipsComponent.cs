@@ -1,0 +1,15 @@
+// Stand-in for a seat's chips (UserChipsComponent).
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using PBCommon.TableEvents.Model;
+using PBCommon.TableEvents.Constants;
+
+namespace _PROJECT_NEW.Components.Player_Component
+{
+    public class UserChipsComponent : MonoBehaviour
+    {
+        public void Reset() => StandIn.Called(this, nameof(Reset));
+        public void ReturnChips() => StandIn.Called(this, nameof(ReturnChips));
+    }
+}
