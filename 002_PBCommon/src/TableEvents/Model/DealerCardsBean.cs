@@ -9,7 +9,7 @@ namespace PBCommon.TableEvents.Model
     public class DealerCardsBean : BaseBean
     {
         public DealerCards dealerCards;
-        public DealerCards dealerCardsRit;
+        public DealerCards dealerCardsRit = new DealerCards();
         public DealerCards dealerCardsRit2;
         public DealerCards dealerCardsDoubleBoard;
     }

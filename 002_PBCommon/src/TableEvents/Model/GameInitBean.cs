@@ -9,7 +9,7 @@ namespace PBCommon.TableEvents.Model
     public class GameInitBean : BaseBean
     {
         public DealerCards dealerCards;
-        public DealerCards dealerCardsRit;
+        public DealerCards dealerCardsRit = new DealerCards();
         public DealerCards dealerCardsDoubleBoard;
         public int dealerSeatId;
     }

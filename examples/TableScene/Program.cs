@@ -1,0 +1,30 @@
+// The host's part of the table client (what the Unity player does): builds the table scene in
+// code, leaves the command line to the scene's start (pipe_name=NAME), runs the frame loop and
+// rebuilds the scene when the code reloads it. It stops when the table pipe closes.
+using System.Threading;
+using PBClient;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+namespace TableScene
+{
+    public static class Program
+    {
+        private const float FrameSeconds = 1f / 60f;
+
+        public static int Main(string[] args)
+        {
+            SceneManager.sceneLoaded += (scene, mode) => TableSceneBuilder.Build();
+            TableSceneBuilder.Build();
+            UnityHost.Step(FrameSeconds);
+            while (ClientEventHandler.IsConnected && !UnityHost.QuitRequested)
+            {
+                UnityHost.Step(FrameSeconds);
+                Thread.Sleep((int)(FrameSeconds * 1000));
+            }
+
+            Debug.Log("Table client stopped");
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,148 @@
+// The host's part of the table client (Unity's part, not the project's): builds the table scene
+// in code, as the scene file would hold it. The scene's components sit on GameObjects under one
+// inactive root; every serialized field is wired, as the scene's references would be, to the
+// scene's one component of that type, or to a new child object of its own for the parts a
+// component owns (a seat's cards, a board); then the root is activated, which runs Awake and
+// OnEnable as loading a scene does.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using FraudComp;
+using PBClient;
+using TournamentComponents;
+using UnityEngine;
+using VGExtension;
+using _PROJECT_NEW.Components.Player_Component;
+using _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI;
+using _PROJECT_NEW.Prefabs.Poker;
+using _PROJECT_NEW.Scripts.MemoryOptimization;
+
+namespace TableScene
+{
+    public static class TableSceneBuilder
+    {
+        /// <summary>
+        /// The scene's components: one each, shared by every field that names their type.
+        /// </summary>
+        private static readonly Type[] SceneComponents =
+        {
+            typeof(EventResponseHandler), typeof(TableClientStart), typeof(HoleCards), typeof(BoardCards),
+            typeof(Chips), typeof(Emoji), typeof(Messages), typeof(GameModal), typeof(TournamentEvents),
+            typeof(SplashThePotComponent), typeof(TableClosedPopupComponent), typeof(FraudHandlingComp),
+            typeof(ScriptReferenceManager), typeof(SeatInfo), typeof(UserAction), typeof(Winner),
+            typeof(PlayerSeatingControl), typeof(TournamentPopups), typeof(SoundComponent),
+            typeof(MemoryCleanupManager), typeof(InfoToastComponent), typeof(WindowController),
+            typeof(TournamentGenericPopup), typeof(TournamentInfoComponent), typeof(GenericNotificationComponent),
+            typeof(PlayersComponent), typeof(PlayerButtonsController), typeof(BankChipsComponent),
+            typeof(ChatPanelComponent), typeof(TableMenuController), typeof(TableOptionsController),
+            typeof(EmojiPanelComponent), typeof(WinnerModalComponent), typeof(LoaderComponent),
+            typeof(NativeOverlayManager), typeof(GameTableRulesComponent), typeof(TableComponentAnim),
+            typeof(LeaderBoardGamification), typeof(GameResultsPanelComponent), typeof(RITComponent),
+            typeof(ThrowablePopupComponent), typeof(Data)
+        };
+
+        public const int Seats = 9;
+
+        /// <summary>
+        /// Builds and activates the scene; returns its root.
+        /// </summary>
+        public static GameObject Build()
+        {
+            var root = new GameObject("TableScene");
+            root.SetActive(false);
+            var shared = new Dictionary<Type, Component>();
+            foreach (var type in SceneComponents)
+            {
+                var holder = new GameObject(type.Name);
+                holder.transform.SetParent(root.transform, false);
+                shared[type] = holder.AddComponent(type);
+            }
+
+            var players = (PlayersComponent)shared[typeof(PlayersComponent)];
+            for (var seat = 0; seat < Seats; seat++)
+            {
+                var seatObject = new GameObject("Seat" + (seat + 1));
+                seatObject.transform.SetParent(players.transform, false);
+                players.playerComponents.Add(seatObject.AddComponent<PlayerComponent>());
+            }
+
+            var wired = new HashSet<Component>();
+            List<Component> pending;
+            while ((pending = root.GetComponentsInChildren<Component>(true).Where(c => !wired.Contains(c)).ToList()).Count > 0)
+            {
+                foreach (var component in pending)
+                {
+                    wired.Add(component);
+                    Wire(component, shared);
+                }
+            }
+
+            // The fraud popup's canvas starts hidden, as in the scene.
+            var fraud = (FraudHandlingComp)shared[typeof(FraudHandlingComp)];
+            ((GameObject)Field(fraud, "fraudCanvasObject").GetValue(fraud)).SetActive(false);
+            // The table closed popup shows only when the table closes.
+            shared[typeof(TableClosedPopupComponent)].gameObject.SetActive(false);
+
+            root.SetActive(true);
+            return root;
+        }
+
+        private static void Wire(Component component, Dictionary<Type, Component> shared)
+        {
+            foreach (var field in SerializedFields(component.GetType()))
+            {
+                if (field.GetValue(component) != null)
+                {
+                    continue;
+                }
+
+                var type = field.FieldType;
+                object value;
+                if (type == typeof(GameObject))
+                {
+                    value = Child(component, field.Name);
+                }
+                else if (type == typeof(Transform) || type == typeof(RectTransform))
+                {
+                    var child = Child(component, field.Name);
+                    value = type == typeof(RectTransform) ? child.AddComponent<RectTransform>() : child.transform;
+                }
+                else if (typeof(Component).IsAssignableFrom(type))
+                {
+                    value = shared.TryGetValue(type, out var one) ? one : Child(component, field.Name).AddComponent(type);
+                }
+                else
+                {
+                    continue;
+                }
+
+                field.SetValue(component, value);
+            }
+        }
+
+        private static GameObject Child(Component owner, string name)
+        {
+            var child = new GameObject(name);
+            child.transform.SetParent(owner.transform, false);
+            return child;
+        }
+
+        private static IEnumerable<FieldInfo> SerializedFields(Type type)
+        {
+            for (var t = type; t != null && t != typeof(MonoBehaviour); t = t.BaseType)
+            {
+                foreach (var field in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    if (field.IsPublic || field.GetCustomAttribute<SerializeField>() != null)
+                    {
+                        yield return field;
+                    }
+                }
+            }
+        }
+
+        private static FieldInfo Field(object target, string name) =>
+            target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+    }
+}
