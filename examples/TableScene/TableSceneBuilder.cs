@@ -15,6 +15,7 @@ using UnityEngine;
 using VGExtension;
 using _PROJECT_NEW.Components.Player_Component;
 using _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI;
+using _PROJECT_NEW.Prefabs.Components.CommonComponents.Notification;
 using _PROJECT_NEW.Prefabs.Poker;
 using _PROJECT_NEW.Scripts.MemoryOptimization;
 
@@ -77,6 +78,12 @@ namespace TableScene
                     Wire(component, shared);
                 }
             }
+
+            // The splash prefabs carry their animation and notification components.
+            var splash = shared[typeof(SplashThePotComponent)];
+            ((GameObject)Field(splash, "splashAnimationPrefabObject").GetValue(splash)).AddComponent<SplashThePotAnimComponent>();
+            ((GameObject)Field(splash, "splashAnimationPrefabObjectLegacy").GetValue(splash)).AddComponent<SplashThePotAnimComponent>();
+            ((GameObject)Field(splash, "splashNotificationPrefabObject").GetValue(splash)).AddComponent<SplashInfoNotification>();
 
             // The fraud popup's canvas starts hidden, as in the scene.
             var fraud = (FraudHandlingComp)shared[typeof(FraudHandlingComp)];

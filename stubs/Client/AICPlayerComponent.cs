@@ -16,6 +16,6 @@ namespace _PROJECT_NEW.Components.Player_Component
             StandIn.Called(this, nameof(SetAicMemberData), data);
         }
         public void ToggleAICStatus(bool isMember, bool isPowerActive, bool animate, bool isSelf) => StandIn.Called(this, nameof(ToggleAICStatus), isMember, isPowerActive, animate, isSelf);
-        public void PlayOpponentPlayerActivateAnimation(Action onComplete) => StandIn.Called(this, nameof(PlayOpponentPlayerActivateAnimation), onComplete);
+        public void PlayOpponentPlayerActivateAnimation(Action onComplete) => StandIn.Called(this, nameof(PlayOpponentPlayerActivateAnimation), new object[] { onComplete });
     }
 }

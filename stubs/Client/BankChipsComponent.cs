@@ -3,14 +3,15 @@ using System.Collections.Generic;
 using UnityEngine;
 using PBCommon.TableEvents.Model;
 using _PROJECT_NEW.Components.Player_Component;
+using _PROJECT_NEW.Prefabs.Components.TableEventHandler;
 
 public class BankChipsComponent : MonoBehaviour
 {
     public void CollectChips(int[] seatIndexes, bool isFromTableInit) => StandIn.Called(this, nameof(CollectChips), seatIndexes, isFromTableInit);
     public void Reset() => StandIn.Called(this, nameof(Reset));
     public void UpdatePotsAmounts(PotInfoBean potInfoBean, bool isFromTableInit) => StandIn.Called(this, nameof(UpdatePotsAmounts), potInfoBean, isFromTableInit);
-    public void UpdateSplashPotAmount(double amount) => StandIn.Called(this, nameof(UpdateSplashPotAmount), amount);
-    public void UpdateTotalPotAmount(double amount) => StandIn.Called(this, nameof(UpdateTotalPotAmount), amount);
-    public void UpdateBoardPotUI(int boardCount) => StandIn.Called(this, nameof(UpdateBoardPotUI), boardCount);
-    public void SetParent(Transform parent) => StandIn.Called(this, nameof(SetParent), parent);
+    public void UpdateSplashPotAmount(double amount) => StandIn.Called(this, nameof(UpdateSplashPotAmount), new object[] { amount });
+    public void UpdateTotalPotAmount(double amount) => StandIn.Called(this, nameof(UpdateTotalPotAmount), new object[] { amount });
+    public void UpdateBoardPotUI(int boardCount) => StandIn.Called(this, nameof(UpdateBoardPotUI), new object[] { boardCount });
+    public void SetParent(Transform parent) => StandIn.Called(this, nameof(SetParent), new object[] { parent });
 }

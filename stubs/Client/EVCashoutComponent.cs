@@ -3,8 +3,9 @@ using System.Collections.Generic;
 using UnityEngine;
 using PBCommon.TableEvents.Model;
 using _PROJECT_NEW.Components.Player_Component;
+using _PROJECT_NEW.Prefabs.Components.TableEventHandler;
 
 public class EVCashoutComponent : MonoBehaviour
 {
-    public void ShowToastMessageForEVDecision(MessageBean messageBean) => StandIn.Called(this, nameof(ShowToastMessageForEVDecision), messageBean);
+    public void ShowToastMessageForEVDecision(MessageBean messageBean) => StandIn.Called(this, nameof(ShowToastMessageForEVDecision), new object[] { messageBean });
 }

@@ -3,10 +3,11 @@ using System.Collections.Generic;
 using UnityEngine;
 using PBCommon.TableEvents.Model;
 using _PROJECT_NEW.Components.Player_Component;
+using _PROJECT_NEW.Prefabs.Components.TableEventHandler;
 
 public class EmojiPanelComponent : MonoBehaviour
 {
     public void Initialize() => StandIn.Called(this, nameof(Initialize));
     public void ShowEmojiAtPosition(PlayerComponent playerComponent, int smilyId) => StandIn.Called(this, nameof(ShowEmojiAtPosition), playerComponent, smilyId);
-    public void UnlockAICContent(bool isAICMember) => StandIn.Called(this, nameof(UnlockAICContent), isAICMember);
+    public void UnlockAICContent(bool isAICMember) => StandIn.Called(this, nameof(UnlockAICContent), new object[] { isAICMember });
 }

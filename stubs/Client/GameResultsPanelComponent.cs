@@ -3,10 +3,11 @@ using System.Collections.Generic;
 using UnityEngine;
 using PBCommon.TableEvents.Model;
 using _PROJECT_NEW.Components.Player_Component;
+using _PROJECT_NEW.Prefabs.Components.TableEventHandler;
 
 public class GameResultsPanelComponent : MonoBehaviour
 {
     public TableSpecificationComponent TableSpecificationComponent;
-    public void Show(UserProfitLossBean userProfitLossBean) => StandIn.Called(this, nameof(Show), userProfitLossBean);
-    public void SetTableSpecificationData(TableSpecification tableSpecification) => StandIn.Called(this, nameof(SetTableSpecificationData), tableSpecification);
+    public void Show(UserProfitLossBean userProfitLossBean) => StandIn.Called(this, nameof(Show), new object[] { userProfitLossBean });
+    public void SetTableSpecificationData(TableSpecification tableSpecification) => StandIn.Called(this, nameof(SetTableSpecificationData), new object[] { tableSpecification });
 }

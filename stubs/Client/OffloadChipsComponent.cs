@@ -3,10 +3,11 @@ using System.Collections.Generic;
 using UnityEngine;
 using PBCommon.TableEvents.Model;
 using _PROJECT_NEW.Components.Player_Component;
+using _PROJECT_NEW.Prefabs.Components.TableEventHandler;
 
 public class OffloadChipsComponent : MonoBehaviour
 {
-    public void InitializeAutoOffload(OffloadChipsBean offloadChipsBean) => StandIn.Called(this, nameof(InitializeAutoOffload), offloadChipsBean);
-    public void ShowOffloadSuccessUI(object data) => StandIn.Called(this, nameof(ShowOffloadSuccessUI), data);
-    public void ShowOffloadFailurePopup(string message) => StandIn.Called(this, nameof(ShowOffloadFailurePopup), message);
+    public void InitializeAutoOffload(OffloadChipsBean offloadChipsBean) => StandIn.Called(this, nameof(InitializeAutoOffload), new object[] { offloadChipsBean });
+    public void ShowOffloadSuccessUI(object data) => StandIn.Called(this, nameof(ShowOffloadSuccessUI), new object[] { data });
+    public void ShowOffloadFailurePopup(string message) => StandIn.Called(this, nameof(ShowOffloadFailurePopup), new object[] { message });
 }

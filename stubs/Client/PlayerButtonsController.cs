@@ -3,11 +3,12 @@ using System.Collections.Generic;
 using UnityEngine;
 using PBCommon.TableEvents.Model;
 using _PROJECT_NEW.Components.Player_Component;
+using _PROJECT_NEW.Prefabs.Components.TableEventHandler;
 
 public class PlayerButtonsController : MonoBehaviour
 {
     public void HideAdvanceActionPanel() => StandIn.Called(this, nameof(HideAdvanceActionPanel));
     public void ResetAdvanceActionCheckBtn() => StandIn.Called(this, nameof(ResetAdvanceActionCheckBtn));
-    public void ToggleRabbitPanel(bool isActive) => StandIn.Called(this, nameof(ToggleRabbitPanel), isActive);
-    public void ToggleStraddlePanel(bool isActive) => StandIn.Called(this, nameof(ToggleStraddlePanel), isActive);
+    public void ToggleRabbitPanel(bool isActive) => StandIn.Called(this, nameof(ToggleRabbitPanel), new object[] { isActive });
+    public void ToggleStraddlePanel(bool isActive) => StandIn.Called(this, nameof(ToggleStraddlePanel), new object[] { isActive });
 }

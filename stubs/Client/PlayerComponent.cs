@@ -18,19 +18,19 @@ namespace _PROJECT_NEW.Components.Player_Component
         public AICPlayerComponent aicPlayerComponent;
         public ChatBubbleComponent chatBubbleComponent;
         public void HideStatusBadge() => StandIn.Called(this, nameof(HideStatusBadge));
-        public void SetParent(Transform parent) => StandIn.Called(this, nameof(SetParent), parent);
-        public void ToggleVpipStatus(bool isActive) => StandIn.Called(this, nameof(ToggleVpipStatus), isActive);
+        public void SetParent(Transform parent) => StandIn.Called(this, nameof(SetParent), new object[] { parent });
+        public void ToggleVpipStatus(bool isActive) => StandIn.Called(this, nameof(ToggleVpipStatus), new object[] { isActive });
         public void SetToStartParentTransform() => StandIn.Called(this, nameof(SetToStartParentTransform));
         public void HideWinPercentage() => StandIn.Called(this, nameof(HideWinPercentage));
         public void HideTimer() => StandIn.Called(this, nameof(HideTimer));
         public void HideDealerIcon() => StandIn.Called(this, nameof(HideDealerIcon));
-        public void ShowDealerIcon(int playersCount) => StandIn.Called(this, nameof(ShowDealerIcon), playersCount);
+        public void ShowDealerIcon(int playersCount) => StandIn.Called(this, nameof(ShowDealerIcon), new object[] { playersCount });
         public void HideWinner() => StandIn.Called(this, nameof(HideWinner));
         public void RemoveBlackoutForPlayingUsers() => StandIn.Called(this, nameof(RemoveBlackoutForPlayingUsers));
-        public void ToggleEmoji(bool isActive) => StandIn.Called(this, nameof(ToggleEmoji), isActive);
-        public void SetStatus(string caption) => StandIn.Called(this, nameof(SetStatus), caption);
+        public void ToggleEmoji(bool isActive) => StandIn.Called(this, nameof(ToggleEmoji), new object[] { isActive });
+        public void SetStatus(string caption) => StandIn.Called(this, nameof(SetStatus), new object[] { caption });
         public void HideSittingOutStatus() => StandIn.Called(this, nameof(HideSittingOutStatus));
-        public void ToggleHandStrengthMeterForPlayer(bool isActive) => StandIn.Called(this, nameof(ToggleHandStrengthMeterForPlayer), isActive);
-        public void OnRevealSelectedCards(ref ShowCardsBean showCardsBean) => StandIn.Called(this, nameof(OnRevealSelectedCards), showCardsBean);
+        public void ToggleHandStrengthMeterForPlayer(bool isActive) => StandIn.Called(this, nameof(ToggleHandStrengthMeterForPlayer), new object[] { isActive });
+        public void OnRevealSelectedCards(ref ShowCardsBean showCardsBean) => StandIn.Called(this, nameof(OnRevealSelectedCards), new object[] { showCardsBean });
     }
 }

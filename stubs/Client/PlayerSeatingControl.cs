@@ -3,11 +3,12 @@ using System.Collections.Generic;
 using UnityEngine;
 using PBCommon.TableEvents.Model;
 using _PROJECT_NEW.Components.Player_Component;
+using _PROJECT_NEW.Prefabs.Components.TableEventHandler;
 
 public class PlayerSeatingControl : GenericMonoSingleton<PlayerSeatingControl>
 {
-    public void HandleSitOut(SitOutBean sitOutBean) => StandIn.Called(this, nameof(HandleSitOut), sitOutBean);
-    public void Straddle(StraddleBean straddleBean) => StandIn.Called(this, nameof(Straddle), straddleBean);
-    public void TogglePostBlindButton(AutoPostBbBean autoPostBbBean) => StandIn.Called(this, nameof(TogglePostBlindButton), autoPostBbBean);
-    public void UpdateWaitingList(JoinWaitListBean joinWaitListBean) => StandIn.Called(this, nameof(UpdateWaitingList), joinWaitListBean);
+    public void HandleSitOut(SitOutBean sitOutBean) => StandIn.Called(this, nameof(HandleSitOut), new object[] { sitOutBean });
+    public void Straddle(StraddleBean straddleBean) => StandIn.Called(this, nameof(Straddle), new object[] { straddleBean });
+    public void TogglePostBlindButton(AutoPostBbBean autoPostBbBean) => StandIn.Called(this, nameof(TogglePostBlindButton), new object[] { autoPostBbBean });
+    public void UpdateWaitingList(JoinWaitListBean joinWaitListBean) => StandIn.Called(this, nameof(UpdateWaitingList), new object[] { joinWaitListBean });
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using PBCommon.TableEvents.Model;
 using _PROJECT_NEW.Components.Player_Component;
+using _PROJECT_NEW.Prefabs.Components.TableEventHandler;
 
 public class PlayersComponent : MonoBehaviour
 {
@@ -31,8 +32,8 @@ public class PlayersComponent : MonoBehaviour
     public void RefreshNotes() => StandIn.Called(this, nameof(RefreshNotes));
     public void RefreshStatsData() => StandIn.Called(this, nameof(RefreshStatsData));
     public void ShowCardSqueezeComp(string[] cards, _PROJECT_NEW.Components.Player_Component.DealCards.DealCardsComponent dealCardsComponent) => StandIn.Called(this, nameof(ShowCardSqueezeComp), cards, dealCardsComponent);
-    public void ToggleSpotLightLayer(bool isActive) => StandIn.Called(this, nameof(ToggleSpotLightLayer), isActive);
+    public void ToggleSpotLightLayer(bool isActive) => StandIn.Called(this, nameof(ToggleSpotLightLayer), new object[] { isActive });
     public void UpdateBoardPositions() => StandIn.Called(this, nameof(UpdateBoardPositions));
-    public void UpdateDealerIconBlock(int seatIndex) => StandIn.Called(this, nameof(UpdateDealerIconBlock), seatIndex);
+    public void UpdateDealerIconBlock(int seatIndex) => StandIn.Called(this, nameof(UpdateDealerIconBlock), new object[] { seatIndex });
     public void UpdateStackFromSettings() => StandIn.Called(this, nameof(UpdateStackFromSettings));
 }

@@ -1,10 +1,24 @@
-// Stand-in for the seats updater (SeatInfo).
+// Stand-in for the seats updater (SeatInfo): keeps the seats it is handed in GameState and names the seat views after their players.
 using System.Collections.Generic;
 using UnityEngine;
 using PBCommon.TableEvents.Model;
 using _PROJECT_NEW.Components.Player_Component;
+using _PROJECT_NEW.Prefabs.Components.TableEventHandler;
 
 public class SeatInfo : GenericMonoSingleton<SeatInfo>
 {
-    public void UpdateSeats(SeatInfoBean seatInfoBean, bool isFromInit = false) => StandIn.Called(this, nameof(UpdateSeats), seatInfoBean, isFromInit);
+    [SerializeField] private PlayersComponent playersComponent;
+    public void UpdateSeats(SeatInfoBean seatInfoBean, bool isFromInit = false)
+    {
+        StandIn.Called(this, nameof(UpdateSeats), seatInfoBean, isFromInit);
+        GameState.PlayerList = seatInfoBean.seatResponseDataList;
+        foreach (var seat in seatInfoBean.seatResponseDataList)
+        {
+            var player = playersComponent.GetPlayerComponent(seat.seatId - 1);
+            if (player != null)
+            {
+                player.infoUsername = seat.userName;
+            }
+        }
+    }
 }

@@ -3,8 +3,9 @@ using System.Collections.Generic;
 using UnityEngine;
 using PBCommon.TableEvents.Model;
 using _PROJECT_NEW.Components.Player_Component;
+using _PROJECT_NEW.Prefabs.Components.TableEventHandler;
 
 public class SplashAnimationComponent : MonoBehaviour
 {
-    public void DistributeSplashPrizeToPlayers(SplashInfoSharedBonusBean splashInfoSharedBonusBean) => StandIn.Called(this, nameof(DistributeSplashPrizeToPlayers), splashInfoSharedBonusBean);
+    public void DistributeSplashPrizeToPlayers(SplashInfoSharedBonusBean splashInfoSharedBonusBean) => StandIn.Called(this, nameof(DistributeSplashPrizeToPlayers), new object[] { splashInfoSharedBonusBean });
 }

@@ -5,6 +5,6 @@ namespace _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI
 {
     public class TableComponentAnim : MonoBehaviour
     {
-        public void ToggleIcons(bool isActive) => StandIn.Called(this, nameof(ToggleIcons), isActive);
+        public void ToggleIcons(bool isActive) => StandIn.Called(this, nameof(ToggleIcons), new object[] { isActive });
     }
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using PBCommon.TableEvents.Model;
 using _PROJECT_NEW.Components.Player_Component;
+using _PROJECT_NEW.Prefabs.Components.TableEventHandler;
 
 public class TableMenuController : MonoBehaviour
 {
@@ -13,8 +14,8 @@ public class TableMenuController : MonoBehaviour
     public void OnSettingBtnClick() => StandIn.Called(this, nameof(OnSettingBtnClick));
     public void OnSpectatorChatReceived() => StandIn.Called(this, nameof(OnSpectatorChatReceived));
     public void PlayTopUpSuccessAnimation() => StandIn.Called(this, nameof(PlayTopUpSuccessAnimation));
-    public void SetChatWindowViewing(bool isViewing) => StandIn.Called(this, nameof(SetChatWindowViewing), isViewing);
-    public void ToggleOffloadChipsButton(bool isActive) => StandIn.Called(this, nameof(ToggleOffloadChipsButton), isActive);
-    public void ToggleTopButton(bool isActive) => StandIn.Called(this, nameof(ToggleTopButton), isActive);
+    public void SetChatWindowViewing(bool isViewing) => StandIn.Called(this, nameof(SetChatWindowViewing), new object[] { isViewing });
+    public void ToggleOffloadChipsButton(bool isActive) => StandIn.Called(this, nameof(ToggleOffloadChipsButton), new object[] { isActive });
+    public void ToggleTopButton(bool isActive) => StandIn.Called(this, nameof(ToggleTopButton), new object[] { isActive });
     public void UpdateIcons() => StandIn.Called(this, nameof(UpdateIcons));
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using PBCommon.TableEvents.Model;
 using _PROJECT_NEW.Components.Player_Component;
+using _PROJECT_NEW.Prefabs.Components.TableEventHandler;
 
 public class TournamentDealComponent : MonoBehaviour
 {
@@ -11,7 +12,7 @@ public class TournamentDealComponent : MonoBehaviour
         StandIn.Called(this, nameof(GetDealMakingTime), dealStartTime, dealAcceptanceTime);
         return default;
     }
-    public void ToggleDealButton(bool isActive) => StandIn.Called(this, nameof(ToggleDealButton), isActive);
-    public void TogglePopUp(bool isActive) => StandIn.Called(this, nameof(TogglePopUp), isActive);
-    public void UpdateDealPopUpData(DealDetailsBean dealDetailsBean) => StandIn.Called(this, nameof(UpdateDealPopUpData), dealDetailsBean);
+    public void ToggleDealButton(bool isActive) => StandIn.Called(this, nameof(ToggleDealButton), new object[] { isActive });
+    public void TogglePopUp(bool isActive) => StandIn.Called(this, nameof(TogglePopUp), new object[] { isActive });
+    public void UpdateDealPopUpData(DealDetailsBean dealDetailsBean) => StandIn.Called(this, nameof(UpdateDealPopUpData), new object[] { dealDetailsBean });
 }

@@ -3,12 +3,13 @@ using System.Collections.Generic;
 using UnityEngine;
 using PBCommon.TableEvents.Model;
 using _PROJECT_NEW.Components.Player_Component;
+using _PROJECT_NEW.Prefabs.Components.TableEventHandler;
 
 public class TournamentInfoComponent : GenericMonoSingleton<TournamentInfoComponent>
 {
-    public void UpdatePaidPlaces(TourneyPrizeListBean prizeData) => StandIn.Called(this, nameof(UpdatePaidPlaces), prizeData);
-    public void UpdateRankPlaces(TourneyRankListBean rankData) => StandIn.Called(this, nameof(UpdateRankPlaces), rankData);
+    public void UpdatePaidPlaces(TourneyPrizeListBean prizeData) => StandIn.Called(this, nameof(UpdatePaidPlaces), new object[] { prizeData });
+    public void UpdateRankPlaces(TourneyRankListBean rankData) => StandIn.Called(this, nameof(UpdateRankPlaces), new object[] { rankData });
     public void ShowPopup() => StandIn.Called(this, nameof(ShowPopup));
-    public void UpdateTournamentDetails(DynamicLobbyDataBean dynamicLobbyDataBean) => StandIn.Called(this, nameof(UpdateTournamentDetails), dynamicLobbyDataBean);
-    public void UpdateUserRank(UserDynamicLobbyDataBean userDynamicLobbyDataBean) => StandIn.Called(this, nameof(UpdateUserRank), userDynamicLobbyDataBean);
+    public void UpdateTournamentDetails(DynamicLobbyDataBean dynamicLobbyDataBean) => StandIn.Called(this, nameof(UpdateTournamentDetails), new object[] { dynamicLobbyDataBean });
+    public void UpdateUserRank(UserDynamicLobbyDataBean userDynamicLobbyDataBean) => StandIn.Called(this, nameof(UpdateUserRank), new object[] { userDynamicLobbyDataBean });
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using PBCommon.TableEvents.Model;
 using _PROJECT_NEW.Components.Player_Component;
+using _PROJECT_NEW.Prefabs.Components.TableEventHandler;
 
 public class TournamentPopups : GenericMonoSingleton<TournamentPopups>
 {
@@ -10,10 +11,10 @@ public class TournamentPopups : GenericMonoSingleton<TournamentPopups>
     public bool isFinishedActive() => finishedActive;
     public void HideBreakPopup() => StandIn.Called(this, nameof(HideBreakPopup));
     public void HideFTLottieAnimation() => StandIn.Called(this, nameof(HideFTLottieAnimation));
-    public void ShowBubbleIcon(bool isActive) => StandIn.Called(this, nameof(ShowBubbleIcon), isActive);
-    public void ShowDealInProgressPopup(int time) => StandIn.Called(this, nameof(ShowDealInProgressPopup), time);
-    public void ShowFTBreakPopup(int remainingSeconds) => StandIn.Called(this, nameof(ShowFTBreakPopup), remainingSeconds);
-    public void ShowTournamentBreakPopup(int remainingSeconds) => StandIn.Called(this, nameof(ShowTournamentBreakPopup), remainingSeconds);
+    public void ShowBubbleIcon(bool isActive) => StandIn.Called(this, nameof(ShowBubbleIcon), new object[] { isActive });
+    public void ShowDealInProgressPopup(int time) => StandIn.Called(this, nameof(ShowDealInProgressPopup), new object[] { time });
+    public void ShowFTBreakPopup(int remainingSeconds) => StandIn.Called(this, nameof(ShowFTBreakPopup), new object[] { remainingSeconds });
+    public void ShowTournamentBreakPopup(int remainingSeconds) => StandIn.Called(this, nameof(ShowTournamentBreakPopup), new object[] { remainingSeconds });
     public void ShowTournamentBreakSummaryPopup() => StandIn.Called(this, nameof(ShowTournamentBreakSummaryPopup));
-    public void ToggleFinishedPopup(bool isActive) => StandIn.Called(this, nameof(ToggleFinishedPopup), isActive);
+    public void ToggleFinishedPopup(bool isActive) => StandIn.Called(this, nameof(ToggleFinishedPopup), new object[] { isActive });
 }

@@ -9,5 +9,5 @@ using _PROJECT_NEW.Components.Player_Component;
 
 public class InteractiveRITUI : MonoBehaviour
 {
-    public void ToggleInfoToast(MessageBean messageBean) => StandIn.Called(this, nameof(ToggleInfoToast), messageBean);
+    public void ToggleInfoToast(MessageBean messageBean) => StandIn.Called(this, nameof(ToggleInfoToast), new object[] { messageBean });
 }

@@ -7,6 +7,6 @@ namespace _PROJECT_NEW.Scripts.LobbyUtils
 {
     public static class LobbyActionManager
     {
-        public static void OpenTableRequest(OpenTableRequestParams openTableRequestParams) => StandIn.Called(typeof(LobbyActionManager), nameof(OpenTableRequest), openTableRequestParams);
+        public static void OpenTableRequest(OpenTableRequestParams openTableRequestParams) => StandIn.Called(typeof(LobbyActionManager), nameof(OpenTableRequest), new object[] { openTableRequestParams });
     }
 }

@@ -6,6 +6,6 @@ namespace _PROJECT_NEW.Scripts.LobbyUtils.Models
 {
     public static class LobbyApiRequestManager
     {
-        public static void FetchParentSattyData(FetchParentSattyDataParams fetchParentSattyDataParams) => StandIn.Called(typeof(LobbyApiRequestManager), nameof(FetchParentSattyData), fetchParentSattyDataParams);
+        public static void FetchParentSattyData(FetchParentSattyDataParams fetchParentSattyDataParams) => StandIn.Called(typeof(LobbyApiRequestManager), nameof(FetchParentSattyData), new object[] { fetchParentSattyDataParams });
     }
 }

@@ -7,8 +7,8 @@ namespace _PROJECT_NEW.Scripts.LobbyUtils
 {
     public static class LobbyTrackEventManager
     {
-        public static void TableReconnected(TableReconnectedGAParams gaParams) => StandIn.Called(typeof(LobbyTrackEventManager), nameof(TableReconnected), gaParams);
-        public static void ReBuySuccessful(AutoRebuyGAParam gaParam) => StandIn.Called(typeof(LobbyTrackEventManager), nameof(ReBuySuccessful), gaParam);
+        public static void TableReconnected(TableReconnectedGAParams gaParams) => StandIn.Called(typeof(LobbyTrackEventManager), nameof(TableReconnected), new object[] { gaParams });
+        public static void ReBuySuccessful(AutoRebuyGAParam gaParam) => StandIn.Called(typeof(LobbyTrackEventManager), nameof(ReBuySuccessful), new object[] { gaParam });
         public static void SeatSelected() => StandIn.Called(typeof(LobbyTrackEventManager), nameof(SeatSelected));
         public static void SplashHistoryIconClicked() => StandIn.Called(typeof(LobbyTrackEventManager), nameof(SplashHistoryIconClicked));
         public static void TopUpIconClicked() => StandIn.Called(typeof(LobbyTrackEventManager), nameof(TopUpIconClicked));

@@ -9,8 +9,8 @@ using _PROJECT_NEW.Components.Player_Component;
 
 public class SpecificationItemPrefab : MonoBehaviour
 {
-    public void SetFeatureSpecificationData(SpecsInfoData specsInfoData) => StandIn.Called(this, nameof(SetFeatureSpecificationData), specsInfoData);
-    public void SetBottomPartDescription(string description) => StandIn.Called(this, nameof(SetBottomPartDescription), description);
+    public void SetFeatureSpecificationData(SpecsInfoData specsInfoData) => StandIn.Called(this, nameof(SetFeatureSpecificationData), new object[] { specsInfoData });
+    public void SetBottomPartDescription(string description) => StandIn.Called(this, nameof(SetBottomPartDescription), new object[] { description });
     public void SetTopPart1ToolTipText(AppStringKey tooltipText, float valueInBB) => StandIn.Called(this, nameof(SetTopPart1ToolTipText), tooltipText, valueInBB);
     public void SetTopPart2ToolTipText(AppStringKey tooltipText, float valueInBB) => StandIn.Called(this, nameof(SetTopPart2ToolTipText), tooltipText, valueInBB);
     public void SetTopPart3ToolTipText(AppStringKey tooltipText, float valueInBB) => StandIn.Called(this, nameof(SetTopPart3ToolTipText), tooltipText, valueInBB);

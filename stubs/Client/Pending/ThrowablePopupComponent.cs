@@ -10,5 +10,5 @@ using _PROJECT_NEW.Components.Player_Component;
 public class ThrowablePopupComponent : MonoBehaviour
 {
     public void ShowThrowableLocal(PlayerComponent toPlayerComponent, PlayerComponent fromPlayerComponent, int objectId) => StandIn.Called(this, nameof(ShowThrowableLocal), toPlayerComponent, fromPlayerComponent, objectId);
-    public void UnlockAICContent(bool isAICMember) => StandIn.Called(this, nameof(UnlockAICContent), isAICMember);
+    public void UnlockAICContent(bool isAICMember) => StandIn.Called(this, nameof(UnlockAICContent), new object[] { isAICMember });
 }

@@ -30,7 +30,7 @@ namespace TournamentComponents
             StandIn.Called(this, nameof(ShowPopup), popupType, message, secondaryMessage);
         }
         public TournamentPopupType GetCurrentPopupType() => currentPopupType;
-        public void HidePopup(TournamentPopupType popupType = TournamentPopupType.Default) => StandIn.Called(this, nameof(HidePopup), popupType);
+        public void HidePopup(TournamentPopupType popupType = TournamentPopupType.Default) => StandIn.Called(this, nameof(HidePopup), new object[] { popupType });
         public void HideAllPersistentPopups() => StandIn.Called(this, nameof(HideAllPersistentPopups));
         public void HideHandForHand() => StandIn.Called(this, nameof(HideHandForHand));
         public void SetPopupTypeDefault() => StandIn.Called(this, nameof(SetPopupTypeDefault));

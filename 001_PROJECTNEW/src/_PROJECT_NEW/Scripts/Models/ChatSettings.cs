@@ -3,7 +3,7 @@ namespace _PROJECT_NEW.Scripts.Models
     /// <summary>
     /// The user's chat choices at the table, saved with the user's prefs (UserPrefs).
     /// </summary>
-    public class ChatSettings
+    public struct ChatSettings
     {
         public bool muteSpectator;
         public bool hideChatBubbles;

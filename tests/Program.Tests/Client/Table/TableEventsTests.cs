@@ -1,0 +1,140 @@
+using System.Linq;
+using System.Threading;
+using FraudComp;
+using PBCommon.TableEvents.Model;
+using Xunit;
+using Object = UnityEngine.Object;
+using _PROJECT_NEW.Prefabs.Components.TableEventHandler;
+
+namespace Program.Tests.Client.Table
+{
+    /// <summary>
+    /// The table's jobs, each through the table pipe, ClientEventHandler and EventResponseHandler
+    /// as the table scene joins them.
+    /// </summary>
+    [Collection("Unity")]
+    public class TableEventsTests
+    {
+        private static bool Called(string call) => StandIn.WasCalled(call);
+
+        private static int IndexOf(string call) => StandIn.Calls.FindIndex(c => c.StartsWith(call + " "));
+
+        [Fact]
+        public void C1_TableInitInitialisesTheTableAndReplaysTheQueueByTimeStamp()
+        {
+            using var table = new TableEnd();
+            table.Send("{\"event\":\"table-update-pot-info\",\"data\":{\"gameHandId\":\"1001\",\"initTimeStamp\":\"5000\",\"totalPotAmount\":30}}");
+            table.Send("{\"event\":\"table-emoji-show\",\"data\":{\"gameHandId\":\"1001\",\"initTimeStamp\":\"4000\",\"seatId\":2,\"smilyId\":5}}");
+            Assert.False(Called("BankChipsComponent.UpdateTotalPotAmount"));
+
+            table.Send(TableEnd.Init);
+
+            Assert.True(GameState.TableInitialised);
+            Assert.Equal("1001", GameState.GameHandId);
+            Assert.Contains("BankChipsComponent.UpdateTotalPotAmount [30.0]", StandIn.Calls);
+            Assert.False(Called("EmojiPanelComponent.ShowEmojiAtPosition"));
+            SpinWait.SpinUntil(() => !table.Received.IsEmpty, 1000);
+            Assert.Contains("{\"event\":\"fraud_recheck\",\"data\":{\"type\":\"table\"}}", table.Received);
+        }
+
+        [Fact]
+        public void C1_AnEventOfANewerHandResetsTheTableFirst()
+        {
+            using var table = new TableEnd();
+            table.Send(TableEnd.Init);
+            table.Send("{\"event\":\"table-user-action\",\"data\":{\"gameHandId\":\"1002\",\"initTimeStamp\":\"7000\"}}");
+
+            Assert.True(IndexOf("Winner.ResetWinners") >= 0);
+            Assert.True(IndexOf("Winner.ResetWinners") < IndexOf("UserAction.UpdateUserAction"));
+        }
+
+        [Fact]
+        public void C1_AfterALoaderErrorOnlyThePreInitEventsGetThrough()
+        {
+            using var table = new TableEnd();
+            table.Send(TableEnd.Init);
+            table.Send("{\"event\":\"table_loader_error\",\"data\":{\"Code\":20}}");
+            table.Send("{\"event\":\"table-emoji-show\",\"data\":{\"seatId\":2,\"smilyId\":6}}");
+            table.Send("{\"event\":\"server-lag-value\",\"data\":{\"lagValue\":120}}");
+
+            Assert.True(Object.FindObjectOfType<TableClosedPopupComponent>(true).gameObject.activeSelf);
+            Assert.False(Called("EmojiPanelComponent.ShowEmojiAtPosition"));
+            Assert.True(Called("NetworkLatencyMonitor.UpdateLatency"));
+        }
+
+        [Fact]
+        public void C1_AnEmptyOrNullPayloadIsDropped()
+        {
+            using var table = new TableEnd();
+            table.Send(TableEnd.Init);
+            table.Send("{\"event\":\"table-reset\",\"data\":{}}");
+            table.Send("{\"event\":\"table-reset\",\"data\":null}");
+
+            Assert.False(Called("Winner.ResetWinners"));
+        }
+
+        [Fact]
+        public void C2_HoleCardsBoardRabbitCardsPotsAndReturnedChipsReachTheirComponents()
+        {
+            using var table = new TableEnd();
+            table.Send(TableEnd.Init);
+            table.Send("{\"event\":\"table-deal-cards-deal-cards\",\"data\":{\"holeCards\":[{\"rank\":\"A\",\"suit\":\"h\"},{\"rank\":\"K\",\"suit\":\"d\"}]}}");
+            table.Send("{\"event\":\"table-open-cards-open\",\"data\":{\"dealerCards\":{\"FLOP\":[{\"rank\":\"2\",\"suit\":\"c\"},{\"rank\":\"7\",\"suit\":\"s\"},{\"rank\":\"9\",\"suit\":\"h\"}]}}}");
+            table.Send("{\"event\":\"table-rabbit-cards\",\"data\":{\"username\":\"amy\",\"rabbitRunCards\":{\"RIVER\":[{\"rank\":\"J\",\"suit\":\"c\"}]}}}");
+            table.Send("{\"event\":\"table-update-pot-info\",\"data\":{\"totalPotAmount\":80,\"potAmountList\":[80],\"isRoundEnd\":true}}");
+            table.Send("{\"event\":\"return-chips\",\"data\":{\"seatId\":2}}");
+
+            Assert.Contains("DealCardsComponent.DealCards [[\"Ah\",\"Kd\"],true,2]", StandIn.Calls);
+            Assert.Contains("DealCardsComponent.DealCards [null,false,2]", StandIn.Calls);
+            Assert.Contains("OpenCardsComponent.ShowCards [[\"2c\",\"7s\",\"9h\"],false,true]", StandIn.Calls);
+            Assert.Contains("OpenCardsComponent.ShowRabbitCards [[\"Jc\"]]", StandIn.Calls);
+            Assert.Contains("BankChipsComponent.UpdateTotalPotAmount [80.0]", StandIn.Calls);
+            Assert.Contains("BankChipsComponent.CollectChips [[0,1],false]", StandIn.Calls);
+            Assert.True(Called("UserChipsComponent.ReturnChips"));
+        }
+
+        [Theory]
+        [InlineData("table-user-profit-loss", "{\"gameHandId\":\"1001\"}", "GameResultsPanelComponent.Show")]
+        [InlineData("table-chat-message", "{\"userName\":\"amy\",\"message\":\"nh\",\"seatId\":2}", "ChatPanelComponent.WriteMessageToPanel")]
+        [InlineData("tournament-message", "{\"messageID\":125,\"userName\":\"amy\"}", "TournamentNotificationComponent.ShowNotification")]
+        [InlineData("show-message", "{\"messageID\":1,\"message\":\"EV\"}", "EVCashoutComponent.ShowToastMessageForEVDecision")]
+        [InlineData("table-emoji-show", "{\"seatId\":2,\"smilyId\":5}", "EmojiPanelComponent.ShowEmojiAtPosition")]
+        public void C3_C4_C5_C7_GameModalsTournamentMessagesAndEmojisArriveThroughTheirEvents(string eventName, string data, string call)
+        {
+            using var table = new TableEnd();
+            table.Send(TableEnd.Init);
+            table.Send("{\"event\":\"" + eventName + "\",\"data\":" + data + "}");
+
+            Assert.True(Called(call));
+        }
+
+        [Fact]
+        public void C6_SplashThePotArrivesThroughItsEvent()
+        {
+            using var table = new TableEnd();
+            bool? illusion = null;
+            AppLevelEvents.OnSplashPotIllusionAnimAction += value => illusion = value;
+            table.Send(TableEnd.Init);
+            table.Send("{\"event\":\"splash-the-pot\",\"data\":{\"isIllusion\":true}}");
+            AppLevelEvents.OnSplashPotIllusionAnimAction = null;
+
+            Assert.True(illusion);
+        }
+
+        [Fact]
+        public void C17_TryAgainSendsAFraudRecheckAndAQuitClosesTheTable()
+        {
+            using var table = new TableEnd();
+            const string recheck = "{\"event\":\"fraud_recheck\",\"data\":{\"type\":\"table\"}}";
+            table.Send(TableEnd.Init);
+
+            Object.FindObjectOfType<FraudHandlingComp>().OnClickTryAgainButton();
+            table.Send("{\"event\":\"auto-quit-table\",\"data\":{\"code\":1}}");
+            SpinWait.SpinUntil(() => table.Received.Count(line => line == recheck) == 2, 1000);
+
+            // One recheck from the table's init, one from the button.
+            Assert.Equal(2, table.Received.Count(line => line == recheck));
+            Assert.True(Object.FindObjectOfType<TableClosedPopupComponent>(true).gameObject.activeSelf);
+        }
+    }
+}
