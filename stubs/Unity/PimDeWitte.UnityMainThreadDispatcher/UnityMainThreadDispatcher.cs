@@ -24,6 +24,9 @@ namespace PimDeWitte.UnityMainThreadDispatcher
 
         public static bool Exists() => instance != null;
 
+        // As the package's own Awake: the dispatcher outlives scene loads.
+        private void Awake() => DontDestroyOnLoad(gameObject);
+
         public void Enqueue(Action action) => queue.Enqueue(action);
 
         public static void Dispatch(Action action) => Instance().Enqueue(action);
