@@ -1,5 +1,3 @@
-using System;
-
 /// <summary>
 /// Which info popup a handler opens.
 /// </summary>

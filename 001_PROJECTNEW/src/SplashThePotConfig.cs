@@ -1,5 +1,3 @@
-using System;
-
 /// <summary>
 /// Splash the pot settings of the static configuration.
 /// </summary>

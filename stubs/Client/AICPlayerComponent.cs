@@ -1,9 +1,6 @@
 // Stand-in for a seat's AIC badge (AICPlayerComponent).
 using System;
-using System.Collections.Generic;
 using UnityEngine;
-using PBCommon.TableEvents.Model;
-using PBCommon.TableEvents.Constants;
 
 namespace _PROJECT_NEW.Components.Player_Component
 {

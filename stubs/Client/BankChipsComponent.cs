@@ -1,9 +1,6 @@
 // Stand-in for the pot chips view (BankChipsComponent).
-using System.Collections.Generic;
 using UnityEngine;
 using PBCommon.TableEvents.Model;
-using _PROJECT_NEW.Components.Player_Component;
-using _PROJECT_NEW.Prefabs.Components.TableEventHandler;
 
 public class BankChipsComponent : MonoBehaviour
 {

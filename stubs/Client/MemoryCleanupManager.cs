@@ -1,6 +1,4 @@
 // Stand-in for the memory cleanup (MemoryCleanupManager).
-using UnityEngine;
-
 namespace _PROJECT_NEW.Scripts.MemoryOptimization
 {
     public class MemoryCleanupManager : GenericMonoSingleton<MemoryCleanupManager>

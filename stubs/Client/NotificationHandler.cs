@@ -1,5 +1,4 @@
 // Stand-in for the notifications (NotificationHandler).
-using UnityEngine;
 using PBCommon.TableEvents.Model;
 
 namespace _PROJECT_NEW.Scripts.UnityUtils

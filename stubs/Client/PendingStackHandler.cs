@@ -1,6 +1,4 @@
 // Stand-in for the leaderboard's held stack updates (PendingStackHandler).
-using UnityEngine;
-
 namespace _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI
 {
     public class PendingStackHandler

@@ -1,9 +1,5 @@
 // Stand-in for the user's action buttons (PlayerButtonsController).
-using System.Collections.Generic;
 using UnityEngine;
-using PBCommon.TableEvents.Model;
-using _PROJECT_NEW.Components.Player_Component;
-using _PROJECT_NEW.Prefabs.Components.TableEventHandler;
 
 public class PlayerButtonsController : MonoBehaviour
 {

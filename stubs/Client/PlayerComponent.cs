@@ -1,6 +1,4 @@
 // Stand-in for one seat's player view (PlayerComponent).
-using System;
-using System.Collections.Generic;
 using UnityEngine;
 using PBCommon.TableEvents.Model;
 using PBCommon.TableEvents.Constants;

@@ -1,9 +1,5 @@
 // Stand-in for seating, blinds, sit-out and waiting list (PlayerSeatingControl).
-using System.Collections.Generic;
-using UnityEngine;
 using PBCommon.TableEvents.Model;
-using _PROJECT_NEW.Components.Player_Component;
-using _PROJECT_NEW.Prefabs.Components.TableEventHandler;
 
 public class PlayerSeatingControl : GenericMonoSingleton<PlayerSeatingControl>
 {

@@ -1,9 +1,7 @@
 // Stand-in for the table's seats view (PlayersComponent): its player views and boards, looked up by seat (0-based) or name.
 using System.Collections.Generic;
 using UnityEngine;
-using PBCommon.TableEvents.Model;
 using _PROJECT_NEW.Components.Player_Component;
-using _PROJECT_NEW.Prefabs.Components.TableEventHandler;
 
 public class PlayersComponent : MonoBehaviour
 {

@@ -1,8 +1,6 @@
 // Stand-in for the seats updater (SeatInfo): keeps the seats it is handed in GameState and names the seat views after their players.
-using System.Collections.Generic;
 using UnityEngine;
 using PBCommon.TableEvents.Model;
-using _PROJECT_NEW.Components.Player_Component;
 using _PROJECT_NEW.Prefabs.Components.TableEventHandler;
 
 public class SeatInfo : GenericMonoSingleton<SeatInfo>

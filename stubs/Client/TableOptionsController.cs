@@ -1,9 +1,5 @@
 // Stand-in for the table options panel (TableOptionsController).
-using System.Collections.Generic;
 using UnityEngine;
-using PBCommon.TableEvents.Model;
-using _PROJECT_NEW.Components.Player_Component;
-using _PROJECT_NEW.Prefabs.Components.TableEventHandler;
 
 public class TableOptionsController : MonoBehaviour
 {

@@ -1,9 +1,6 @@
 // Stand-in for the tournament deal panel (TournamentDealComponent).
-using System.Collections.Generic;
 using UnityEngine;
 using PBCommon.TableEvents.Model;
-using _PROJECT_NEW.Components.Player_Component;
-using _PROJECT_NEW.Prefabs.Components.TableEventHandler;
 
 public class TournamentDealComponent : MonoBehaviour
 {

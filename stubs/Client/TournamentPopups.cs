@@ -1,10 +1,4 @@
 // Stand-in for the tournament popups (TournamentPopups).
-using System.Collections.Generic;
-using UnityEngine;
-using PBCommon.TableEvents.Model;
-using _PROJECT_NEW.Components.Player_Component;
-using _PROJECT_NEW.Prefabs.Components.TableEventHandler;
-
 public class TournamentPopups : GenericMonoSingleton<TournamentPopups>
 {
     public bool finishedActive;

@@ -1,9 +1,6 @@
 // Stand-in for the tournament rebuy panel (TournamentRebuyComponent).
-using System.Collections.Generic;
 using UnityEngine;
 using PBCommon.TableEvents.Model;
-using _PROJECT_NEW.Components.Player_Component;
-using _PROJECT_NEW.Prefabs.Components.TableEventHandler;
 
 public class TournamentRebuyComponent : MonoBehaviour
 {

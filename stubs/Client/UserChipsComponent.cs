@@ -1,9 +1,5 @@
 // Stand-in for a seat's chips (UserChipsComponent).
-using System;
-using System.Collections.Generic;
 using UnityEngine;
-using PBCommon.TableEvents.Model;
-using PBCommon.TableEvents.Constants;
 
 namespace _PROJECT_NEW.Components.Player_Component
 {

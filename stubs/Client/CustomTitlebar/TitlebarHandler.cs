@@ -1,6 +1,4 @@
 // Stand-in for the CustomTitlebar plugin's window title bar (TitlebarHandler): keeps the title it is given.
-using UnityEngine;
-
 namespace CustomTitlebar
 {
     public static class TitlebarHandler

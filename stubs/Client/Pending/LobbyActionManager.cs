@@ -1,6 +1,4 @@
 // Stand-in for the lobby's actions (LobbyActionManager), which issue 10 writes; delete this file when it lands.
-using System;
-using _PROJECT_NEW.Scripts.LobbyUtils.Params;
 using _PROJECT_NEW.Scripts.LobbyUtils.Models;
 
 namespace _PROJECT_NEW.Scripts.LobbyUtils

@@ -1,5 +1,4 @@
 // Stand-in for the lobby's API requests (LobbyApiRequestManager), which issue 10 writes; delete this file when it lands.
-using System;
 using _PROJECT_NEW.Scripts.LobbyUtils.Params;
 
 namespace _PROJECT_NEW.Scripts.LobbyUtils.Models

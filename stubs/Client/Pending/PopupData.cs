@@ -1,9 +1,4 @@
 // Stand-in for the PopupData of the first-commit PopupManager, which issue 7 writes; delete this file when it does.
-using System;
-using System.Collections.Generic;
-using UnityEngine;
-using PBCommon.TableEvents.Model;
-using TournamentComponents;
 using _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI;
 using _PROJECT_NEW.Components.Player_Component;
 

@@ -1,10 +1,5 @@
 // Stand-in for the first-commit PopupManager (src/PopupManager.cs), which issue 7 brings into the build; delete this file when it does.
 using System;
-using System.Collections.Generic;
-using UnityEngine;
-using PBCommon.TableEvents.Model;
-using TournamentComponents;
-using _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI;
 using _PROJECT_NEW.Components.Player_Component;
 
 public static class PopupManager

@@ -1,5 +1,4 @@
 // Stand-in for the first-commit TournamentNotificationComponent (src/TournamentComponents/TournamentNotificationComponent.cs), not yet in the build; delete this file when it comes in.
-using System;
 using UnityEngine;
 
 namespace TournamentComponents

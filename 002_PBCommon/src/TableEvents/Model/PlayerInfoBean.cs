@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using PBCommon.TableEvents.Enums;
 
 namespace PBCommon.TableEvents.Model
 {

@@ -1,6 +1,3 @@
-using System.Collections.Generic;
-using PBCommon.TableEvents.Enums;
-
 namespace PBCommon.TableEvents.Model
 {
     /// <summary>

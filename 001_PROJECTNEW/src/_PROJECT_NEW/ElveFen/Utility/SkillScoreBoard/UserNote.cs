@@ -1,6 +1,3 @@
-using System;
-using System.Collections.Generic;
-
 namespace _PROJECT_NEW.ElveFen.Utility.SkillScoreBoard
 {
     /// <summary>

@@ -1,5 +1,3 @@
-using System;
-
 namespace _PROJECT_NEW.Scripts.State.AppStaticConfig
 {
     /// <summary>
