@@ -1,36 +1,54 @@
 using UnityEngine;
 
 /// <summary>
-/// Scene singleton: Instance is the component of type T in the scene, created on a new GameObject
-/// when there is none.
+/// Base of the scene's singleton components: Instance is the live component of type T in the
+/// scene, looked up on first use (and created on a new GameObject when there is none) and
+/// forgotten when it is destroyed.
 /// </summary>
 public class GenericMonoSingleton<T> : MonoBehaviour where T : Component
 {
-    private static T instance;
+    private static T _instance;
 
     public static T Instance
     {
         get
         {
-            if (instance == null)
+            if (_instance == null)
             {
-                instance = FindObjectOfType<T>();
+                _instance = FindObjectOfType<T>();
 
-                if (instance == null)
+                if (_instance == null)
                 {
-                    instance = new GameObject(typeof(T).Name).AddComponent<T>();
+                    _instance = new GameObject(typeof(T).Name).AddComponent<T>();
                 }
             }
 
-            return instance;
+            return _instance;
         }
+    }
+
+    protected virtual void Awake()
+    {
+        if (_instance == null)
+        {
+            _instance = this as T;
+        }
+
+        OnSingletonAwake();
+    }
+
+    /// <summary>
+    /// A subclass's own start-up, run from Awake.
+    /// </summary>
+    protected virtual void OnSingletonAwake()
+    {
     }
 
     protected virtual void OnDestroy()
     {
-        if (instance == this)
+        if (ReferenceEquals(_instance, this))
         {
-            instance = null;
+            _instance = null;
         }
     }
 }

@@ -1,9 +1,9 @@
 /// <summary>
-/// Info popups requested through AppLevelEvents.ShowPopupType.
+/// Which info popup a handler opens.
 /// </summary>
 public enum PopupHandlerType
 {
-    RitInfo,
     SplashThePotInfo,
-    BombThePotInfo
+    BombThePotInfo,
+    RitInfo
 }

@@ -1,10 +1,12 @@
-// Stand-in for the ante row's icon switcher (AnteSpecIconHandler): counts the updates it was asked for.
+// Stand-in for the ante row's icon (AnteSpecIconHandler).
+using UnityEngine;
+
 namespace _PROJECT_NEW.Prefabs.Components
 {
-    public class AnteSpecIconHandler : UnityEngine.MonoBehaviour
+    public class AnteSpecIconHandler : MonoBehaviour
     {
-        public int updateCount;
+        public void UpdateAnteIcon() => StandIn.Called(this, nameof(UpdateAnteIcon));
 
-        public void UpdateAnteIcon() => updateCount++;
+        public int updateCount;
     }
 }

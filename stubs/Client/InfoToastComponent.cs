@@ -25,4 +25,6 @@ public class InfoToastComponent : GenericMonoSingleton<InfoToastComponent>
     }
 
     public void DisableToastInfoText() => IsShown = false;
+
+    public void SetToastInfoText(string text) => StandIn.Called(this, nameof(SetToastInfoText), new object[] { text });
 }

@@ -1,5 +1,7 @@
 // Stand-in for the lobby's analytics (LobbyTrackEventManager): logs each event and remembers the
 // last one and its parameters.
+using _PROJECT_NEW.Scripts.LobbyUtils.Models;
+using _PROJECT_NEW.Scripts.LobbyUtils.Params;
 using UnityEngine;
 
 namespace _PROJECT_NEW.Scripts.LobbyUtils
@@ -23,6 +25,9 @@ namespace _PROJECT_NEW.Scripts.LobbyUtils
         public static void BuyInModalClicked() => Track(nameof(BuyInModalClicked));
         public static void ThrowableClicked(object eventParams) => Track(nameof(ThrowableClicked), eventParams);
         public static void SplashHistoryIconClicked() => Track(nameof(SplashHistoryIconClicked));
+        public static void TableReconnected(TableReconnectedGAParams gaParams) => Track(nameof(TableReconnected), gaParams);
+        public static void ReBuySuccessful(AutoRebuyGAParam gaParam) => Track(nameof(ReBuySuccessful), gaParam);
+        public static void TopUpIconClicked() => Track(nameof(TopUpIconClicked));
         public static void HudStatsTagClicked() => Track(nameof(HudStatsTagClicked));
         public static void TableHudAicPowerUpInfoClicked(bool isSelfPlayer) => Track(nameof(TableHudAicPowerUpInfoClicked), isSelfPlayer);
     }

@@ -1,13 +1,32 @@
-// Stand-in for the table's seat handling (SeatInfo): the static hooks it raises when the user is
+// Stand-in for the table's seat handling (SeatInfo): keeps the seats it is handed in GameState and
+// names the seat views after their players, and holds the static hooks it raises when the user is
 // seated, when the waiting list changes and when an all-in-or-fold table joins the waiting list.
 using System;
+using UnityEngine;
+using PBCommon.TableEvents.Model;
 
 namespace _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI
 {
-    public class SeatInfo : UnityEngine.MonoBehaviour
+    public class SeatInfo : GenericMonoSingleton<SeatInfo>
     {
         public static Action<bool> onUserSeated;
         public static Action<bool> OnUpdateWaitingList;
         public static Action OnJoinWaitCallback;
+
+        [SerializeField] private PlayersComponent playersComponent;
+
+        public void UpdateSeats(SeatInfoBean seatInfoBean, bool isFromInit = false)
+        {
+            StandIn.Called(this, nameof(UpdateSeats), seatInfoBean, isFromInit);
+            GameState.PlayerList = seatInfoBean.seatResponseDataList;
+            foreach (var seat in seatInfoBean.seatResponseDataList)
+            {
+                var player = playersComponent.GetPlayerComponent(seat.seatId - 1);
+                if (player != null)
+                {
+                    player.infoUsername = seat.userName;
+                }
+            }
+        }
     }
 }

@@ -1,18 +1,14 @@
-// Stand-in for the mega splash notification (SplashInfoNotification): remembers its title and the
-// action of its button.
+// Stand-in for the mega-splash notification (SplashInfoNotification).
 using System;
+using UnityEngine;
 
 namespace _PROJECT_NEW.Prefabs.Components.CommonComponents.Notification
 {
-    public class SplashInfoNotification : UnityEngine.MonoBehaviour
+    public class SplashInfoNotification : MonoBehaviour
     {
+        public void Setup(string title, Action onClick) => StandIn.Called(this, nameof(Setup), title, onClick);
+
         public string title;
         public Action onClick;
-
-        public void Setup(string notificationTitle, Action onClickAction)
-        {
-            title = notificationTitle;
-            onClick = onClickAction;
-        }
     }
 }

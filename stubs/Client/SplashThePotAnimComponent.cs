@@ -1,13 +1,14 @@
-// Stand-in for the splash-the-pot animation (SplashThePotAnimComponent): remembers the splash it was
-// started with.
+// Stand-in for the splash the pot animation (SplashThePotAnimComponent).
+using UnityEngine;
 using PBCommon.TableEvents.Model;
 
-namespace _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI
+public class SplashThePotAnimComponent : MonoBehaviour
 {
-    public class SplashThePotAnimComponent : UnityEngine.MonoBehaviour
-    {
-        public SplashThePotBean startedWith;
+    public SplashThePotBean startedWith;
 
-        public void StartAnimation(SplashThePotBean splashThePotBean) => startedWith = splashThePotBean;
+    public void StartAnimation(SplashThePotBean splashThePotBean)
+    {
+        startedWith = splashThePotBean;
+        StandIn.Called(this, nameof(StartAnimation), new object[] { splashThePotBean });
     }
 }

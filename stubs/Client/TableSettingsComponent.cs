@@ -1,9 +1,8 @@
 // Stand-in for the table's TableSettingsComponent (the table settings screen, a whole feature):
-// holds the settings a host gives it.
-// Stand-in for the table settings panel (a screen of its own): keeps the settings it was handed.
-using System.Collections.Generic;
-// holds the settings a host gives it and the buy-in preference event the screen raises.
+// holds the settings a host gives it, the last settings it was handed and the buy-in preference
+// event the screen raises.
 using System;
+using System.Collections.Generic;
 using UnityEngine;
 
 public class TableSettingsComponent : MonoBehaviour
@@ -29,11 +28,14 @@ public class TableSettingsComponent : MonoBehaviour
     public class GameSettings
     {
         public bool? bombPotAnimation;
+        public bool showHandsStrength;
+        public bool disableThrowables;
     }
 
     public class SoundSettings
     {
         public bool emoji = true;
     }
+
     public static void OnTableSettingsRecv(Dictionary<string, object> settings) => LastSettings = settings;
 }

@@ -8,6 +8,16 @@ namespace CustomTitlebar
     public static class TitlebarHandler
     {
         /// <summary>
+        /// The title the table window's title bar shows.
+        /// </summary>
+        public static string CurrentTitle = string.Empty;
+
+        public static void SetTitle(string title)
+        {
+            CurrentTitle = title;
+        }
+
+        /// <summary>
         /// Asks the lobby to bring its window in front of the table, for a page it opens next.
         /// </summary>
         public static void BringElectronWindowToFront()

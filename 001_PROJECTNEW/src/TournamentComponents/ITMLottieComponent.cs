@@ -27,7 +27,7 @@ namespace TournamentComponents
         private Sequence? blackoutSequence;
         public bool IsPlaying { get; private set; }
         
-        public void ShowLottie(bool showSkipButton)
+        public void ShowLottie(bool showSkipButton = true)
         {
             if (string.IsNullOrEmpty(iTMLottiePath))
             {

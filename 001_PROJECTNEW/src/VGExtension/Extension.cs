@@ -90,5 +90,10 @@ namespace VGExtension
         /// True for the client's own (ElveFen) build, the DEFAULT variant.
         /// </summary>
         public static bool IsElveFen() => GetAppVarient() == AppVarient.DEFAULT;
+
+        /// <summary>
+        /// Whether this build is the partner brand's; this client is built as the default one.
+        /// </summary>
+        public static bool IsCoinPoker() => false;
     }
 }

@@ -5,5 +5,6 @@ namespace _PROJECT_NEW.Prefabs.Components.TableComponents
 {
     public class GameStatPromptOnHover : MonoBehaviour
     {
+        public void Initialize(string listType) => StandIn.Called(this, nameof(Initialize), new object[] { listType });
     }
 }

@@ -13,5 +13,7 @@ namespace _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI
         public void UpdateRankOnLeaderboardIcon(CentrifugeLBRankData rank) => LastRank = rank;
 
         public void SetLeaderboardPrizePool(CentrifugeLBWinners winners) => LastPrizePool = winners;
+        public PendingStackHandler PendingStackHandler = new PendingStackHandler();
+        public void ShowLeaderBoardIcon() => StandIn.Called(this, nameof(ShowLeaderBoardIcon));
     }
 }

@@ -9,5 +9,6 @@ namespace _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI
 
         public void TogglePTIcon() => PTIconToggleCount++;
         public Transform PanelHolder;
+        public void ToggleIcons(bool isActive) => StandIn.Called(this, nameof(ToggleIcons), new object[] { isActive });
     }
 }

@@ -1,10 +1,13 @@
 // Stand-in for the Unity engine (UnityEngine.SceneManagement): one scene, the one the host builds
-// in code; loading it again unloads it (its objects are destroyed) and raises sceneUnloaded.
+// in code; loading it again unloads it (its objects are destroyed) and raises sceneUnloaded, then
+// sceneLoaded.
 using System.Linq;
 using UnityEngine.Events;
 
 namespace UnityEngine.SceneManagement
 {
+    public enum LoadSceneMode { Single, Additive }
+
     public partial struct Scene
     {
         public int buildIndex { get; internal set; }
@@ -16,6 +19,7 @@ namespace UnityEngine.SceneManagement
         private static Scene active = new Scene { buildIndex = 0, name = "TableScene" };
 
         public static event UnityAction<Scene> sceneUnloaded;
+        public static event UnityAction<Scene, LoadSceneMode> sceneLoaded;
 
         public static Scene GetActiveScene() => active;
 
@@ -26,6 +30,7 @@ namespace UnityEngine.SceneManagement
                 Object.DestroyNow(go);
             sceneUnloaded?.Invoke(old);
             active = new Scene { buildIndex = sceneBuildIndex, name = old.name };
+            sceneLoaded?.Invoke(active, LoadSceneMode.Single);
         }
     }
 }

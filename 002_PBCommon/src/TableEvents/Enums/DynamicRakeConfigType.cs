@@ -1,10 +1,11 @@
-namespace PBCommon.TableEvents.Enums;
-
-/// <summary>
-/// The dynamic rake scheme a table runs; BattleCap caps the rake of a hand between two players.
-/// </summary>
-public enum DynamicRakeConfigType
+namespace PBCommon.TableEvents.Enums
 {
-    None,
-    BattleCap
+    /// <summary>
+    /// Which dynamic rake the table runs.
+    /// </summary>
+    public enum DynamicRakeConfigType
+    {
+        None,
+        BattleCap
+    }
 }

@@ -1,19 +1,20 @@
-namespace PBCommon.TableEvents.Enums;
-
-/// <summary>
-/// Ids of the game server's table messages (MessageBean.messageID).
-/// </summary>
-public enum GameMessages
+namespace PBCommon.TableEvents.Enums
 {
-    TableShutdown,
-    EvDecision,
-    DisableAutoOffload,
-    ChipsOffloadMessage,
-    BuyoutLimitReached,
-    MaximumLimitReactedMessage,
-    RitMaximumRunCountMessage,
-    Minvpip,
-    TimerBankExhausted,
-    INTERACTIVE_RIT_DISCARDED_ONE,
-    INTERACTIVE_RIT_DISCARDED_BOTH
+    /// <summary>
+    /// Ids of the server's table messages (show-message).
+    /// </summary>
+    public enum GameMessages
+    {
+        TableShutdown,
+        EvDecision,
+        DisableAutoOffload,
+        ChipsOffloadMessage,
+        BuyoutLimitReached,
+        MaximumLimitReactedMessage,
+        RitMaximumRunCountMessage,
+        Minvpip,
+        TimerBankExhausted,
+        INTERACTIVE_RIT_DISCARDED_BOTH,
+        INTERACTIVE_RIT_DISCARDED_ONE
+    }
 }

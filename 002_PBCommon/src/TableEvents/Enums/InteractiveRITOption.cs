@@ -1,21 +1,24 @@
-namespace PBCommon.TableEvents.Enums;
-
-/// <summary>
-/// Run-it-multiple-times options: the run counts a creator may pick and a respondent's answer
-/// (interactive RIT), the table's RIT type, and the run id of a shown RIT icon.
-/// </summary>
-public enum InteractiveRITOption
+namespace PBCommon.TableEvents.Enums
 {
-    RUN_IT_ONCE,
-    RUN_IT_TWICE,
-    RUN_IT_THREE_TIMES,
-    ACCEPT,
-    REJECT,
-    Once,
-    Twice,
-    TwicePlusOne,
-    TwiceCompulsory,
-    TwicePlusOneCompulsory,
-    SHOW_RITOPTION,
-    PLUS_ONE_RITOPTION
+    /// <summary>
+    /// Run-it-twice options and choices.
+    /// </summary>
+    public enum InteractiveRITOption
+    {
+        SHOW_RITOPTION,
+        PLUS_ONE_RITOPTION,
+        ACCEPT,
+        REJECT,
+        RUN_IT_ONCE,
+        RUN_IT_TWICE,
+        RUN_IT_THREE_TIMES,
+        Enabled,
+        Multiple,
+        Once,
+        Single,
+        Twice,
+        TwiceCompulsory,
+        TwicePlusOne,
+        TwicePlusOneCompulsory
+    }
 }

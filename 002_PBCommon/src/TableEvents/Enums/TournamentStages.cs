@@ -1,12 +1,13 @@
-namespace PBCommon.TableEvents.Enums;
-
-/// <summary>
-/// Live stages of a tournament, in the order a tournament reaches them.
-/// </summary>
-public enum TournamentStages
+namespace PBCommon.TableEvents.Enums
 {
-    BUBBLE,
-    MONEY,
-    FINAL_TABLE,
-    FINAL
+    /// <summary>
+    /// Stages of a tournament, each with its own table theme.
+    /// </summary>
+    public enum TournamentStages
+    {
+        MONEY,
+        BUBBLE,
+        FINAL,
+        FINAL_TABLE
+    }
 }

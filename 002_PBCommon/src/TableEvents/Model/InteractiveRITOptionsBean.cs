@@ -1,14 +1,15 @@
 using System.Collections.Generic;
 using PBCommon.TableEvents.Enums;
-
-namespace PBCommon.TableEvents.Model;
-
-/// <summary>
-/// The run-it-multiple-times options offered to this player, with the seconds left to choose.
-/// </summary>
-public class InteractiveRITOptionsBean
+namespace PBCommon.TableEvents.Model
 {
-    public List<InteractiveRITOption> ritOptions;
-    public int ritTimer;
-    public InteractiveRITOption lastRitOptionSelected;
+    /// <summary>
+    /// Run-it-twice options offered to the user (show-interactive-rit-options).
+    /// </summary>
+    public class InteractiveRITOptionsBean : BaseBean
+    {
+
+        public List<InteractiveRITOption> ritOptions;
+        public int ritTimer;
+        public InteractiveRITOption lastRitOptionSelected;
+    }
 }

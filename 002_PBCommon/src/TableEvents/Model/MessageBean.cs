@@ -1,14 +1,17 @@
 using PBCommon.TableEvents.Enums;
 
-namespace PBCommon.TableEvents.Model;
-
-/// <summary>
-/// A table message from the game server; data is an optional JSON payload.
-/// </summary>
-public class MessageBean
+namespace PBCommon.TableEvents.Model
 {
-    public GameMessages messageID;
-    public bool isShowMessage;
-    public string message;
-    public string data;
+    /// <summary>
+    /// A server message to the table (show-message), by messageID.
+    /// </summary>
+    public class MessageBean : BaseBean
+    {
+        public GameMessages messageID;
+        public string message;
+        public int? locId;
+        public string data;
+
+        public bool isShowMessage;
+    }
 }

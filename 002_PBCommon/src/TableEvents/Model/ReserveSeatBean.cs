@@ -1,17 +1,17 @@
 using System.Collections.Generic;
 using PBCommon.TableEvents.Enums;
-
 namespace PBCommon.TableEvents.Model
 {
     /// <summary>
-    /// A seat was reserved and the buy-in opens (table-buy-in-open): the buy-in bounds and the seconds the seat is held; errorCode 0 means no error.
+    /// A seat was reserved and the buy-in opens (table-buy-in-open).
     /// </summary>
     public class ReserveSeatBean : BaseBean
     {
-        public int errorCode;
-        public int seatId;
-        public bool isReserved;
         public double balance;
+        public int seatId;
+        public int errorCode;
+
+        public bool isReserved;
         public double minBuyin;
         public double maxBuyin;
         public int reserveTimer;

@@ -1,10 +1,7 @@
-using System.Collections.Generic;
-using PBCommon.TableEvents.Enums;
-
 namespace PBCommon.TableEvents.Model
 {
     /// <summary>
-    /// A splash of the pot (splash-the-pot); an illusion only plays the pot's splash effect.
+    /// A splash of the pot (splash-the-pot).
     /// </summary>
     public class SplashThePotBean : BaseBean
     {

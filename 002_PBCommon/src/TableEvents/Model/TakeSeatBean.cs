@@ -1,10 +1,7 @@
-using System.Collections.Generic;
-using PBCommon.TableEvents.Enums;
-
 namespace PBCommon.TableEvents.Model
 {
     /// <summary>
-    /// Answer to a take-seat request (table-take-seat); errorCode 0 means seated.
+    /// Answer to a take-seat request (table-take-seat).
     /// </summary>
     public class TakeSeatBean : BaseBean
     {

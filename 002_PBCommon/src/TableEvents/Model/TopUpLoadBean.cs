@@ -1,13 +1,13 @@
 using System.Collections.Generic;
 using PBCommon.TableEvents.Enums;
-
 namespace PBCommon.TableEvents.Model
 {
     /// <summary>
-    /// The top-up dialog opens (table-top-up-open) when topupLoad is set, with the top-up bounds; errorCode is null when there is no error.
+    /// The top-up dialog opens (table-top-up-open).
     /// </summary>
     public class TopUpLoadBean : BaseBean
     {
+
         public bool topupLoad;
         public double balance;
         public double minbuyin;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using PBCommon.TableEvents.Enums;
-
 namespace PBCommon.TableEvents.Model
 {
     /// <summary>
@@ -8,6 +7,7 @@ namespace PBCommon.TableEvents.Model
     /// </summary>
     public class UserBalanceBean : BaseBean
     {
+
         public double balance;
         public double minBuyIn;
         public double maxBuyIn;

@@ -1,9 +1,14 @@
-namespace PBCommon.TableEvents.Model;
-
-/// <summary>
-/// A player seated at the table (seat ids count from 1).
-/// </summary>
-public class UserSeatBean
+namespace PBCommon.TableEvents.Model
 {
-    public int seatId;
+    /// <summary>
+    /// One seat of a table-seats-update, seatId 1-based.
+    /// </summary>
+    public class UserSeatBean
+    {
+        public int seatId;
+        public string userName;
+        public string userId;
+        public bool isPlaying;
+        public string caption;
+    }
 }

@@ -1,10 +1,13 @@
 namespace PBCommon.TourneyLobbyEvents.Model
 {
     /// <summary>
-    /// A tournament's details.
+    /// The tournament's details as the table shows them.
     /// </summary>
     public class TourneyDetailsBean
     {
+        public string tournamentName;
+        public long startTime;
+
         /// <summary>
         /// The tournament a satellite table qualifies for.
         /// </summary>

@@ -7,8 +7,10 @@ namespace _PROJECT_NEW.Overlays
     {
         public enum NotificationType
         {
-            Tickets,
-            Error
+            Maintenance,
+            Error,
+            Success,
+            Tickets
         }
 
         public GameObject ShowCustom(GameObject notificationPrefab) => Instantiate(notificationPrefab, transform);

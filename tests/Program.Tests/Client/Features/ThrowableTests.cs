@@ -72,7 +72,8 @@ namespace Program.Tests.Client.Features
             var bob = Build<PlayerComponent>(players.transform);
             alice = Build<PlayerComponent>(players.transform);
             (bob.SeatNumber, bob.infoUsername, alice.SeatNumber, alice.infoUsername) = (0, "bob", 4, "alice");
-            players.players.AddRange(new[] { bob, alice });
+            players.playerComponents.AddRange(new[] { bob, alice });
+            players.currentPlayerSeatNumber = 0;
             popup.toSeatUser = "alice";
             Get<GameObject>(popup, "throwablePanel").SetActive(false);
             popup.gameObject.SetActive(true);

@@ -1,3 +1,4 @@
+using _PROJECT_NEW.Scripts.UnityUtils.LobbyEventResponseModels;
 using System.Collections.Generic;
 using System.Linq;
 using _PROJECT_NEW.AllInClub;

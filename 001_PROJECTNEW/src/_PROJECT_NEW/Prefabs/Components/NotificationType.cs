@@ -12,6 +12,8 @@ namespace _PROJECT_NEW.Prefabs.Components
         StarPlayerRegistration,
         RankUp,
         RankDown,
-        SpecialBountyAlert
+        SpecialBountyAlert,
+        Error,
+        Success
     }
 }

@@ -1,5 +1,6 @@
 using PBClient;
 using _PROJECT_NEW.Scripts.LobbyUtils.Models;
+using _PROJECT_NEW.Scripts.LobbyUtils.Params;
 
 namespace _PROJECT_NEW.Scripts.LobbyUtils
 {
@@ -23,6 +24,22 @@ namespace _PROJECT_NEW.Scripts.LobbyUtils
         public static void ClaimPracticeChips()
         {
             SendApiRequest("claim_practice_chips", new { roomName = TableDataManager.Id });
+        }
+
+        /// <summary>
+        /// The parent satellite tournament of this table's tournament; answered as parent_satty_data.
+        /// </summary>
+        public static void FetchParentSattyData(FetchParentSattyDataParams fetchParentSattyDataParams)
+        {
+            SendApiRequest("parent_satty_data", fetchParentSattyDataParams);
+        }
+
+        /// <summary>
+        /// The HUD stats of these players; answered as hud_stats.
+        /// </summary>
+        public static void FetchHudStats(string[] userIds)
+        {
+            SendApiRequest("hud_stats", new { userIds });
         }
 
         private static void SendApiRequest(string api, object requestParams)

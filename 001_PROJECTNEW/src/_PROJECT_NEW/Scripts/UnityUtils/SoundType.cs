@@ -1,7 +1,7 @@
 namespace _PROJECT_NEW.Scripts.UnityUtils
 {
     /// <summary>
-    /// The table's sound effects SoundComponent plays.
+    /// The table's sounds.
     /// </summary>
     public enum SoundType
     {

@@ -1,5 +1,6 @@
 // Stand-in for the client's notification toasts (UI): logs and keeps the last notification it was
 // asked to show.
+using PBCommon.TableEvents.Model;
 using _PROJECT_NEW.Overlays;
 using UnityEngine;
 
@@ -18,5 +19,7 @@ namespace _PROJECT_NEW.Scripts.UnityUtils
             LastType = type;
             Debug.Log($"[Notification] {type}: {message}");
         }
+        public static void ShowOffloadChipsEligibleNotification(OffloadChipsMessageBean offloadChipsMessageBean) => StandIn.Called(typeof(NotificationHandler), nameof(ShowOffloadChipsEligibleNotification), new object[] { offloadChipsMessageBean });
+        public static void ShowTopUpNotification(TopupBean topupBean) => StandIn.Called(typeof(NotificationHandler), nameof(ShowTopUpNotification), new object[] { topupBean });
     }
 }

@@ -1,7 +1,7 @@
 namespace _PROJECT_NEW.ElveFen.Utility.SkillScoreBoard
 {
     /// <summary>
-    /// The user's place on the player of the year leaderboard ("msg" of POY_LEADERBOARDS).
+    /// A user's player-of-the-year leaderboard entry.
     /// </summary>
     public class PoyLeaderboardUserInfo
     {

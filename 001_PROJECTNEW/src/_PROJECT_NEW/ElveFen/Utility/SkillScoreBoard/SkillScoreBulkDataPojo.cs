@@ -1,11 +1,13 @@
+using System.Collections.Generic;
+
 namespace _PROJECT_NEW.ElveFen.Utility.SkillScoreBoard
 {
     /// <summary>
-    /// Skill score stats of many players at once (WINNER_DETAILS_BULK).
+    /// Skill-score data of many users at once.
     /// </summary>
     public class SkillScoreBulkDataPojo
     {
-        public class Root
+        public class Root : Dictionary<string, object>
         {
         }
     }

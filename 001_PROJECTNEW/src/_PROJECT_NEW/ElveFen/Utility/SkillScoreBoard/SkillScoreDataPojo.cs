@@ -1,12 +1,21 @@
+using System.Collections.Generic;
+
 namespace _PROJECT_NEW.ElveFen.Utility.SkillScoreBoard
 {
     /// <summary>
-    /// Skill score stats of the table's players (WINNER_DETAILS, THREE_BET_USER_STATS).
+    /// Skill-score data of the table's players, by user id.
     /// </summary>
     public class SkillScoreDataPojo
     {
-        public class Root
+        public class Root : Dictionary<string, UserSkillScore>
         {
+        }
+        public class UserSkillScore
+        {
+            public bool? AicMember;
+            public string MembershipExpiryDate;
+            public bool? IsPowerActive;
+            public string PowerUpEndTime;
         }
     }
 }

@@ -1,7 +1,7 @@
 namespace _PROJECT_NEW.ElveFen.Utility.SkillScoreBoard
 {
     /// <summary>
-    /// The skill score board ("msg" of SKILL_SCORE_BOARD).
+    /// A skill-score board's data.
     /// </summary>
     public class SkillScoreDataVO
     {

@@ -1,24 +1,51 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
+using PBCommon.TableEvents.Constants;
 using PBCommon.TableEvents.Model;
 
 namespace _PROJECT_NEW.Prefabs.Components.TableEventHandler
 {
     /// <summary>
-    /// State of the hand at the open table, kept as the table's events arrive.
+    /// State of the table's running hand and of its scene. It is static, so it outlives a scene
+    /// reload; Reset clears what belongs to one hand.
     /// </summary>
     public static class GameState
     {
-        private static readonly List<UserSeatBean> playerList = new List<UserSeatBean>();
+        public static DateTime _tableAwakeTimeStamp = DateTime.MinValue;
+        public static DateTime _tableDisconnectedTimeStamp = DateTime.MinValue;
+        public static DateTime _tableInitialLoadedTimeStamp = DateTime.MinValue;
 
-        /// <summary>
-        /// True while the user holds a seat at this table (not a spectator).
-        /// </summary>
+        public static bool TableInitialised;
+        public static bool isSceneReloading;
+        public static int loaderErrorCode;
+
+        public static string GameHandId = "";
+        public static string CurrentPlayerName;
         public static bool CurrentPlayerSeated;
+        public static int CurrentUserSeatId;
+        public static FlopState FlopState = FlopState.PreFlop;
+
+        public static double OffloadChips;
+        public static bool IsBalanceExceededOffloadThreshold;
+        public static bool IsAutoBuyoutEnabled;
+        public static bool IsRankPopupActive;
 
         /// <summary>
-        /// The players seated at the table.
+        /// The seats of the table, as the last seat update gave them.
         /// </summary>
-        public static List<UserSeatBean> GetPlayerList() => playerList;
+        public static List<UserSeatBean> PlayerList = new List<UserSeatBean>();
+
+        public static List<UserSeatBean> GetPlayerList() => PlayerList;
+
+        public static bool IsCurrentPlayerPlaying() =>
+            PlayerList.Any(seat => seat.userName == CurrentPlayerName && seat.isPlaying);
+
+        public static bool IsPreFlop() => FlopState == FlopState.PreFlop;
+
+        public static string GetUserCaption(UserSeatBean seat, bool isPlaying) => seat.caption;
+
+        public static string[] GetPlayerIdsArray() => PlayerList.Select(seat => seat.userId).ToArray();
 
         /// <summary>
         /// True while a new cash feature (EV cashout, RIT) is marked new and not yet opened.
@@ -27,6 +54,14 @@ namespace _PROJECT_NEW.Prefabs.Components.TableEventHandler
         {
             return (TableDataManager.ShowNewTagOnEVChopIsApplicable() && !TableDataManager.IsEVNewTagRevealed())
                    || (TableDataManager.ShowNewTagOnRITIsApplicable() && !TableDataManager.IsRITNewTagRevealed());
+        }
+
+        /// <summary>
+        /// Clears the state of the hand that ended.
+        /// </summary>
+        public static void Reset()
+        {
+            FlopState = FlopState.PreFlop;
         }
     }
 }

@@ -1,7 +1,7 @@
 namespace _PROJECT_NEW.Scripts.LobbyUtils.Models
 {
     /// <summary>
-    /// The table the lobby should open.
+    /// Request to open another table.
     /// </summary>
     public class OpenTableRequestParams
     {
@@ -9,7 +9,6 @@ namespace _PROJECT_NEW.Scripts.LobbyUtils.Models
         public string roomName;
         public string lobbyId;
         public int maxPlayerPerTable;
-
         public OpenTableRequestParams(string serverAddress, string roomName, string lobbyId, int maxPlayerPerTable)
         {
             this.serverAddress = serverAddress;

@@ -24,5 +24,10 @@ namespace _PROJECT_NEW.Scripts.State.AppStaticConfig
         public BombPotAnimationConfig BombPotAnimationConfig;
         public ThrowablesConfig ThrowablesConfig;
         public RestrictedStateConfig RestrictedStateConfig;
+        public ChatConfigData ChatConfig;
+        public TournamentConfigData TournamentConfig;
+        public MultiDayGameTableConfigData MultiDayGameTableConfig;
+        public TourneyBreakSummaryConfigData TourneyBreakSummaryConfig;
+        public DynamicRakeConfigData DynamicRakeConfig;
     }
 }

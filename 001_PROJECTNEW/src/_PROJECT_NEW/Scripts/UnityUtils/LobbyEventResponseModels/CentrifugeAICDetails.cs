@@ -1,9 +1,11 @@
 namespace _PROJECT_NEW.Scripts.UnityUtils.LobbyEventResponseModels
 {
     /// <summary>
-    /// A live push that another player's All-In Club membership or power-up changed.
+    /// An AIC change of a player pushed by the server (type and details).
     /// </summary>
     public class CentrifugeAICDetails
     {
+        public string type;
+        public AicDetailsData AicDetails;
     }
 }

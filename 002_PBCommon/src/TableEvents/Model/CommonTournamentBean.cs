@@ -1,0 +1,10 @@
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// Tournament state in table-init.
+    /// </summary>
+    public class CommonTournamentBean
+    {
+        public bool isPausedForMergeAndBalance;
+    }
+}

@@ -1,0 +1,9 @@
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// A player eliminated for a bounty.
+    /// </summary>
+    public class EliminationDetail
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// The table's waiting list (table-waiting-list).
+    /// </summary>
+    public class JoinWaitListBean : BaseBean
+    {
+    }
+}

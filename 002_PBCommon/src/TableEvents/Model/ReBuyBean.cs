@@ -1,0 +1,10 @@
+namespace PBCommon.TableEvents.Model
+{
+    /// <summary>
+    /// A rebuy was made (table-rebuy).
+    /// </summary>
+    public class ReBuyBean : BaseBean
+    {
+        public string message;
+    }
+}
