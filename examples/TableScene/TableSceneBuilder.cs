@@ -2,13 +2,16 @@
 // in code, as the scene file would hold it. The scene's components sit on GameObjects under one
 // inactive root; every serialized field is wired, as the scene's references would be, to the
 // scene's one component of that type, or to a new child object of its own for the parts a
-// component owns (a seat's cards, a board); then the root is activated, which runs Awake and
-// OnEnable as loading a scene does.
+// component owns (a seat's cards, a board). A field that holds a prefab (a template the component
+// instantiates) gets a template object, with the components the prefab carries, under an inactive
+// holder, so that only its copies wake. Then the root is activated, which runs Awake and OnEnable
+// as loading a scene does.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using FraudComp;
+using SkiaSharp.Unity;
 using PBClient;
 using TournamentComponents;
 using UnityEngine;
@@ -41,7 +44,39 @@ namespace TableScene
             typeof(EmojiPanelComponent), typeof(WinnerModalComponent), typeof(LoaderComponent),
             typeof(NativeOverlayManager), typeof(GameTableRulesComponent), typeof(TableComponentAnim),
             typeof(LeaderBoardGamification), typeof(GameResultsPanelComponent), typeof(RITComponent),
-            typeof(ThrowablePopupComponent), typeof(Data)
+            typeof(ThrowablePopupComponent), typeof(ITMLottieComponent), typeof(ITMAnimComponent), typeof(Data)
+        };
+
+        /// <summary>
+        /// The serialized fields that hold a prefab ("Type.field"), with the components the prefab
+        /// carries besides the field's own type.
+        /// </summary>
+        private static readonly Dictionary<string, Type[]> Prefabs = new Dictionary<string, Type[]>
+        {
+            ["HandStrengthMeterPrompt.handStrengthMeterPromptRowPrefab"] = new[] { typeof(HandStrengthMeterPromptRowObject) },
+            ["SplashThePotComponent.splashHistoryObject"] = new[] { typeof(SplashThePotHistoryView) },
+            ["SplashThePotComponent.splashHistoryObjectLegacy"] = new[] { typeof(SplashThePotHistoryView) },
+            ["SplashThePotComponent.splashInfoPopupPrefabObject"] = new[] { typeof(CanvasGroup) },
+            ["SplashThePotComponent.splashAnimationPrefabObject"] = new[] { typeof(SplashThePotAnimComponent) },
+            ["SplashThePotComponent.splashAnimationPrefabObjectLegacy"] = new[] { typeof(SplashThePotAnimComponent) },
+            ["SplashThePotComponent.splashNotificationPrefabObject"] = new[] { typeof(SplashInfoNotification) },
+            ["SplashThePotHistoryView.splashHistoryUIElePrefabObject"] = new[] { typeof(SplashThePotHistoryUIEle) },
+            ["SplashThePotHistoryView.splashHistoryUIElePrefabObjectLegacy"] = new[] { typeof(SplashThePotHistoryUIEle) },
+            ["ThrowablePopupComponent.listedThrowablePrefab"] = new[] { typeof(UnityEngine.UI.Button) },
+            ["ThrowablePopupComponent.categoryButtonPrefab"] = Type.EmptyTypes,
+            ["InteractiveRITUI.RIT_Info_Popup_Prefab"] = new[] { typeof(RITInfoPopup) },
+            ["InteractiveRITUI.RIT_Info_PopupType_Prefab"] = new[] { typeof(RITInfoPopupType) },
+            ["ITMLottieComponent.lottiePrefab"] = new[] { typeof(SkottiePlayerV2) },
+            ["TournamentGenericPopup.lottiePrefab"] = new[] { typeof(SkottiePlayerV2) }
+        };
+
+        /// <summary>
+        /// The serialized component arrays ("Type.field") and how many parts the prefab holds.
+        /// </summary>
+        private static readonly Dictionary<string, int> Arrays = new Dictionary<string, int>
+        {
+            // A chart row shows a hand's five cards.
+            ["HandStrengthMeterPromptRowObject.cardImages"] = 5
         };
 
         public const int Seats = 9;
@@ -53,6 +88,9 @@ namespace TableScene
         {
             var root = new GameObject("TableScene");
             root.SetActive(false);
+            var templates = new GameObject("Prefabs");
+            templates.SetActive(false);
+            templates.transform.SetParent(root.transform, false);
             var shared = new Dictionary<Type, Component>();
             foreach (var type in SceneComponents)
             {
@@ -78,15 +116,9 @@ namespace TableScene
                 foreach (var component in pending)
                 {
                     wired.Add(component);
-                    Wire(component, shared);
+                    Wire(component, shared, templates.transform);
                 }
             }
-
-            // The splash prefabs carry their animation and notification components.
-            var splash = shared[typeof(SplashThePotComponent)];
-            ((GameObject)Field(splash, "splashAnimationPrefabObject").GetValue(splash)).AddComponent<SplashThePotAnimComponent>();
-            ((GameObject)Field(splash, "splashAnimationPrefabObjectLegacy").GetValue(splash)).AddComponent<SplashThePotAnimComponent>();
-            ((GameObject)Field(splash, "splashNotificationPrefabObject").GetValue(splash)).AddComponent<SplashInfoNotification>();
 
             // The fraud popup's canvas starts hidden, as in the scene.
             var fraud = (FraudHandlingComp)shared[typeof(FraudHandlingComp)];
@@ -98,18 +130,52 @@ namespace TableScene
             return root;
         }
 
-        private static void Wire(Component component, Dictionary<Type, Component> shared)
+        private static void Wire(Component component, Dictionary<Type, Component> shared, Transform templates)
         {
+            // A prefab holds no reference to a scene's objects.
+            var inPrefab = false;
+            for (var t = component.transform; t != null; t = t.parent)
+            {
+                inPrefab |= t == templates;
+            }
+
             foreach (var field in SerializedFields(component.GetType()))
             {
-                if (field.GetValue(component) != null)
+                if (field.GetValue(component) != null && !(field.GetValue(component) is Array { Length: 0 }))
                 {
                     continue;
                 }
 
                 var type = field.FieldType;
+                var key = field.DeclaringType.Name + "." + field.Name;
                 object value;
-                if (type == typeof(GameObject))
+                if (Prefabs.TryGetValue(key, out var carried))
+                {
+                    var template = new GameObject(field.Name);
+                    template.transform.SetParent(templates, false);
+                    value = type == typeof(GameObject) ? template : template.AddComponent(type);
+                    foreach (var part in carried)
+                    {
+                        template.AddComponent(part);
+                    }
+                }
+                else if (type.IsArray && Arrays.TryGetValue(key, out var length))
+                {
+                    var parts = Array.CreateInstance(type.GetElementType(), length);
+                    for (var i = 0; i < length; i++)
+                    {
+                        parts.SetValue(Child(component, field.Name + i).AddComponent(type.GetElementType()), i);
+                    }
+
+                    value = parts;
+                }
+                else if ((inPrefab && shared.ContainsKey(type)) || type == typeof(PlayerComponent))
+                {
+                    // The players are the seats; which one is the user's or the dealer's is the
+                    // table's state, set while it plays.
+                    continue;
+                }
+                else if (type == typeof(GameObject))
                 {
                     value = Child(component, field.Name);
                 }

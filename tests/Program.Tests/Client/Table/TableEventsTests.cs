@@ -2,6 +2,8 @@ using System.Linq;
 using System.Threading;
 using FraudComp;
 using PBCommon.TableEvents.Model;
+using TMPro;
+using TournamentComponents;
 using Xunit;
 using Object = UnityEngine.Object;
 using _PROJECT_NEW.Prefabs.Components.TableEventHandler;
@@ -96,16 +98,27 @@ namespace Program.Tests.Client.Table
         [Theory]
         [InlineData("table-user-profit-loss", "{\"gameHandId\":\"1001\"}", "GameResultsPanelComponent.Show")]
         [InlineData("table-chat-message", "{\"userName\":\"amy\",\"message\":\"nh\",\"seatId\":2}", "ChatPanelComponent.WriteMessageToPanel")]
-        [InlineData("tournament-message", "{\"messageID\":125,\"userName\":\"amy\"}", "TournamentNotificationComponent.ShowNotification")]
         [InlineData("show-message", "{\"messageID\":1,\"message\":\"EV\"}", "EVCashoutComponent.ShowToastMessageForEVDecision")]
         [InlineData("table-emoji-show", "{\"seatId\":2,\"smilyId\":5}", "EmojiPanelComponent.ShowEmojiAtPosition")]
-        public void C3_C4_C5_C7_GameModalsTournamentMessagesAndEmojisArriveThroughTheirEvents(string eventName, string data, string call)
+        public void C3_C5_C7_GameModalsMessagesAndEmojisArriveThroughTheirEvents(string eventName, string data, string call)
         {
             using var table = new TableEnd();
             table.Send(TableEnd.Init);
             table.Send("{\"event\":\"" + eventName + "\",\"data\":" + data + "}");
 
             Assert.True(Called(call));
+        }
+
+        [Fact]
+        public void C4_APlayerRegisteredTournamentMessageShowsItsNotification()
+        {
+            using var table = new TableEnd();
+            table.Send(TableEnd.Init);
+            table.Send("{\"event\":\"tournament-message\",\"data\":{\"messageID\":125,\"userName\":\"amy\"}}");
+
+            var notification = Object.FindObjectOfType<TournamentNotificationComponent>();
+            Assert.NotNull(notification.GetComponentInChildren<NotificationData>());
+            Assert.Contains(notification.GetComponentsInChildren<TextMeshProUGUI>(), text => text.text.Contains("amy"));
         }
 
         [Fact]
