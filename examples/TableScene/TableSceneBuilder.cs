@@ -11,11 +11,15 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using FraudComp;
-using SkiaSharp.Unity;
+using LottiePlayer_Animation;
 using PBClient;
+using SkiaSharp.Unity;
+using TMPro;
 using TournamentComponents;
 using UnityEngine;
+using UnityEngine.UI;
 using VGExtension;
+using _PROJECT_NEW.AllInClub;
 using _PROJECT_NEW.Overlays;
 using _PROJECT_NEW.Components.Player_Component;
 using _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI;
@@ -44,7 +48,8 @@ namespace TableScene
             typeof(EmojiPanelComponent), typeof(WinnerModalComponent), typeof(LoaderComponent),
             typeof(NativeOverlayManager), typeof(GameTableRulesComponent), typeof(TableComponentAnim),
             typeof(LeaderBoardGamification), typeof(GameResultsPanelComponent), typeof(RITComponent),
-            typeof(ThrowablePopupComponent), typeof(ITMLottieComponent), typeof(ITMAnimComponent), typeof(Data)
+            typeof(ThrowablePopupComponent), typeof(ITMLottieComponent), typeof(ITMAnimComponent), typeof(LottieAnimationController),
+            typeof(AICController), typeof(TransactionModalComponent), typeof(Data)
         };
 
         /// <summary>
@@ -62,7 +67,7 @@ namespace TableScene
             ["SplashThePotComponent.splashNotificationPrefabObject"] = new[] { typeof(SplashInfoNotification) },
             ["SplashThePotHistoryView.splashHistoryUIElePrefabObject"] = new[] { typeof(SplashThePotHistoryUIEle) },
             ["SplashThePotHistoryView.splashHistoryUIElePrefabObjectLegacy"] = new[] { typeof(SplashThePotHistoryUIEle) },
-            ["ThrowablePopupComponent.listedThrowablePrefab"] = new[] { typeof(UnityEngine.UI.Button) },
+            ["ThrowablePopupComponent.listedThrowablePrefab"] = new[] { typeof(Button) },
             ["ThrowablePopupComponent.categoryButtonPrefab"] = Type.EmptyTypes,
             ["InteractiveRITUI.RIT_Info_Popup_Prefab"] = new[] { typeof(RITInfoPopup) },
             ["InteractiveRITUI.RIT_Info_PopupType_Prefab"] = new[] { typeof(RITInfoPopupType) },
@@ -71,12 +76,25 @@ namespace TableScene
         };
 
         /// <summary>
-        /// The serialized component arrays ("Type.field") and how many parts the prefab holds.
+        /// The scene's parts ("Type.field") that carry components besides the field's own type.
         /// </summary>
-        private static readonly Dictionary<string, int> Arrays = new Dictionary<string, int>
+        private static readonly Dictionary<string, Type[]> Carried = new Dictionary<string, Type[]>
+        {
+            ["TransactionModalComponent.BuyInPreferences"] = new[] { typeof(Button) }
+        };
+
+        /// <summary>
+        /// The serialized arrays and lists of parts ("Type.field") and how many parts they hold.
+        /// </summary>
+        private static readonly Dictionary<string, int> Parts = new Dictionary<string, int>
         {
             // A chart row shows a hand's five cards.
-            ["HandStrengthMeterPromptRowObject.cardImages"] = 5
+            ["HandStrengthMeterPromptRowObject.cardImages"] = 5,
+            // A specification row shows at most three top items.
+            ["SpecificationItemPrefab.topPartLayoutItemsItems"] = 3,
+            // One grid a throwable category: the recents and the water guns.
+            ["ThrowablePopupComponent.throwableGridParents"] = 2,
+            ["ThrowablePopupComponent.throwableGrids"] = 2
         };
 
         public const int Seats = 9;
@@ -141,7 +159,7 @@ namespace TableScene
 
             foreach (var field in SerializedFields(component.GetType()))
             {
-                if (field.GetValue(component) != null && !(field.GetValue(component) is Array { Length: 0 }))
+                if (field.GetValue(component) != null && !(field.GetValue(component) is System.Collections.ICollection { Count: 0 }))
                 {
                     continue;
                 }
@@ -159,15 +177,24 @@ namespace TableScene
                         template.AddComponent(part);
                     }
                 }
-                else if (type.IsArray && Arrays.TryGetValue(key, out var length))
+                else if (Parts.TryGetValue(key, out var length))
                 {
-                    var parts = Array.CreateInstance(type.GetElementType(), length);
+                    var partType = type.IsArray ? type.GetElementType() : type.GetGenericArguments()[0];
+                    var parts = (System.Collections.IList)(type.IsArray ? Array.CreateInstance(partType, length) : Activator.CreateInstance(type));
                     for (var i = 0; i < length; i++)
                     {
-                        parts.SetValue(Child(component, field.Name + i).AddComponent(type.GetElementType()), i);
+                        var part = Child(component, field.Name + i);
+                        object item = partType == typeof(GameObject) ? part : part.AddComponent(partType);
+                        if (type.IsArray) parts[i] = item;
+                        else parts.Add(item);
                     }
 
                     value = parts;
+                }
+                else if (typeof(ScriptableObject).IsAssignableFrom(type) && !type.IsAbstract)
+                {
+                    // The asset the scene names, empty: the project ships no art.
+                    value = ScriptableObject.CreateInstance(type);
                 }
                 else if ((inPrefab && shared.ContainsKey(type)) || type == typeof(PlayerComponent))
                 {
@@ -177,7 +204,13 @@ namespace TableScene
                 }
                 else if (type == typeof(GameObject))
                 {
-                    value = Child(component, field.Name);
+                    var part = Child(component, field.Name);
+                    foreach (var carriedType in Carried.TryGetValue(key, out var types) ? types : Type.EmptyTypes)
+                    {
+                        part.AddComponent(carriedType);
+                    }
+
+                    value = part;
                 }
                 else if (type == typeof(Transform) || type == typeof(RectTransform))
                 {
@@ -189,6 +222,11 @@ namespace TableScene
                     // An abstract field type (TMP_Text) gets the concrete kind a scene would hold.
                     var concrete = type.IsAbstract ? type.Assembly.GetTypes().First(t => type.IsAssignableFrom(t) && !t.IsAbstract) : type;
                     value = shared.TryGetValue(type, out var one) ? one : Child(component, field.Name).AddComponent(concrete);
+                    if (value is Button button)
+                    {
+                        // A button shows its label on a child, as a TextMeshPro button does.
+                        Child(button, "Text (TMP)").AddComponent<TextMeshProUGUI>();
+                    }
                 }
                 else
                 {

@@ -6,7 +6,10 @@ using UnityEngine;
 
 public static class StandIn
 {
-    /// <summary>Every call so far, as "Type.Member" followed by its arguments as JSON.</summary>
+    /// <summary>
+    /// Every call so far, as "Type.Member" followed by its arguments as JSON (a Unity object by its
+    /// name, a callback by its method's name).
+    /// </summary>
     public static readonly List<string> Calls = new List<string>();
 
     public static void Called(object who, string member, params object[] args)
@@ -15,7 +18,7 @@ public static class StandIn
         string text;
         try
         {
-            var shown = System.Array.ConvertAll(args, a => a is Object o ? o.name : a);
+            var shown = System.Array.ConvertAll(args, a => a is Object o ? o.name : a is System.Delegate d ? d.Method.Name : a);
             text = $"{type.Name}.{member} {JsonConvert.SerializeObject(shown, new JsonSerializerSettings { ReferenceLoopHandling = ReferenceLoopHandling.Ignore })}";
         }
         catch (JsonException)
