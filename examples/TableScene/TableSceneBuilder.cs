@@ -48,8 +48,9 @@ namespace TableScene
             typeof(EmojiPanelComponent), typeof(WinnerModalComponent), typeof(LoaderComponent),
             typeof(NativeOverlayManager), typeof(GameTableRulesComponent), typeof(TableComponentAnim),
             typeof(LeaderBoardGamification), typeof(GameResultsPanelComponent), typeof(RITComponent),
-            typeof(ThrowablePopupComponent), typeof(ITMLottieComponent), typeof(ITMAnimComponent), typeof(LottieAnimationController),
-            typeof(AICController), typeof(TransactionModalComponent), typeof(Data)
+            typeof(ThrowablePopupComponent), typeof(ITMLottieComponent), typeof(ITMAnimComponent),
+            typeof(LottieAnimationController), typeof(AICController), typeof(TransactionModalComponent),
+            typeof(BombThePotComponent), typeof(Data)
         };
 
         /// <summary>
@@ -59,6 +60,9 @@ namespace TableScene
         private static readonly Dictionary<string, Type[]> Prefabs = new Dictionary<string, Type[]>
         {
             ["HandStrengthMeterPrompt.handStrengthMeterPromptRowPrefab"] = new[] { typeof(HandStrengthMeterPromptRowObject) },
+            ["BombThePotComponent.bombThePotAnimPrefabObject"] = new[] { typeof(BombThePotAnimComp) },
+            ["BombThePotComponent.bombThePotAnimLegacyPrefabObject"] = new[] { typeof(BombThePotAnimComp) },
+            ["BombThePotComponent.bombThePotInfoPopup"] = new[] { typeof(CanvasGroup), typeof(BombThePotInfoPopup) },
             ["SplashThePotComponent.splashHistoryObject"] = new[] { typeof(SplashThePotHistoryView) },
             ["SplashThePotComponent.splashHistoryObjectLegacy"] = new[] { typeof(SplashThePotHistoryView) },
             ["SplashThePotComponent.splashInfoPopupPrefabObject"] = new[] { typeof(CanvasGroup) },
@@ -150,7 +154,6 @@ namespace TableScene
 
         private static void Wire(Component component, Dictionary<Type, Component> shared, Transform templates)
         {
-            // A prefab holds no reference to a scene's objects.
             var inPrefab = false;
             for (var t = component.transform; t != null; t = t.parent)
             {
@@ -198,8 +201,8 @@ namespace TableScene
                 }
                 else if ((inPrefab && shared.ContainsKey(type)) || type == typeof(PlayerComponent))
                 {
-                    // The players are the seats; which one is the user's or the dealer's is the
-                    // table's state, set while it plays.
+                    // A prefab holds no reference to a scene's objects. The players are the seats;
+                    // which one is the user's or the dealer's is the table's state, set as it plays.
                     continue;
                 }
                 else if (type == typeof(GameObject))
