@@ -2,17 +2,24 @@
 // in code, as the scene file would hold it. The scene's components sit on GameObjects under one
 // inactive root; every serialized field is wired, as the scene's references would be, to the
 // scene's one component of that type, or to a new child object of its own for the parts a
-// component owns (a seat's cards, a board); then the root is activated, which runs Awake and
-// OnEnable as loading a scene does.
+// component owns (a seat's cards, a board). A field that holds a prefab (a template the component
+// instantiates) gets a template object, with the components the prefab carries, under an inactive
+// holder, so that only its copies wake. Then the root is activated, which runs Awake and OnEnable
+// as loading a scene does.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using FraudComp;
+using LottiePlayer_Animation;
 using PBClient;
+using SkiaSharp.Unity;
+using TMPro;
 using TournamentComponents;
 using UnityEngine;
+using UnityEngine.UI;
 using VGExtension;
+using _PROJECT_NEW.AllInClub;
 using _PROJECT_NEW.Overlays;
 using _PROJECT_NEW.Components.Player_Component;
 using _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI;
@@ -41,7 +48,57 @@ namespace TableScene
             typeof(EmojiPanelComponent), typeof(WinnerModalComponent), typeof(LoaderComponent),
             typeof(NativeOverlayManager), typeof(GameTableRulesComponent), typeof(TableComponentAnim),
             typeof(LeaderBoardGamification), typeof(GameResultsPanelComponent), typeof(RITComponent),
-            typeof(ThrowablePopupComponent), typeof(Data)
+            typeof(ThrowablePopupComponent), typeof(ITMLottieComponent), typeof(ITMAnimComponent),
+            typeof(LottieAnimationController), typeof(AICController), typeof(TransactionModalComponent),
+            typeof(BombThePotComponent), typeof(Data)
+        };
+
+        /// <summary>
+        /// The serialized fields that hold a prefab ("Type.field"), with the components the prefab
+        /// carries besides the field's own type.
+        /// </summary>
+        private static readonly Dictionary<string, Type[]> Prefabs = new Dictionary<string, Type[]>
+        {
+            ["HandStrengthMeterPrompt.handStrengthMeterPromptRowPrefab"] = new[] { typeof(HandStrengthMeterPromptRowObject) },
+            ["BombThePotComponent.bombThePotAnimPrefabObject"] = new[] { typeof(BombThePotAnimComp) },
+            ["BombThePotComponent.bombThePotAnimLegacyPrefabObject"] = new[] { typeof(BombThePotAnimComp) },
+            ["BombThePotComponent.bombThePotInfoPopup"] = new[] { typeof(CanvasGroup), typeof(BombThePotInfoPopup) },
+            ["SplashThePotComponent.splashHistoryObject"] = new[] { typeof(SplashThePotHistoryView) },
+            ["SplashThePotComponent.splashHistoryObjectLegacy"] = new[] { typeof(SplashThePotHistoryView) },
+            ["SplashThePotComponent.splashInfoPopupPrefabObject"] = new[] { typeof(CanvasGroup) },
+            ["SplashThePotComponent.splashAnimationPrefabObject"] = new[] { typeof(SplashThePotAnimComponent) },
+            ["SplashThePotComponent.splashAnimationPrefabObjectLegacy"] = new[] { typeof(SplashThePotAnimComponent) },
+            ["SplashThePotComponent.splashNotificationPrefabObject"] = new[] { typeof(SplashInfoNotification) },
+            ["SplashThePotHistoryView.splashHistoryUIElePrefabObject"] = new[] { typeof(SplashThePotHistoryUIEle) },
+            ["SplashThePotHistoryView.splashHistoryUIElePrefabObjectLegacy"] = new[] { typeof(SplashThePotHistoryUIEle) },
+            ["ThrowablePopupComponent.listedThrowablePrefab"] = new[] { typeof(Button) },
+            ["ThrowablePopupComponent.categoryButtonPrefab"] = Type.EmptyTypes,
+            ["InteractiveRITUI.RIT_Info_Popup_Prefab"] = new[] { typeof(RITInfoPopup) },
+            ["InteractiveRITUI.RIT_Info_PopupType_Prefab"] = new[] { typeof(RITInfoPopupType) },
+            ["ITMLottieComponent.lottiePrefab"] = new[] { typeof(SkottiePlayerV2) },
+            ["TournamentGenericPopup.lottiePrefab"] = new[] { typeof(SkottiePlayerV2) }
+        };
+
+        /// <summary>
+        /// The scene's parts ("Type.field") that carry components besides the field's own type.
+        /// </summary>
+        private static readonly Dictionary<string, Type[]> Carried = new Dictionary<string, Type[]>
+        {
+            ["TransactionModalComponent.BuyInPreferences"] = new[] { typeof(Button) }
+        };
+
+        /// <summary>
+        /// The serialized arrays and lists of parts ("Type.field") and how many parts they hold.
+        /// </summary>
+        private static readonly Dictionary<string, int> Parts = new Dictionary<string, int>
+        {
+            // A chart row shows a hand's five cards.
+            ["HandStrengthMeterPromptRowObject.cardImages"] = 5,
+            // A specification row shows at most three top items.
+            ["SpecificationItemPrefab.topPartLayoutItemsItems"] = 3,
+            // One grid a throwable category: the recents and the water guns.
+            ["ThrowablePopupComponent.throwableGridParents"] = 2,
+            ["ThrowablePopupComponent.throwableGrids"] = 2
         };
 
         public const int Seats = 9;
@@ -53,6 +110,9 @@ namespace TableScene
         {
             var root = new GameObject("TableScene");
             root.SetActive(false);
+            var templates = new GameObject("Prefabs");
+            templates.SetActive(false);
+            templates.transform.SetParent(root.transform, false);
             var shared = new Dictionary<Type, Component>();
             foreach (var type in SceneComponents)
             {
@@ -78,15 +138,9 @@ namespace TableScene
                 foreach (var component in pending)
                 {
                     wired.Add(component);
-                    Wire(component, shared);
+                    Wire(component, shared, templates.transform);
                 }
             }
-
-            // The splash prefabs carry their animation and notification components.
-            var splash = shared[typeof(SplashThePotComponent)];
-            ((GameObject)Field(splash, "splashAnimationPrefabObject").GetValue(splash)).AddComponent<SplashThePotAnimComponent>();
-            ((GameObject)Field(splash, "splashAnimationPrefabObjectLegacy").GetValue(splash)).AddComponent<SplashThePotAnimComponent>();
-            ((GameObject)Field(splash, "splashNotificationPrefabObject").GetValue(splash)).AddComponent<SplashInfoNotification>();
 
             // The fraud popup's canvas starts hidden, as in the scene.
             var fraud = (FraudHandlingComp)shared[typeof(FraudHandlingComp)];
@@ -98,20 +152,68 @@ namespace TableScene
             return root;
         }
 
-        private static void Wire(Component component, Dictionary<Type, Component> shared)
+        private static void Wire(Component component, Dictionary<Type, Component> shared, Transform templates)
         {
+            var inPrefab = false;
+            for (var t = component.transform; t != null; t = t.parent)
+            {
+                inPrefab |= t == templates;
+            }
+
             foreach (var field in SerializedFields(component.GetType()))
             {
-                if (field.GetValue(component) != null)
+                if (field.GetValue(component) != null && !(field.GetValue(component) is System.Collections.ICollection { Count: 0 }))
                 {
                     continue;
                 }
 
                 var type = field.FieldType;
+                var key = field.DeclaringType.Name + "." + field.Name;
                 object value;
-                if (type == typeof(GameObject))
+                if (Prefabs.TryGetValue(key, out var carried))
                 {
-                    value = Child(component, field.Name);
+                    var template = new GameObject(field.Name);
+                    template.transform.SetParent(templates, false);
+                    value = type == typeof(GameObject) ? template : template.AddComponent(type);
+                    foreach (var part in carried)
+                    {
+                        template.AddComponent(part);
+                    }
+                }
+                else if (Parts.TryGetValue(key, out var length))
+                {
+                    var partType = type.IsArray ? type.GetElementType() : type.GetGenericArguments()[0];
+                    var parts = (System.Collections.IList)(type.IsArray ? Array.CreateInstance(partType, length) : Activator.CreateInstance(type));
+                    for (var i = 0; i < length; i++)
+                    {
+                        var part = Child(component, field.Name + i);
+                        object item = partType == typeof(GameObject) ? part : part.AddComponent(partType);
+                        if (type.IsArray) parts[i] = item;
+                        else parts.Add(item);
+                    }
+
+                    value = parts;
+                }
+                else if (typeof(ScriptableObject).IsAssignableFrom(type) && !type.IsAbstract)
+                {
+                    // The asset the scene names, empty: the project ships no art.
+                    value = ScriptableObject.CreateInstance(type);
+                }
+                else if ((inPrefab && shared.ContainsKey(type)) || type == typeof(PlayerComponent))
+                {
+                    // A prefab holds no reference to a scene's objects. The players are the seats;
+                    // which one is the user's or the dealer's is the table's state, set as it plays.
+                    continue;
+                }
+                else if (type == typeof(GameObject))
+                {
+                    var part = Child(component, field.Name);
+                    foreach (var carriedType in Carried.TryGetValue(key, out var types) ? types : Type.EmptyTypes)
+                    {
+                        part.AddComponent(carriedType);
+                    }
+
+                    value = part;
                 }
                 else if (type == typeof(Transform) || type == typeof(RectTransform))
                 {
@@ -123,6 +225,11 @@ namespace TableScene
                     // An abstract field type (TMP_Text) gets the concrete kind a scene would hold.
                     var concrete = type.IsAbstract ? type.Assembly.GetTypes().First(t => type.IsAssignableFrom(t) && !t.IsAbstract) : type;
                     value = shared.TryGetValue(type, out var one) ? one : Child(component, field.Name).AddComponent(concrete);
+                    if (value is Button button)
+                    {
+                        // A button shows its label on a child, as a TextMeshPro button does.
+                        Child(button, "Text (TMP)").AddComponent<TextMeshProUGUI>();
+                    }
                 }
                 else
                 {
