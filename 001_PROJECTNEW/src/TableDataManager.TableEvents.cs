@@ -45,6 +45,7 @@ public static partial class TableDataManager
     {
         UserName = userName;
         UserId = userId;
+        UserPrefs.Init(userName);
         TourneyThemeProperties = tournamentThemeBean;
         SetTourneyRoomPropertyBean(tourneyRoomProperties);
         UpdateGameRoomProperty(roomProperties);
