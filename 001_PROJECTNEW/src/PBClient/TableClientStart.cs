@@ -23,7 +23,7 @@ namespace PBClient
                 return;
             }
 
-            var pipeName = GetPipeName(Environment.GetCommandLineArgs());
+            var pipeName = CliArgs.Get(CliArgs.PipeName);
             if (string.IsNullOrEmpty(pipeName))
             {
                 UnityLogger.Instance.Error("No table pipe on the command line (pipe_name=NAME)");
@@ -38,23 +38,6 @@ namespace PBClient
             {
                 UnityLogger.Instance.Error($"Table pipe {pipeName} could not be opened: {e.Message}");
             }
-        }
-
-        /// <summary>
-        /// The value of the pipe_name=NAME argument, or null.
-        /// </summary>
-        public static string GetPipeName(string[] args)
-        {
-            const string key = "pipe_name=";
-            foreach (var arg in args)
-            {
-                if (arg.StartsWith(key, StringComparison.Ordinal))
-                {
-                    return arg.Substring(key.Length);
-                }
-            }
-
-            return null;
         }
     }
 }

@@ -11,6 +11,7 @@ namespace _PROJECT_NEW.Scripts.UnityUtils
     {
         public const string Mode = "mode";
         public const string AppVersion = "app_version";
+        public const string PipeName = "pipe_name";
 
         /// <summary>
         /// The lobby app's version; the Unity player's own version when none was given.
@@ -23,7 +24,10 @@ namespace _PROJECT_NEW.Scripts.UnityUtils
         /// </summary>
         public static string GetAppEnvironment() => Get(Mode) ?? "prod";
 
-        private static string Get(string key)
+        /// <summary>
+        /// The value of the key=VALUE argument on the command line, or null.
+        /// </summary>
+        public static string Get(string key)
         {
             foreach (var arg in Environment.GetCommandLineArgs())
             {
