@@ -6,7 +6,5 @@ namespace _PROJECT_NEW.Prefabs.Components
     public class AnteSpecIconHandler : MonoBehaviour
     {
         public void UpdateAnteIcon() => StandIn.Called(this, nameof(UpdateAnteIcon));
-
-        public int updateCount;
     }
 }

@@ -33,12 +33,4 @@ public static class StandIn
 
         Debug.Log("[stand-in] " + text);
     }
-
-    public static bool WasCalled(string typeAndMember)
-    {
-        lock (Calls)
-        {
-            return Calls.Exists(c => c.StartsWith(typeAndMember + " "));
-        }
-    }
 }

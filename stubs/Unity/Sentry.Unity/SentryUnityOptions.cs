@@ -1,25 +1,9 @@
 // Stand-in for the Sentry Unity SDK (Sentry.Unity): the Unity options, built on the real Sentry
-// package's SentryOptions, and the two configuration assets the project derives from. Sentry.Unity
-// reads its DSN from its options asset; here the real SentryOptions reads the SENTRY_DSN setting.
-using System;
+// package's SentryOptions, and the two configuration assets the project derives from.
 using UnityEngine;
 
 namespace Sentry.Unity
 {
-    public static partial class SentryUnity
-    {
-        /// <summary>
-        /// Starts the SDK, as Sentry.Unity does when the player loads: the DSN from the SENTRY_DSN
-        /// setting (empty: off), then the options changed in code (the runtime configuration).
-        /// </summary>
-        public static void Init(Action<SentryUnityOptions> unityOptionsConfigure)
-        {
-            var options = new SentryUnityOptions { Dsn = Environment.GetEnvironmentVariable("SENTRY_DSN") ?? "" };
-            unityOptionsConfigure?.Invoke(options);
-            SentrySdk.Init(options);
-        }
-    }
-
     public partial class SentryUnityOptions : SentryOptions { }
 
     /// <summary>Options of sentry-cli, which uploads debug symbols at build time.</summary>

@@ -7,10 +7,7 @@ namespace Unity.Jobs
         void Execute(int index);
     }
 
-    public partial struct JobHandle
-    {
-        public void Complete() { }
-    }
+    public partial struct JobHandle { }
 
     public static partial class IJobParallelForExtensions
     {

@@ -10,32 +10,18 @@ namespace UnityEngine.EventSystems
     public interface IPointerUpHandler : IEventSystemHandler { void OnPointerUp(PointerEventData eventData); }
     public interface IPointerClickHandler : IEventSystemHandler { void OnPointerClick(PointerEventData eventData); }
 
-    public partial class BaseEventData
-    {
-        public BaseEventData(EventSystem eventSystem) => currentInputModule = eventSystem?.currentInputModule;
-        public BaseInputModule currentInputModule { get; }
-        public GameObject selectedObject { get; set; }
-    }
+    public partial class BaseEventData { }
 
     public partial class PointerEventData : BaseEventData
     {
         public enum InputButton { Left, Right, Middle }
 
-        public PointerEventData(EventSystem eventSystem) : base(eventSystem) { }
         public Vector2 position { get; set; }
         public InputButton button { get; set; }
         public GameObject pointerEnter { get; set; }
         public GameObject pointerPress { get; set; }
         public Vector2 delta { get; set; }
         public bool dragging { get; set; }
-    }
-
-    public partial class EventSystem : UIBehaviour
-    {
-        public static EventSystem current { get; set; }
-        public BaseInputModule currentInputModule => GetComponent<BaseInputModule>();
-        public GameObject currentSelectedGameObject { get; private set; }
-        public void SetSelectedGameObject(GameObject selected) => currentSelectedGameObject = selected;
     }
 
     public abstract partial class BaseInputModule : UIBehaviour { }
@@ -48,7 +34,7 @@ namespace UnityEngine.EventSystems
         protected bool GetPointerData(int id, out PointerEventData data, bool create)
         {
             if (pointerData.TryGetValue(id, out data) || !create) return false;
-            data = new PointerEventData(EventSystem.current);
+            data = new PointerEventData();
             pointerData[id] = data;
             return true;
         }

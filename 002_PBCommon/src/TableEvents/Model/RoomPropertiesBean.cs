@@ -13,15 +13,10 @@ namespace PBCommon.TableEvents.Model
         public DynamicRakeConfigType dynamicRakeConfigType;
         public bool isSuperHoldem;
         public bool isAnonymous;
-        public bool isAllInFold;
-        public bool isPracticeGame;
         public bool isCardSqueezeEnabled;
-        public bool isAICEnabled;
         public bool canOpenHudStatsForPracticeGame;
         public bool isNewHudWindowEnabled;
         public bool isOffloadChipsEnabled;
-        public bool isDynamicRakeBattleCapEnabled;
-        public bool isNewSplashUIEnabled;
         public float minPotRitBB;
         public float upperThresholdPotRitBB;
         public float minPotEvChopBB;

@@ -12,7 +12,7 @@ namespace Program.Tests.Client.Effects
         private static Vector3[] Deform(Deformer deformer, params Vector3[] vertices)
         {
             var data = new MeshData(deformer.transform, vertices);
-            deformer.Process(data).Complete();
+            deformer.Process(data);
             return Array.ConvertAll(data.DynamicNative.VertexBuffer.ToArray(), v => (Vector3)v);
         }
 

@@ -17,7 +17,7 @@ namespace Program.Tests.Client.Table
     [Collection("Unity")]
     public class TableEventsTests
     {
-        private static bool Called(string call) => StandIn.WasCalled(call);
+        private static bool Called(string call) => IndexOf(call) >= 0;
 
         private static int IndexOf(string call) => StandIn.Calls.FindIndex(c => c.StartsWith(call + " "));
 
