@@ -4,6 +4,7 @@ using System.IO;
 using System.IO.Pipes;
 using System.Text;
 using System.Threading;
+using FraudComp;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using PBCommon.TableEvents;
@@ -17,6 +18,7 @@ namespace PBClient
     /// The table's end of its pipe to the bridge. Each line is one JSON object
     /// {"event": NAME, "data": {...}}: a table event becomes an IBaseUpdateEvent holding the model
     /// its data deserializes to and goes to the registered IUiEventHandler on the main thread;
+    /// received_from_bridge goes to LobbyEventReceiver, or opens the fraud popup for fraud_detected;
     /// the table's requests go back up the same pipe.
     /// </summary>
     public static class ClientEventHandler
@@ -208,6 +210,14 @@ namespace PBClient
 
             var eventName = (string)message["event"];
             var data = message["data"];
+            if (eventName == "received_from_bridge" && (string)(data as JObject)?["event_type"] == "fraud_detected")
+            {
+                var fraud = data["data"] as JObject;
+                UnityMainThreadDispatcher.Instance().Enqueue(() => FraudHandlingComp.fraudHandlingComp?.ShowFraudActivityPopup(
+                    (string)fraud?["title"] ?? "", (string)fraud?["message"] ?? ""));
+                return;
+            }
+
             if (eventName == "received_from_bridge")
             {
                 var lobbyEvent = (data as JObject)?.ToObject<Dictionary<string, object>>() ?? new Dictionary<string, object>();

@@ -7,7 +7,8 @@ namespace PBBridge
     /// <summary>
     /// Joins the lobby pipe, the game server and the table pipes.
     /// Lobby events handled here: firebase_token {token}, session_key {key, key2},
-    /// fraud_recheck {type}, join_table {room_name, pipe_name}.
+    /// fraud_recheck {type}, join_table {room_name, pipe_name}; received_from_bridge goes on to
+    /// every table.
     /// </summary>
     public static class PBBridgeApplication
     {
@@ -62,6 +63,9 @@ namespace PBBridge
                     break;
                 case "join_table":
                     _ = TableManager.Instance.JoinTable((string)data?["room_name"], (string)data?["pipe_name"]);
+                    break;
+                case "received_from_bridge":
+                    TableManager.Instance.SendMessageToAllTablePipes(eventName, data);
                     break;
                 default:
                     PBLogger.Instance.Log($"[Bridge] unhandled lobby event {eventName}");

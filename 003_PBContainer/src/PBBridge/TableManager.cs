@@ -12,7 +12,7 @@ namespace PBBridge
     /// The open tables, by room. A join subscribes the room's channel and then serves the table's
     /// pipe (the table client connects to it); the room's publications go to that pipe and the
     /// table's requests go on to the server as publications on the room's channel, except
-    /// fraud_recheck, which the bridge handles itself.
+    /// fraud_recheck, which the bridge handles itself, and the requests to the lobby.
     /// </summary>
     public class TableManager
     {
@@ -52,6 +52,8 @@ namespace PBBridge
             {
                 if (eventName == "fraud_recheck")
                     PBBridgeApplication.OnFraudRecheck((string)data?["type"]);
+                else if (eventName == "lobby_api_request" || eventName == "lobby_action_request")
+                    PBBridgeApplication.SendMessageToLobby(eventName, data);
                 else
                     _ = WSConnectionManager.Instance.Publish(roomName, JsonConvert.SerializeObject(new JObject { ["event"] = eventName, ["data"] = data }));
             });

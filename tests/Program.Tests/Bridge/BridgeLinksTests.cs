@@ -76,9 +76,11 @@ namespace Program.Tests.Bridge
             table.Send("{\"event\":\"table-take-seat\",\"data\":{\"seat\":3}}");
             Assert.True(await Until(() => _commands.Any(c => c.Contains("\"publish\": { \"channel\": \"R1" + _id))));
 
-            TableManager.Instance.SendMessageToAllTablePipes("received_from_bridge", new { event_type = "fraud_detected" });
-            Assert.Equal("fraud_detected", (string)(await table.Next("received_from_bridge"))["event_type"]);
-            Assert.Equal("fraud_detected", (string)(await other.Next("received_from_bridge"))["event_type"]);
+            table.Send("{\"event\":\"lobby_api_request\",\"data\":{\"api\":\"hud_stats\"}}");
+            Assert.Equal("hud_stats", (string)(await _lobby.Next("lobby_api_request"))["api"]);
+            _lobby.Send("{\"event\":\"received_from_bridge\",\"data\":{\"event_type\":\"api\",\"api\":\"hud_stats\"}}");
+            Assert.Equal("hud_stats", (string)(await table.Next("received_from_bridge"))["api"]);
+            Assert.Equal("hud_stats", (string)(await other.Next("received_from_bridge"))["api"]);
         }
 
         [Fact]

@@ -135,13 +135,18 @@ namespace Program.Tests.Client.Table
         }
 
         [Fact]
-        public void C17_TryAgainSendsAFraudRecheckAndAQuitClosesTheTable()
+        public void C17_AFraudMessageOpensThePopup_TryAgainSendsARecheck_AQuitClosesTheTable()
         {
             using var table = new TableEnd();
             const string recheck = "{\"event\":\"fraud_recheck\",\"data\":{\"type\":\"table\"}}";
             table.Send(TableEnd.Init);
+            var fraud = Object.FindObjectOfType<FraudHandlingComp>();
+            table.Send("{\"event\":\"received_from_bridge\",\"data\":{\"event_type\":\"fraud_detected\",\"data\":{\"title\":\"Hold on\",\"message\":\"Odd play\"}}}");
+            Assert.True(fraud.IsFraudSuspicious);
+            Assert.Contains(fraud.GetComponentsInChildren<TextMeshProUGUI>(true), t => t.text == "Odd play");
 
-            Object.FindObjectOfType<FraudHandlingComp>().OnClickTryAgainButton();
+            fraud.OnClickTryAgainButton();
+            Assert.False(fraud.IsFraudSuspicious);
             table.Send("{\"event\":\"auto-quit-table\",\"data\":{\"code\":1}}");
             SpinWait.SpinUntil(() => table.Received.Count(line => line == recheck) == 2, 1000);
 
