@@ -46,7 +46,7 @@ public static class DebugReportHandler
         else
         {
             // Create a new file
-            File.WriteAllText(finalPath, line);
+            File.WriteAllText(finalPath, line + Environment.NewLine);
         }
     }
 }

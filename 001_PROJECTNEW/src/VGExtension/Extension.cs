@@ -67,8 +67,6 @@ namespace VGExtension
         /// </summary>
         public static string RemoveKLC(this string amount) => StringUtility.RemoveKLC(amount);
 
-        public static RectTransform AsRectTransform(this Transform transform) => transform as RectTransform;
-
         /// <summary>
         /// The text component that shows the text; language fonts and translations go to it.
         /// </summary>

@@ -73,8 +73,8 @@ namespace Program.Tests.Client.Effects
                 TableDataManager.RoomName = "NL 1/2";
                 DebugLogConsole.ExecuteCommand("make-report");
                 string report = File.ReadAllText(Directory.GetFiles(Path.Combine(temp, "Desktop"), "DebugReport-NL1_2-*.txt")[0]);
-                Assert.Contains($"{AppConstants.debugLogBlockLine}\nInfo\nseat 3 joined\n{AppConstants.debugLogBlockLine}", report);
-                Assert.Contains("\nError\nhand history missing\n", report);
+                string block = AppConstants.debugLogBlockLine;
+                Assert.Contains($"{block}\nInfo\nseat 3 joined\n{block}\n{block}\nError\nhand history missing\n", report);
 
                 var canvas = new GameObject("canvas").AddComponent<Canvas>();
                 var panel = new GameObject("hand history").AddComponent<RectTransform>();

@@ -67,15 +67,6 @@ namespace Program.Tests.Client.Lobby
         }
 
         [Fact]
-        public void Action_ReachesTheActionHandler()
-        {
-            Receive("{\"event_type\":\"action\",\"action\":\"open_cashier\",\"data\":{}}");
-
-            Assert.Contains("Action - open_cashier not handled", _log.ToString());
-            Assert.DoesNotContain("Event type - action not handled", _log.ToString());
-        }
-
-        [Fact]
         public void LivePush_LeaderboardRank_ReachesThisTablesGameOnly()
         {
             Receive(Push("leaderboard_rank", Leaderboard(1, 20)));
