@@ -1,5 +1,5 @@
 // Stand-in for the maker's Windows-only fraud-detection module BetSignalContainer.AppService,
-// which the bridge loads encrypted and can't be had here. It keeps what it is handed and raises
+// which the bridge loads encrypted and can't be had here. It prints what it is handed and raises
 // nothing by itself; the bridge builds it only on Windows (PlatformGuard).
 using System;
 
@@ -10,17 +10,13 @@ namespace BetSignalContainer
         public event Action OnTokenExpiredEvent;
         public event Action<dynamic> CentrifugeDataReceived;
 
-        public string FirebaseToken { get; private set; }
-        public string LastRecheckType { get; private set; }
-
         public void InitFunc(string firebaseToken, string mode, string userId, string workingDomain)
         {
-            FirebaseToken = firebaseToken;
             Console.WriteLine($"[BetSignal stand-in] started for user {userId} in {mode} mode on {workingDomain}");
         }
 
-        public void TokenRefrehMethod(string firebaseToken) => FirebaseToken = firebaseToken;
+        public void TokenRefrehMethod(string firebaseToken) => Console.WriteLine("[BetSignal stand-in] token refreshed");
 
-        public void Recheck(string fraudType) => LastRecheckType = fraudType;
+        public void Recheck(string fraudType) => Console.WriteLine($"[BetSignal stand-in] recheck {fraudType}");
     }
 }

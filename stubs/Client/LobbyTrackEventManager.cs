@@ -1,5 +1,4 @@
-// Stand-in for the lobby's analytics (LobbyTrackEventManager): logs each event and remembers the
-// last one and its parameters.
+// Stand-in for the lobby's analytics (LobbyTrackEventManager): logs each event.
 using _PROJECT_NEW.Scripts.LobbyUtils.Models;
 using _PROJECT_NEW.Scripts.LobbyUtils.Params;
 using UnityEngine;
@@ -8,13 +7,8 @@ namespace _PROJECT_NEW.Scripts.LobbyUtils
 {
     public static class LobbyTrackEventManager
     {
-        public static string LastEvent;
-        public static object LastParams;
-
         private static void Track(string eventName, object eventParams = null)
         {
-            LastEvent = eventName;
-            LastParams = eventParams;
             Debug.Log($"[Analytics] {eventName}");
         }
 

@@ -7,8 +7,5 @@ namespace _PROJECT_NEW.Prefabs.Components.CommonComponents.Notification
     public class SplashInfoNotification : MonoBehaviour
     {
         public void Setup(string title, Action onClick) => StandIn.Called(this, nameof(Setup), title, onClick);
-
-        public string title;
-        public Action onClick;
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for the table's TableSettingsComponent (the table settings screen, a whole feature):
-// holds the settings a host gives it, the last settings it was handed and the buy-in preference
-// event the screen raises.
+// holds the settings a host gives it and the buy-in preference event the screen raises, and prints
+// the settings it was handed.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -8,7 +8,6 @@ using UnityEngine;
 public class TableSettingsComponent : MonoBehaviour
 {
     public static TableSettings CurrentTableSettings = new TableSettings();
-    public static Dictionary<string, object> LastSettings;
 
     public static Action<BuyInPreferenceData> OnBuyInPreferenceUpdate;
 
@@ -37,5 +36,6 @@ public class TableSettingsComponent : MonoBehaviour
         public bool emoji = true;
     }
 
-    public static void OnTableSettingsRecv(Dictionary<string, object> settings) => LastSettings = settings;
+    public static void OnTableSettingsRecv(Dictionary<string, object> settings) =>
+        StandIn.Called(typeof(TableSettingsComponent), nameof(OnTableSettingsRecv), settings);
 }

@@ -1,5 +1,5 @@
 // Stand-in for the table's ThemeComponent (table and card themes, a whole feature): raises the
-// card front theme event a host calls, has no card sprites, and keeps the theme cache address it
+// card front theme event a host calls, has no card sprites, and prints the theme cache address it
 // was asked to reload from.
 using System;
 using System.Threading.Tasks;
@@ -8,13 +8,12 @@ using UnityEngine;
 public class ThemeComponent : MonoBehaviour
 {
     public static Action OnCardFrontThemeUpdate;
-    public static string LastCacheUrl;
 
     public static Sprite GetCurrentThemeCardFrontSprite(string card) => null;
 
     public static Task ForceReloadTableTheme(string cacheUrl)
     {
-        LastCacheUrl = cacheUrl;
+        StandIn.Called(typeof(ThemeComponent), nameof(ForceReloadTableTheme), cacheUrl);
         return Task.CompletedTask;
     }
 

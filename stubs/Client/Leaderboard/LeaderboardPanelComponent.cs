@@ -1,4 +1,4 @@
-// Stand-in for the leaderboard panel (a screen of its own): keeps the leaderboards it was handed.
+// Stand-in for the leaderboard panel (a screen of its own): prints the leaderboards it was handed.
 using _PROJECT_NEW.Scripts.UnityUtils.LobbyEventResponseModels;
 using UnityEngine;
 
@@ -6,8 +6,6 @@ namespace _PROJECT_NEW.Components.Leaderboard
 {
     public class LeaderboardPanelComponent : MonoBehaviour
     {
-        public LeaderboardApiResponse LastLeaderboards;
-
-        public void SetLeaderboardInfo(LeaderboardApiResponse leaderboards) => LastLeaderboards = leaderboards;
+        public void SetLeaderboardInfo(LeaderboardApiResponse leaderboards) => StandIn.Called(this, nameof(SetLeaderboardInfo), leaderboards);
     }
 }

@@ -18,10 +18,7 @@ namespace _PROJECT_NEW.Components.Player_Component
 
         public enum TablePosition
         {
-            Top,
-            Bottom,
-            Left,
-            Right
+            Top
         }
 
         public TablePosition PositionOnTable;
@@ -30,7 +27,7 @@ namespace _PROJECT_NEW.Components.Player_Component
         public void SetPlayerState(PlayerState playerState) => state = playerState;
         public string infoUsername;
         public int infoUserId;
-        public StatusLabel infoStatusLabel;
+        public StatusLabel? infoStatusLabel;
         public DealCards.DealCardsComponent dealCardsComponent;
         public UserChipsComponent userChipsComponent;
         public HandStrengthMeterComponent handStrengthMeter;

@@ -1,4 +1,4 @@
-// Stand-in for the special player tags feature: keeps the tags and the live status it was handed.
+// Stand-in for the special player tags feature: prints the tags and the live status it was handed.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -6,11 +6,10 @@ namespace _PROJECT_NEW.Scripts.SpecialPlayerTag
 {
     public class SpecialPlayerTagManager : MonoBehaviour
     {
-        public static Dictionary<string, SpecialPlayerTagUser> LastTags;
-        public static SpecialPlayerLiveStatus LastLiveStatus;
+        public static void OnTagsDataReceived(Dictionary<string, SpecialPlayerTagUser> tags) =>
+            StandIn.Called(typeof(SpecialPlayerTagManager), nameof(OnTagsDataReceived), tags);
 
-        public static void OnTagsDataReceived(Dictionary<string, SpecialPlayerTagUser> tags) => LastTags = tags;
-
-        public static void OnLiveStatusReceived(SpecialPlayerLiveStatus status) => LastLiveStatus = status;
+        public static void OnLiveStatusReceived(SpecialPlayerLiveStatus status) =>
+            StandIn.Called(typeof(SpecialPlayerTagManager), nameof(OnLiveStatusReceived), status);
     }
 }

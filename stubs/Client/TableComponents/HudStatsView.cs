@@ -7,10 +7,9 @@ namespace _PROJECT_NEW.Prefabs.Components.TableComponents
     public class HudStatsView : MonoBehaviour
     {
         public int selectedUserId;
-        public int AicDataRefreshCount;
 
         public int GetSelectHudStatsUserId() => selectedUserId;
-        public void SetHudStatsAICData() => AicDataRefreshCount++;
+        public void SetHudStatsAICData() => StandIn.Called(this, nameof(SetHudStatsAICData));
         public bool isEnabled;
         public bool isDaysDropdownChanged;
         public void Initialize(string listType) => StandIn.Called(this, nameof(Initialize), new object[] { listType });

@@ -1,5 +1,5 @@
-// Stand-in for the personalised targets panel (a feature of its own): keeps the earned coins it was
-// handed.
+// Stand-in for the personalised targets panel (a feature of its own): prints the earned coins it
+// was handed.
 using System.Collections.Generic;
 using Assets._PROJECT_NEW.Scripts.UnityUtils.LobbyEventResponseModels;
 using UnityEngine;
@@ -8,9 +8,7 @@ namespace _PROJECT_NEW.Prefabs.Components.TableComponents
 {
     public class PersonalisedTCompo : MonoBehaviour
     {
-        public List<CentrifugeMyMissionEarnedCoins> LastEarnedCoins;
-
         public void HandlePersonalisedTargetData(List<CentrifugeMyMissionEarnedCoins> earnedCoins) =>
-            LastEarnedCoins = earnedCoins;
+            StandIn.Called(this, nameof(HandlePersonalisedTargetData), earnedCoins);
     }
 }

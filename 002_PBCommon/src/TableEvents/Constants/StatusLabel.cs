@@ -5,7 +5,6 @@ namespace PBCommon.TableEvents.Constants
     /// </summary>
     public enum StatusLabel
     {
-        None,
         Fold,
         AllIn
     }

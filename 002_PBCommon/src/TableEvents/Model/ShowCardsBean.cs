@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 namespace PBCommon.TableEvents.Model
 {
     /// <summary>
@@ -8,6 +6,5 @@ namespace PBCommon.TableEvents.Model
     public class ShowCardsBean : BaseBean
     {
         public int seatId;
-        public List<Card> cards;
     }
 }

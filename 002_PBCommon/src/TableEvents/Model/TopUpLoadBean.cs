@@ -13,6 +13,5 @@ namespace PBCommon.TableEvents.Model
         public double minbuyin;
         public double maxbuyin;
         public int? errorCode;
-        public string message;
     }
 }

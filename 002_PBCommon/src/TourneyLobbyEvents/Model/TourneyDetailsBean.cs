@@ -5,9 +5,6 @@ namespace PBCommon.TourneyLobbyEvents.Model
     /// </summary>
     public class TourneyDetailsBean
     {
-        public string tournamentName;
-        public long startTime;
-
         /// <summary>
         /// The tournament a satellite table qualifies for.
         /// </summary>

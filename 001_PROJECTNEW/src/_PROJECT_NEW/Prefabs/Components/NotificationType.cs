@@ -12,8 +12,6 @@ namespace _PROJECT_NEW.Prefabs.Components
         StarPlayerRegistration,
         RankUp,
         RankDown,
-        SpecialBountyAlert,
-        Error,
-        Success
+        SpecialBountyAlert
     }
 }

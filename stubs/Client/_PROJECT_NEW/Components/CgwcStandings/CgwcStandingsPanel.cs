@@ -1,12 +1,10 @@
-// Stand-in for the CGWC standings panel (a screen of its own): keeps the standings it was handed.
+// Stand-in for the CGWC standings panel (a screen of its own): prints the standings it was handed.
 using Newtonsoft.Json.Linq;
 
 namespace _PROJECT_NEW.Components.CgwcStandings
 {
     public static class CgwcStandingsPanel
     {
-        public static JToken LastStandings;
-
-        public static void OnApiResponse(JToken standings) => LastStandings = standings;
+        public static void OnApiResponse(JToken standings) => StandIn.Called(typeof(CgwcStandingsPanel), nameof(OnApiResponse), standings);
     }
 }
