@@ -677,6 +677,7 @@ public class EventResponseHandler : GenericMonoSingleton<EventResponseHandler>, 
         }
         else
         {
+            TableDataManager.SplashSharedBonusPercentage = initBean.gameDynamicPropertiesResponseData.splashSharedBonusPercentage;
             AppLevelEvents.OnToggleSplashThePotAction?.Invoke(initBean.gameDynamicPropertiesResponseData.isSplashThePotEnabled);
         }
 

@@ -7,6 +7,7 @@ using _PROJECT_NEW.Scripts.UnityUtils.LobbyEventResponseModels;
 using _PROJECT_NEW.Scripts.LobbyUtils;
 using _PROJECT_NEW.Scripts.State.AppStaticConfig;
 using _PROJECT_NEW.Scripts.UnityUtils;
+using _PROJECT_NEW.Prefabs.Components;
 
 /// <summary>
 /// The table's state taken from the table events: the room and tournament properties of
@@ -64,13 +65,23 @@ public static partial class TableDataManager
         MaxBuyIn = roomProperties.maxBuyIn;
         IsTourney = roomProperties.gameType == "Tournament";
         NumberOfPlayers = roomProperties.maxPlayers;
-        RitType = roomProperties.runId;
+        RitType = roomProperties.ritType;
         InteractiveRitOptions = roomProperties.interactiveRitOptions;
         MinPotRitBB = roomProperties.minPotRitBB;
         UpperThresholdPotRITBB = roomProperties.upperThresholdPotRitBB;
         MinPotEvChopBB = roomProperties.minPotEvChopBB;
         UpperThresholdPotEVChopBB = roomProperties.upperThresholdPotEvChopBB;
         DynamicRakeConfigType = roomProperties.dynamicRakeConfigType;
+        IsKPoker = roomProperties.isKPoker == true;
+        IsPrivate = roomProperties.isPrivate;
+        IsBlackHoursTable = roomProperties.isBlackHoursTable;
+        FixedBombPotTable = roomProperties.fixedBombPotTable;
+        OffloadingChipsThresholdValueInBBAOF = roomProperties.offloadingChipsThresholdValueInBBAOF;
+        OffloadingChipsThresholdValueInBBCashGame = roomProperties.offloadingChipsThresholdValueInBBCashGame;
+        ShowNewTagOnEVChop = roomProperties.evChopAllowed;
+        ShowNewTagOnRIT = IsInteractiveRIT();
+        AppLevelEvents.ShowRedDotIndicatorOnNewCashFeatureIntroduce?.Invoke(CashFeatureType.EvCashout, ShowNewTagOnEVChop && !IsEVNewTagRevealed());
+        AppLevelEvents.ShowRedDotIndicatorOnNewCashFeatureIntroduce?.Invoke(CashFeatureType.RIT, ShowNewTagOnRIT && !IsRITNewTagRevealed());
     }
 
     public static void SetTourneyRoomPropertyBean(TourneyRoomPropertiesBean tourneyRoomProperties)
@@ -80,6 +91,8 @@ public static partial class TableDataManager
         MysteryBountyEnabled = tourneyRoomProperties?.isMysteryBountyEnabled == true;
         MysteryBountyGoldenBountyEnabled = tourneyRoomProperties?.isGoldenBountyEnabled == true;
         MysteryBountyShowYouAreInITM = tourneyRoomProperties?.showYouAreInITM == true;
+        IsFreeRoll = tourneyRoomProperties?.isFreeRoll == true;
+        IsSitAndGo = tourneyRoomProperties?.isSitAndGo == true;
     }
 
     public static void SetServerAddress(string serverAddress)

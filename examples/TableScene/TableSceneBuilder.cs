@@ -96,6 +96,8 @@ namespace TableScene
             ["HandStrengthMeterPromptRowObject.cardImages"] = 5,
             // A specification row shows at most three top items.
             ["SpecificationItemPrefab.topPartLayoutItemsItems"] = 3,
+            // A new feature's row shows its "new" tag.
+            ["TableSpecsNewFeatureDisplay.newFeatureTagList"] = 1,
             // One grid a throwable category: the recents and the water guns.
             ["ThrowablePopupComponent.throwableGridParents"] = 2,
             ["ThrowablePopupComponent.throwableGrids"] = 2

@@ -6,5 +6,6 @@ namespace PBCommon.TableEvents.Model
     public class GameDynamicPropertiesBean : BaseBean
     {
         public bool isSplashThePotEnabled;
+        public double splashSharedBonusPercentage;
     }
 }

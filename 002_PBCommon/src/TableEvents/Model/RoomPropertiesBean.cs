@@ -35,6 +35,7 @@ namespace PBCommon.TableEvents.Model
         public double? minAnte;
         public RestrictedTableData restrictedTableData;
         public InteractiveRITOption runId;
+        public InteractiveRITOption ritType;
         public int? sessionVPIPHandCountThreshold;
         public double? sessionVPIPPercentage;
         public int maxPlayers;
@@ -48,5 +49,10 @@ namespace PBCommon.TableEvents.Model
         public string gameType;
         public bool isStraddle;
         public bool isRit;
+        public bool isPrivate;
+        public bool isBlackHoursTable;
+        public bool fixedBombPotTable;
+        public double offloadingChipsThresholdValueInBBAOF;
+        public double offloadingChipsThresholdValueInBBCashGame;
     }
 }

@@ -12,5 +12,7 @@ namespace PBCommon.TableEvents.Model
         public bool isGoldenBountyEnabled;
         public bool showYouAreInITM;
         public long tournamentId;
+        public bool isFreeRoll;
+        public bool isSitAndGo;
     }
 }

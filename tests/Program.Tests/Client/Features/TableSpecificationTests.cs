@@ -1,7 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
 using Newtonsoft.Json.Linq;
 using PBCommon.TableEvents.Enums;
+using Program.Tests.Client.Table;
+using _PROJECT_NEW.Prefabs.Components;
 using PBLocalisationModule;
 using TMPro;
 using UnityEngine;
@@ -14,28 +18,22 @@ namespace Program.Tests.Client.Features
     [Collection("Unity")]
     public class TableSpecificationTests : IDisposable
     {
+        private readonly TableEnd table = new TableEnd();
         private readonly TableSpecificationComponent tab;
 
         public TableSpecificationTests()
         {
-            UnityHost.Reset();
             UseEnglish();
             TableDataManager.DynamicRakeConfigType = DynamicRakeConfigType.None;
-            TableDataManager.ShowNewTagOnEVChop = true;
-            TableDataManager.ShowNewTagOnRIT = false;
             TableDataManager.UserFireStoreSetting = null;
-            (TableDataManager.MinPotEvChopBB, TableDataManager.UpperThresholdPotEVChopBB) = (20, 0);
-            (TableDataManager.MinPotRitBB, TableDataManager.UpperThresholdPotRITBB) = (10, 100);
-            TableDataManager.RitType = InteractiveRITOption.Once;
-            TableDataManager.InteractiveRitOptions = null;
-            tab = Build<TableSpecificationComponent>();
-            var evCashout = Row("evCashout");
-            Set(evCashout, "topPartLayoutItemsItems", new List<SpecificationItemTopPart> { Build<SpecificationItemTopPart>(evCashout.transform) });
-            Set(Get<TableSpecsNewFeatureDisplay>(evCashout, "featureUnlockDisplay"), "newFeatureTagList", new List<GameObject> { new GameObject("New") });
-            tab.gameObject.SetActive(true);
+            tab = table.Scene.GetComponentInChildren<GameResultsPanelComponent>(true).TableSpecificationComponent;
         }
 
-        public void Dispose() => UnityHost.Reset();
+        public void Dispose() => table.Dispose();
+
+        private void Init(string roomProperties = "") => table.Send(TableEnd.Init.Replace("\"maxPlayers\":6}", "\"maxPlayers\":6,\"evChopAllowed\":true,"
+            + "\"minPotEvChopBB\":20,\"minPotRitBB\":10,\"upperThresholdPotRitBB\":100,\"ritType\":\"Once\",\"isOffloadChipsEnabled\":true,"
+            + "\"offloadingChipsThresholdValueInBBCashGame\":40" + roomProperties + "},\"gameDynamicPropertiesResponseData\":{\"isSplashThePotEnabled\":true,\"splashSharedBonusPercentage\":30}"));
 
         private SpecificationItemPrefab Row(string name) => Get<SpecificationItemPrefab>(tab, name);
 
@@ -60,6 +58,7 @@ namespace Program.Tests.Client.Features
         [Fact]
         public void TableSpecificationShowsTheTablesFeatures()
         {
+            Init();
             ShowSpecification();
 
             Assert.True(Row("evCashout").gameObject.activeSelf);
@@ -70,12 +69,14 @@ namespace Program.Tests.Client.Features
             Assert.Contains("Under 10BB pot", Get<ToolTipListener>(Row("rit"), "topPart2ToolTipListener").messageText);
             Assert.Contains("100", Get<ToolTipListener>(Row("rit"), "topPart3ToolTipListener").messageText);
             Assert.EndsWith("run once", Get<TextMeshProUGUI>(Row("rit"), "descriptionText").text);
+            Assert.Equal("30 %", Get<TMP_Text>(Get<List<SpecificationItemTopPart>>(Row("splash"), "topPartLayoutItemsItems")[0], "descriptionText").text);
+            Assert.Contains(StandIn.Calls, c => c.StartsWith("GameResultsPanelComponent.SetTableSpecificationData") && c.Contains("\"Text\":\"40BB\""));
         }
 
         [Fact]
         public void RunItDescriptionAndRakeCapFollowTheTable()
         {
-            TableDataManager.InteractiveRitOptions = new List<InteractiveRITOption> { InteractiveRITOption.Twice, InteractiveRITOption.TwicePlusOne };
+            Init(",\"interactiveRitOptions\":[\"Twice\",\"TwicePlusOne\"]");
             ShowSpecification();
             var description = Get<TextMeshProUGUI>(Row("rit"), "descriptionText").text;
             Assert.EndsWith("run it twice", description);
@@ -91,16 +92,20 @@ namespace Program.Tests.Client.Features
         [Fact]
         public void OpeningANewFeatureRevealsItOnce()
         {
-            using var pipe = new TablePipe();
             var finished = 0;
+            var redDots = new List<(CashFeatureType, bool)>();
             Action onFinish = () => finished++;
+            Action<CashFeatureType, bool> onRedDot = (type, on) => redDots.Add((type, on));
             AppLevelEvents.OnNewCashFeatureIntroductionFinish += onFinish;
+            AppLevelEvents.ShowRedDotIndicatorOnNewCashFeatureIntroduce += onRedDot;
+            Init();
+            AppLevelEvents.ShowRedDotIndicatorOnNewCashFeatureIntroduce -= onRedDot;
+            Assert.Contains((CashFeatureType.EvCashout, true), redDots);
+            Assert.Contains((CashFeatureType.RIT, false), redDots);
             ShowSpecification();
             var evCashout = Row("evCashout");
             var display = Get<TableSpecsNewFeatureDisplay>(evCashout, "featureUnlockDisplay");
             var redDot = Get<GameObject>(display, "redDotIcon");
-            AppLevelEvents.ShowRedDotIndicatorOnNewCashFeatureIntroduce(_PROJECT_NEW.Prefabs.Components.CashFeatureType.EvCashout, true);
-            Assert.True(redDot.activeSelf);
 
             Get<Toggle>(evCashout, "toggle").isOn = true;
             AppLevelEvents.OnNewCashFeatureIntroductionFinish -= onFinish;
@@ -108,7 +113,8 @@ namespace Program.Tests.Client.Features
             Assert.False(redDot.activeSelf);
             Assert.True(Get<List<GameObject>>(display, "newFeatureTagList")[0].activeSelf);
             Assert.True(TableDataManager.IsEVNewTagRevealed());
-            var request = JObject.Parse(pipe.ReadLine());
+            SpinWait.SpinUntil(() => table.Received.Any(l => l.Contains("UPDATE_USER_FIRESTORE_SETTINGS")), 1000);
+            var request = JObject.Parse(table.Received.First(l => l.Contains("UPDATE_USER_FIRESTORE_SETTINGS")));
             Assert.Equal("UPDATE_USER_FIRESTORE_SETTINGS", (string)request["data"]["action"]);
             Assert.True((bool)request["data"]["params"]["settings"]["isEVChopNewFeatureDisplayed"]);
             Assert.Equal(1, finished);

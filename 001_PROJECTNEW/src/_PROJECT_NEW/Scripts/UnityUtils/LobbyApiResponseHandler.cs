@@ -247,6 +247,8 @@ namespace _PROJECT_NEW.Scripts.UnityUtils
                     {
                         TableDataManager.UserFireStoreSetting = chipsClaimedUserMessage.userFireStoreSetting;
                     }
+                    TableDataManager.ShowStackInBB = chipsClaimedUserMessage.showStackInBB;
+                    TableDataManager.IsStateBannedUser = chipsClaimedUserMessage.isStateBannedUser;
 
                     // The practice, responsible-gaming and Firestore fields are always applied
                     // first. Only the AIC part below depends on the feature flag.
@@ -255,6 +257,7 @@ namespace _PROJECT_NEW.Scripts.UnityUtils
                         UnityLogger.Instance.Log($"AIC is disabled from config returning - {userSpecificTableData}");
                         return;
                     }
+                    TableDataManager.ShowJoinNowAIC = chipsClaimedUserMessage.showJoinNowAIC;
                     if (chipsClaimedUserMessage.aicMemberData != null)
                     {
                         TableDataManager.AicMemberData =

@@ -14,5 +14,8 @@ namespace _PROJECT_NEW.Scripts.UnityUtils.LobbyEventResponseModels
         public UserFireStoreSetting userFireStoreSetting;
         public AicMemberData aicMemberData;
         public AicBenefitsData aicBenefitsData;
+        public bool showStackInBB;
+        public bool isStateBannedUser;
+        public bool showJoinNowAIC;
     }
 }

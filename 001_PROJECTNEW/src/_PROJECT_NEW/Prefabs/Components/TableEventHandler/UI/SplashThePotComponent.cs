@@ -195,6 +195,7 @@ namespace _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI
 
     public void UpdateGameDynamicProperties(GameDynamicPropertiesBean gameDynamicPropertiesBean)
     {
+      TableDataManager.SplashSharedBonusPercentage = gameDynamicPropertiesBean.splashSharedBonusPercentage;
       AppLevelEvents.OnToggleSplashThePotAction?.Invoke(gameDynamicPropertiesBean.isSplashThePotEnabled);
     }
 
