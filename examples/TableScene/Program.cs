@@ -1,6 +1,7 @@
 // The host's part of the table client (what the Unity player does): builds the table scene in
 // code, leaves the command line to the scene's start (pipe_name=NAME), runs the frame loop and
-// rebuilds the scene when the code reloads it. It stops when the table pipe closes.
+// rebuilds the scene when the code reloads it; Sentry.Unity starts the SDK first, as it does when
+// the player loads. It stops when the table pipe closes.
 using System.Threading;
 using PBClient;
 using UnityEngine;
@@ -14,6 +15,7 @@ namespace TableScene
 
         public static int Main(string[] args)
         {
+            Sentry.Unity.SentryUnity.Init();
             SceneManager.sceneLoaded += (scene, mode) => TableSceneBuilder.Build();
             TableSceneBuilder.Build();
             UnityHost.Step(FrameSeconds);

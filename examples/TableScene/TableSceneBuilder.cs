@@ -50,7 +50,7 @@ namespace TableScene
             typeof(LeaderBoardGamification), typeof(GameResultsPanelComponent), typeof(RITComponent),
             typeof(ThrowablePopupComponent), typeof(ITMLottieComponent), typeof(ITMAnimComponent),
             typeof(LottieAnimationController), typeof(AICController), typeof(TransactionModalComponent),
-            typeof(BombThePotComponent), typeof(Data)
+            typeof(BombThePotComponent), typeof(Data), typeof(LottieDownloader), typeof(TopupAnimation)
         };
 
         /// <summary>
@@ -63,8 +63,8 @@ namespace TableScene
             ["BombThePotComponent.bombThePotAnimPrefabObject"] = new[] { typeof(BombThePotAnimComp) },
             ["BombThePotComponent.bombThePotAnimLegacyPrefabObject"] = new[] { typeof(BombThePotAnimComp) },
             ["BombThePotComponent.bombThePotInfoPopup"] = new[] { typeof(CanvasGroup), typeof(BombThePotInfoPopup) },
-            ["SplashThePotComponent.splashHistoryObject"] = new[] { typeof(SplashThePotHistoryView) },
-            ["SplashThePotComponent.splashHistoryObjectLegacy"] = new[] { typeof(SplashThePotHistoryView) },
+            ["SplashThePotComponent.splashHistoryObject"] = new[] { typeof(CanvasGroup), typeof(SplashThePotHistoryView) },
+            ["SplashThePotComponent.splashHistoryObjectLegacy"] = new[] { typeof(CanvasGroup), typeof(SplashThePotHistoryView) },
             ["SplashThePotComponent.splashInfoPopupPrefabObject"] = new[] { typeof(CanvasGroup) },
             ["SplashThePotComponent.splashAnimationPrefabObject"] = new[] { typeof(SplashThePotAnimComponent) },
             ["SplashThePotComponent.splashAnimationPrefabObjectLegacy"] = new[] { typeof(SplashThePotAnimComponent) },
@@ -98,8 +98,30 @@ namespace TableScene
             ["SpecificationItemPrefab.topPartLayoutItemsItems"] = 3,
             // One grid a throwable category: the recents and the water guns.
             ["ThrowablePopupComponent.throwableGridParents"] = 2,
-            ["ThrowablePopupComponent.throwableGrids"] = 2
+            ["ThrowablePopupComponent.throwableGrids"] = 2,
+            // The top-up animation's chips.
+            ["TopupAnimation.chipsTransforms"] = 5
         };
+
+        /// <summary>
+        /// The parts ("Type.field") whose parent the code shows and hides: each sits on a row object
+        /// of its own.
+        /// </summary>
+        private static readonly HashSet<string> Rows = new HashSet<string>
+        {
+            "TournamentGenericPopup.headerText", "InteractiveRITUI.ritImageInTimerUI"
+        };
+
+        /// <summary>
+        /// The parts ("Type.field") that the component moves itself under: each sits beside it.
+        /// </summary>
+        private static readonly HashSet<string> Beside = new HashSet<string>
+        {
+            "TopupAnimation.topupChipsButton", "TopupAnimation.initialTopUpAnimationParent"
+        };
+
+        /// <summary>The setting that names the address of the Lottie list (LottieDownloader.apiUrl).</summary>
+        public const string LottieApiUrlSetting = "LOTTIE_API_URL";
 
         public const int Seats = 9;
 
@@ -116,7 +138,7 @@ namespace TableScene
             var shared = new Dictionary<Type, Component>();
             foreach (var type in SceneComponents)
             {
-                var holder = new GameObject(type.Name);
+                var holder = new GameObject(type.Name, typeof(RectTransform));
                 holder.transform.SetParent(root.transform, false);
                 shared[type] = holder.AddComponent(type);
             }
@@ -124,11 +146,13 @@ namespace TableScene
             var players = (PlayersComponent)shared[typeof(PlayersComponent)];
             for (var seat = 0; seat < Seats; seat++)
             {
-                var seatObject = new GameObject("Seat" + (seat + 1));
+                var seatObject = new GameObject("Seat" + (seat + 1), typeof(RectTransform));
                 seatObject.transform.SetParent(players.transform, false);
                 var player = seatObject.AddComponent<PlayerComponent>();
                 player.SeatNumber = seat;
                 players.playerComponents.Add(player);
+                // The seat's HUD shows the All-In Club stats.
+                seatObject.AddComponent<AICHUDStats>();
             }
 
             var wired = new HashSet<Component>();
@@ -147,6 +171,13 @@ namespace TableScene
             ((GameObject)Field(fraud, "fraudCanvasObject").GetValue(fraud)).SetActive(false);
             // The table closed popup shows only when the table closes.
             shared[typeof(TableClosedPopupComponent)].gameObject.SetActive(false);
+            // The throwables panel opens only from a seat.
+            var throwables = (ThrowablePopupComponent)shared[typeof(ThrowablePopupComponent)];
+            ((GameObject)Field(throwables, "throwablePanel").GetValue(throwables)).SetActive(false);
+            // The Lottie downloader keeps itself across scene loads, so it sits at the scene's top.
+            var downloader = shared[typeof(LottieDownloader)];
+            UnityHost.Wire(downloader, "apiUrl", Environment.GetEnvironmentVariable(LottieApiUrlSetting) ?? "");
+            downloader.transform.SetParent(null, false);
 
             root.SetActive(true);
             return root;
@@ -169,10 +200,11 @@ namespace TableScene
 
                 var type = field.FieldType;
                 var key = field.DeclaringType.Name + "." + field.Name;
+                var owner = Rows.Contains(key) ? Child(component, field.Name + "Row").transform : Beside.Contains(key) ? component.transform.parent : component;
                 object value;
                 if (Prefabs.TryGetValue(key, out var carried))
                 {
-                    var template = new GameObject(field.Name);
+                    var template = new GameObject(field.Name, typeof(RectTransform));
                     template.transform.SetParent(templates, false);
                     value = type == typeof(GameObject) ? template : template.AddComponent(type);
                     foreach (var part in carried)
@@ -187,7 +219,7 @@ namespace TableScene
                     for (var i = 0; i < length; i++)
                     {
                         var part = Child(component, field.Name + i);
-                        object item = partType == typeof(GameObject) ? part : part.AddComponent(partType);
+                        object item = partType == typeof(GameObject) ? part : partType == typeof(RectTransform) ? part.transform : part.AddComponent(partType);
                         if (type.IsArray) parts[i] = item;
                         else parts.Add(item);
                     }
@@ -196,8 +228,9 @@ namespace TableScene
                 }
                 else if (typeof(ScriptableObject).IsAssignableFrom(type) && !type.IsAbstract)
                 {
-                    // The asset the scene names, empty: the project ships no art.
-                    value = ScriptableObject.CreateInstance(type);
+                    // The asset the scene names, from the project's Resources where it ships one, else empty.
+                    var asset = type.GetCustomAttribute<CreateAssetMenuAttribute>()?.fileName;
+                    value = (asset == null ? null : Resources.Load(asset, type)) ?? ScriptableObject.CreateInstance(type);
                 }
                 else if ((inPrefab && shared.ContainsKey(type)) || type == typeof(PlayerComponent))
                 {
@@ -207,7 +240,7 @@ namespace TableScene
                 }
                 else if (type == typeof(GameObject))
                 {
-                    var part = Child(component, field.Name);
+                    var part = Child(owner, field.Name);
                     foreach (var carriedType in Carried.TryGetValue(key, out var types) ? types : Type.EmptyTypes)
                     {
                         part.AddComponent(carriedType);
@@ -217,14 +250,13 @@ namespace TableScene
                 }
                 else if (type == typeof(Transform) || type == typeof(RectTransform))
                 {
-                    var child = Child(component, field.Name);
-                    value = type == typeof(RectTransform) ? child.AddComponent<RectTransform>() : child.transform;
+                    value = Child(owner, field.Name).transform;
                 }
                 else if (typeof(Component).IsAssignableFrom(type))
                 {
                     // An abstract field type (TMP_Text) gets the concrete kind a scene would hold.
                     var concrete = type.IsAbstract ? type.Assembly.GetTypes().First(t => type.IsAssignableFrom(t) && !t.IsAbstract) : type;
-                    value = shared.TryGetValue(type, out var one) ? one : Child(component, field.Name).AddComponent(concrete);
+                    value = shared.TryGetValue(type, out var one) ? one : Child(owner, field.Name).AddComponent(concrete);
                     if (value is Button button)
                     {
                         // A button shows its label on a child, as a TextMeshPro button does.
@@ -242,7 +274,7 @@ namespace TableScene
 
         private static GameObject Child(Component owner, string name)
         {
-            var child = new GameObject(name);
+            var child = new GameObject(name, typeof(RectTransform));
             child.transform.SetParent(owner.transform, false);
             return child;
         }

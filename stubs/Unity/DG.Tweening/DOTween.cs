@@ -53,7 +53,17 @@ namespace DG.Tweening
                     Remove(t);
                     continue;
                 }
-                t.Update(deltaTime);
+                try
+                {
+                    t.Update(deltaTime);
+                }
+                catch (System.Exception e)
+                {
+                    // A tween whose value or callback throws is logged and killed, and the frame goes on.
+                    UnityEngine.Debug.LogException(e);
+                    t.active = false;
+                    Remove(t);
+                }
             }
         }
     }

@@ -1,10 +1,12 @@
 // Stand-in for the Unity engine (UnityEngine.Resources): loads what a host registered with
 // Register, else the project's files under the Resources folder beside the program: a
-// ScriptableObject from "<path>.asset" (the JSON of its serialized fields), a TextAsset from
-// "<path>.txt" or "<path>.json"; null where the project ships no such asset.
+// ScriptableObject from "<path>.asset" (the JSON of its serialized fields, m_Script naming its
+// class; a reference to another asset is its path), a TextAsset from "<path>.txt" or "<path>.json", a blank Sprite from
+// "<path>.png" and a silent AudioClip from "<path>.wav"; null where the project ships no such asset.
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -22,7 +24,7 @@ namespace UnityEngine
 
         public static Object Load(string path) => Load(path, typeof(Object));
 
-        private static Object Load(string path, Type type)
+        public static Object Load(string path, Type type)
         {
             lock (assets)
                 if (assets.TryGetValue(path, out var a))
@@ -30,14 +32,29 @@ namespace UnityEngine
             var file = Path.Combine(AppContext.BaseDirectory, "Resources", path);
             if (typeof(ScriptableObject).IsAssignableFrom(type) && File.Exists(file + ".asset"))
             {
-                var asset = ScriptableObject.CreateInstance(type, File.ReadAllText(file + ".asset"));
+                var json = File.ReadAllText(file + ".asset");
+                var asset = ScriptableObject.CreateInstance(Script(json) ?? type, json);
                 asset.name = Path.GetFileName(path);
                 return asset;
             }
+            // Art and sound ship as blank placeholders: the file's presence is the asset.
+            if (type == typeof(Sprite) && File.Exists(file + ".png"))
+                return Sprite.Create(new Texture2D(1, 1) { name = Path.GetFileName(path) }, new Rect(0, 0, 1, 1), Vector2.zero);
+            if (type == typeof(AudioClip) && File.Exists(file + ".wav"))
+                return new AudioClip { name = Path.GetFileName(path) };
             foreach (var extension in new[] { ".txt", ".json" })
                 if (type.IsAssignableFrom(typeof(TextAsset)) && File.Exists(file + extension))
                     return new TextAsset(File.ReadAllText(file + extension)) { name = Path.GetFileName(path) };
             return null;
+        }
+
+        /// <summary>The class an asset file names (m_Script), as Unity's asset files do; null if none.</summary>
+        private static Type Script(string json)
+        {
+            using var doc = System.Text.Json.JsonDocument.Parse(json);
+            return doc.RootElement.TryGetProperty("m_Script", out var script)
+                ? AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(script.GetString())).FirstOrDefault(t => t != null)
+                : null;
         }
 
         public static void UnloadAsset(Object assetToUnload) { }
