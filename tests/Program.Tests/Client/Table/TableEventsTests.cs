@@ -122,6 +122,19 @@ namespace Program.Tests.Client.Table
         }
 
         [Fact]
+        public void C4_AWinnerMessageThenABlindsUpBothShowTheirPopup()
+        {
+            using var table = new TableEnd();
+            table.Send(TableEnd.Init);
+            var popup = TournamentGenericPopup.Instance;
+            table.Send("{\"event\":\"tournament-message\",\"data\":{\"messageID\":132,\"message\":\"bob wins\"}}");
+            Assert.Contains(popup.GetComponentsInChildren<TextMeshProUGUI>(), text => text.text == "bob wins");
+
+            table.Send("{\"event\":\"table-update-blinds\",\"data\":{\"smallBlind\":10,\"bigBlind\":20,\"ante\":0}}");
+            Assert.Contains(popup.GetComponentsInChildren<TextMeshProUGUI>(), text => text.text == "10/20");
+        }
+
+        [Fact]
         public void C6_SplashThePotArrivesThroughItsEvent()
         {
             using var table = new TableEnd();
