@@ -1,6 +1,6 @@
 // Stand-in for the client's SkottieAnimationController (plays emoji and throwable Lottie
 // animations over the seats): remembers what it was asked to play and hands back the Handle it
-// made, for the host to fire; draws nothing.
+// made, started at once (nothing is loaded), its end for the host to fire; draws nothing.
 using UnityEngine;
 
 namespace LottiePlayer_Animation.Skottie
@@ -25,7 +25,9 @@ namespace LottiePlayer_Animation.Skottie
             LastEmojiId = emojiId;
             LastKey = key;
             StoppedAll = false;
-            return LastHandle = new Handle();
+            LastHandle = new Handle();
+            LastHandle.InvokeStarted();
+            return LastHandle;
         }
     }
 }

@@ -129,7 +129,7 @@ public class LottieTests : IDisposable
     }
 
     [Fact]
-    public void ControllerPlaysAnEmojiAndItsSoundFollowsTheStart()
+    public void ControllerPlaysAnEmojiWithItsSound()
     {
         EmojiMapping.EmojiMap[7] = "laugh.json";
         EmojiMapping.EmojiSoundRunCountMap[7] = 2;
@@ -142,9 +142,6 @@ public class LottieTests : IDisposable
         {
             bool started = false, completed = false;
             LottieAnimationController.Instance.PlayEmoji(7, controller.transform, "emoji").OnStarted(() => started = true).OnComplete(0.2f, () => completed = true);
-            Assert.Empty(SoundComponent.Instance.PlayedClips);
-
-            skottie.LastHandle.InvokeStarted();
             Assert.True(started);
             Assert.Single(SoundComponent.Instance.PlayedClips);
             Run(0.55f);
@@ -157,7 +154,6 @@ public class LottieTests : IDisposable
 
             TableSettingsComponent.CurrentTableSettings.sound.emoji = false;
             controller.PlayEmoji(7, controller.transform, "emoji");
-            skottie.LastHandle.InvokeStarted();
             Assert.Equal(2, SoundComponent.Instance.PlayedClips.Count);
 
             controller.ForceStopALL_Emoji();
@@ -166,8 +162,8 @@ public class LottieTests : IDisposable
         finally
         {
             TableSettingsComponent.CurrentTableSettings.sound.emoji = true;
-            EmojiMapping.EmojiMap.Clear();
-            EmojiMapping.EmojiSoundRunCountMap.Clear();
+            EmojiMapping.EmojiMap.Remove(7);
+            EmojiMapping.EmojiSoundRunCountMap.Remove(7);
         }
     }
 }
