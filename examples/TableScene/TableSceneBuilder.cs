@@ -84,7 +84,11 @@ namespace TableScene
         /// </summary>
         private static readonly Dictionary<string, Type[]> Carried = new Dictionary<string, Type[]>
         {
-            ["TransactionModalComponent.BuyInPreferences"] = new[] { typeof(Button) }
+            ["TransactionModalComponent.BuyInPreferences"] = new[] { typeof(Button) },
+            // A chat bubble's arrow variants are laid out UI objects.
+            ["ChatBubbleComponent.leftArrowBubble"] = new[] { typeof(RectTransform), typeof(LayoutElement) },
+            ["ChatBubbleComponent.rightArrowBubble"] = new[] { typeof(RectTransform), typeof(LayoutElement) },
+            ["ChatBubbleComponent.centerArrowBubble"] = new[] { typeof(RectTransform), typeof(LayoutElement) }
         };
 
         /// <summary>
@@ -218,6 +222,11 @@ namespace TableScene
                 else if (type == typeof(Transform) || type == typeof(RectTransform))
                 {
                     var child = Child(component, field.Name);
+                    foreach (var carriedType in Carried.TryGetValue(key, out var types) ? types : Type.EmptyTypes)
+                    {
+                        child.AddComponent(carriedType);
+                    }
+
                     value = type == typeof(RectTransform) ? child.AddComponent<RectTransform>() : child.transform;
                 }
                 else if (typeof(Component).IsAssignableFrom(type))

@@ -1,4 +1,5 @@
-// Stand-in for the game results panel (GameResultsPanelComponent).
+// Stand-in for the game results panel (GameResultsPanelComponent); hands the table specification to
+// the TableSpecificationComponent it holds.
 using UnityEngine;
 using PBCommon.TableEvents.Model;
 
@@ -6,5 +7,5 @@ public class GameResultsPanelComponent : MonoBehaviour
 {
     public TableSpecificationComponent TableSpecificationComponent;
     public void Show(UserProfitLossBean userProfitLossBean) => StandIn.Called(this, nameof(Show), new object[] { userProfitLossBean });
-    public void SetTableSpecificationData(TableSpecification tableSpecification) => StandIn.Called(this, nameof(SetTableSpecificationData), new object[] { tableSpecification });
+    public void SetTableSpecificationData(TableSpecification tableSpecification) => TableSpecificationComponent.SetSpecificationData(tableSpecification);
 }

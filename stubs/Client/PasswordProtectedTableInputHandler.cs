@@ -1,17 +1,16 @@
 // Stand-in for the invite-code field of password tables (PasswordProtectedTableInputHandler):
-// holds the code, whether it is valid and shown, and the last error it was told to show.
+// holds the code, whether it is shown, and the last error it was told to show; an empty code is not valid.
 namespace _PROJECT_NEW.ElveFen.Scripts.PasswordProtectedTable
 {
     public class PasswordProtectedTableInputHandler : UnityEngine.MonoBehaviour
     {
         public string code;
-        public bool isValid = true;
         public bool isVisible;
         public AppStringKey? shownError;
 
         public void SetVisible(bool visible) => isVisible = visible;
 
-        public bool Validate() => isValid;
+        public bool Validate() => !string.IsNullOrEmpty(code);
 
         public string GetCode() => code;
 

@@ -1,6 +1,8 @@
-// Stand-in for the table's seat handling (SeatInfo): keeps the seats it is handed in GameState and
-// names the seat views after their players, and holds the static hooks it raises when the user is
-// seated, when the waiting list changes and when an all-in-or-fold table joins the waiting list.
+// Stand-in for the table's seat handling (SeatInfo): keeps the seats it is handed in GameState, names
+// the seat views after their players and places their chat bubbles, records the user's seat (the
+// seat whose user is TableDataManager's user) in GameState and PlayersComponent, and holds the static
+// hooks it raises when the user is seated, when the waiting list changes and when an all-in-or-fold
+// table joins the waiting list.
 using System;
 using UnityEngine;
 using PBCommon.TableEvents.Model;
@@ -19,12 +21,18 @@ namespace _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI
         {
             StandIn.Called(this, nameof(UpdateSeats), seatInfoBean, isFromInit);
             GameState.PlayerList = seatInfoBean.seatResponseDataList;
+            var userSeat = seatInfoBean.seatResponseDataList.Find(seat => TableDataManager.IsLocalUser(seat.userName));
+            GameState.CurrentPlayerSeated = userSeat != null;
+            GameState.CurrentUserSeatId = userSeat?.seatId ?? 0;
+            playersComponent.currentPlayerSeatNumber = (userSeat?.seatId ?? 0) - 1;
+            playersComponent.currentPlayerComponent = playersComponent.GetPlayerComponent(playersComponent.currentPlayerSeatNumber);
             foreach (var seat in seatInfoBean.seatResponseDataList)
             {
                 var player = playersComponent.GetPlayerComponent(seat.seatId - 1);
                 if (player != null)
                 {
                     player.infoUsername = seat.userName;
+                    player.chatBubbleComponent.UpdateBubblePosition(player.SeatNumber, playersComponent.playersCount);
                 }
             }
         }

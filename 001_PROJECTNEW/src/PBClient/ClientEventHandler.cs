@@ -222,7 +222,7 @@ namespace PBClient
             }
 
             object model = null;
-            if (data is JObject { HasValues: true })
+            if (data is JObject)
             {
                 try
                 {

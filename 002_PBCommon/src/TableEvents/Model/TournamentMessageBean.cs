@@ -14,7 +14,7 @@ namespace PBCommon.TableEvents.Model
         public string userName;
         public long? dealStartTime;
         public long? dealAcceptanceTime;
-        public long? countDownTime;
+        public double? countDownTime;
         public double? averageStackInBB;
         public bool? blindRollback;
         public bool? isPlayerBubbleProtected;

@@ -6,7 +6,6 @@ using _PROJECT_NEW.Prefabs.Components.TableComponents;
 using _PROJECT_NEW.Prefabs.Components.TableEventHandler;
 using _PROJECT_NEW.Scripts.ScriptableObjects;
 using _PROJECT_NEW.Scripts.State.AppStaticConfig;
-using _PROJECT_NEW.Scripts.TableEventHandlers;
 using LottiePlayer_Animation;
 using LottiePlayer_Animation.Skottie;
 using UnityEngine;
@@ -24,6 +23,7 @@ namespace Program.Tests.Client.Features
         private readonly SkottieAnimationController skottie;
         private readonly PlayerComponent alice;
         private readonly GenericModalComponent modal;
+        private readonly TablePipe pipe = new TablePipe();
 
         public ThrowableTests()
         {
@@ -31,7 +31,6 @@ namespace Program.Tests.Client.Features
             UseEnglish();
             TableDataManager.UserName = "bob";
             GameState.CurrentPlayerSeated = true;
-            ThrowableHandler.LastSent = null;
             modal = Build<GenericModalComponent>();
             ScriptReferenceManager.Instance.genericModalComponent = modal;
             UserPrefs.Init("bob");
@@ -80,7 +79,11 @@ namespace Program.Tests.Client.Features
             UnityHost.Run(0.5f);
         }
 
-        public void Dispose() => UnityHost.Reset();
+        public void Dispose()
+        {
+            pipe.Dispose();
+            UnityHost.Reset();
+        }
 
         private GameObject Panel => Get<GameObject>(popup, "throwablePanel");
         private List<GridLayoutGroup> Grids => Get<List<GridLayoutGroup>>(popup, "throwableGrids");
@@ -104,7 +107,7 @@ namespace Program.Tests.Client.Features
 
             Throw(7);
 
-            Assert.Equal((1, 5, 7), ThrowableHandler.LastSent);
+            Assert.Equal("{\"event\":\"table-throw-objects\",\"data\":{\"fromSeatId\":1,\"toSeatId\":5,\"objectId\":7}}", pipe.ReadLine());
             Assert.Equal(7, skottie.LastEmojiId);
             Assert.False(Panel.activeSelf);
             Assert.Equal(new[] { 7 }, Recents);
@@ -133,14 +136,17 @@ namespace Program.Tests.Client.Features
         {
             Throw(4001);
             Assert.True(modal.IsShown);
-            Assert.Null(ThrowableHandler.LastSent);
             popup.HidePanel();
 
             GameState.CurrentPlayerSeated = false;
             popup.UnlockAICContent(true);
             Throw(7);
             Assert.True(Get<GameObject>(popup, "spectatorOverlay").activeSelf);
-            Assert.Null(ThrowableHandler.LastSent);
+
+            // Only the seated user's throw reaches the pipe.
+            GameState.CurrentPlayerSeated = true;
+            Throw(8);
+            Assert.Contains("\"objectId\":8", pipe.ReadLine());
         }
     }
 }

@@ -65,14 +65,15 @@ namespace Program.Tests.Client.Table
         }
 
         [Fact]
-        public void C1_AnEmptyOrNullPayloadIsDropped()
+        public void C1_AnEmptyPayloadIsItsModelAndANullPayloadIsDropped()
         {
             using var table = new TableEnd();
             table.Send(TableEnd.Init);
-            table.Send("{\"event\":\"table-reset\",\"data\":{}}");
             table.Send("{\"event\":\"table-reset\",\"data\":null}");
-
             Assert.False(Called("Winner.ResetWinners"));
+
+            table.Send("{\"event\":\"table-reset\",\"data\":{}}");
+            Assert.True(Called("Winner.ResetWinners"));
         }
 
         [Fact]

@@ -1,16 +1,16 @@
+using PBClient;
 using PBCommon.TableEvents.Enums;
-using _PROJECT_NEW.Scripts.UnityUtils;
 
 namespace _PROJECT_NEW.Scripts.TableEventHandlers
 {
     /// <summary>
-    /// The player's answer to the run-it-multiple-times prompt.
+    /// Sends the player's answer to the run-it-multiple-times prompt (show-interactive-rit-options).
     /// </summary>
     public static class InteractiveRitHandler
     {
         public static void ProcessOptions(InteractiveRITOption option)
         {
-            UnityLogger.Instance.Log("[InteractiveRIT] option chosen: " + option);
+            ClientEventHandler.Send("interactive-rit-options", new { option = option.ToString() });
         }
     }
 }
