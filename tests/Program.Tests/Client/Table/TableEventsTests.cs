@@ -4,7 +4,10 @@ using FraudComp;
 using PBCommon.TableEvents.Model;
 using TMPro;
 using TournamentComponents;
+using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
+using static Program.Tests.Client.Features.FeatureScene;
 using Object = UnityEngine.Object;
 using _PROJECT_NEW.Prefabs.Components.TableEventHandler;
 
@@ -120,6 +123,72 @@ namespace Program.Tests.Client.Table
             var notification = Object.FindObjectOfType<TournamentNotificationComponent>();
             Assert.NotNull(notification.GetComponentInChildren<NotificationData>());
             Assert.Contains(notification.GetComponentsInChildren<TextMeshProUGUI>(), text => text.text.Contains("amy"));
+        }
+
+        [Fact]
+        public void C5_TheRitOptionsShowAndTheChoiceClickedGoesUpThePipe()
+        {
+            using var table = new TableEnd();
+            const string choice = "{\"event\":\"interactive-rit-options\",\"data\":{\"option\":\"RUN_IT_TWICE\"}}";
+            table.Send(TableEnd.Init);
+            table.Send("{\"event\":\"show-interactive-rit-options\",\"data\":{\"ritOptions\":[\"RUN_IT_ONCE\",\"RUN_IT_TWICE\"],\"ritTimer\":10}}");
+            var rit = ScriptReferenceManager.Instance.InteractiveRITUI;
+            Assert.True(Get<GameObject>(rit, "creatorUI").activeSelf);
+
+            Get<Button>(rit, "ritTwice").onClick.Invoke();
+            SpinWait.SpinUntil(() => table.Received.Contains(choice), 1000);
+
+            Assert.Contains(choice, table.Received);
+        }
+
+        [Fact]
+        public void C10_TheSpecificationRowsFollowTheRoomProperties()
+        {
+            UseEnglish();
+            using var table = new TableEnd();
+            table.Send(TableEnd.Init.Replace("\"maxPlayers\":6", "\"maxPlayers\":6,\"isStraddle\":true"));
+
+            var specification = Object.FindObjectOfType<GameResultsPanelComponent>().TableSpecificationComponent;
+            var straddle = Get<SpecificationItemPrefab>(specification, "straddle");
+            Assert.True(straddle.gameObject.activeSelf);
+            Assert.Equal("Straddle", Get<TextMeshProUGUI>(straddle, "specificationFeatureName").text);
+            Assert.False(Get<SpecificationItemPrefab>(specification, "bombPot").gameObject.activeSelf);
+        }
+
+        [Fact]
+        public void C11_AChatLineShowsInTheSpeakersBubbleAndTheBestHandMarksItsChartRow()
+        {
+            using var table = new TableEnd();
+            table.Send(TableEnd.Init);
+            table.Send("{\"event\":\"table-chat-message\",\"data\":{\"userName\":\"amy\",\"message\":\"nh\",\"seatId\":2,\"chatBubble\":true}}");
+            table.Send("{\"event\":\"table-player-hand-strength-meter-show\",\"data\":{\"userBestHand\":\"Flush\"}}");
+            UnityHost.Run(0.6f);
+
+            var players = ScriptReferenceManager.Instance.playersComponent;
+            var bubble = players.GetPlayerByName("amy").chatBubbleComponent;
+            Assert.Equal("nh", Get<TextMeshProUGUI>(bubble, "chatBubbleText").text);
+            var holder = Get<RectTransform>(bubble, "chatBubbleHolder");
+            // Amy's seat, the second of six, places her bubble.
+            Assert.Equal((true, 3f), (holder.gameObject.activeSelf, holder.anchoredPosition.x));
+            Assert.Equal(-33 - 42 * 4, Get<RectTransform>(players.handStrengthMeterPrompt, "highlightBoard1").anchoredPosition.y, 1);
+        }
+
+        [Fact]
+        public void TheUsersSeatIsRecordedWhereTheSeatsArrive()
+        {
+            using var table = new TableEnd();
+            table.Send(TableEnd.Init);
+            var players = ScriptReferenceManager.Instance.playersComponent;
+            Assert.True(GameState.CurrentPlayerSeated);
+            Assert.Equal((1, 0, "Seat1"), (GameState.CurrentUserSeatId, players.currentPlayerSeatNumber, players.GetCurrentPlayerComponent().name));
+
+            // The user's own emoji echo is not shown again.
+            table.Send("{\"event\":\"table-emoji-show\",\"data\":{\"seatId\":1,\"smilyId\":5}}");
+            Assert.False(Called("EmojiPanelComponent.ShowEmojiAtPosition"));
+
+            table.Send("{\"event\":\"table-seats-update\",\"data\":{\"seatResponseDataList\":[{\"seatId\":2,\"userName\":\"amy\",\"isPlaying\":true}]}}");
+            Assert.False(GameState.CurrentPlayerSeated);
+            Assert.Equal(-1, players.currentPlayerSeatNumber);
         }
 
         [Fact]
