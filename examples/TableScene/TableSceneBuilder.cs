@@ -84,7 +84,11 @@ namespace TableScene
         /// </summary>
         private static readonly Dictionary<string, Type[]> Carried = new Dictionary<string, Type[]>
         {
-            ["TransactionModalComponent.BuyInPreferences"] = new[] { typeof(Button) }
+            ["TransactionModalComponent.BuyInPreferences"] = new[] { typeof(Button) },
+            // A chat bubble's arrow variants are laid out.
+            ["ChatBubbleComponent.leftArrowBubble"] = new[] { typeof(LayoutElement) },
+            ["ChatBubbleComponent.rightArrowBubble"] = new[] { typeof(LayoutElement) },
+            ["ChatBubbleComponent.centerArrowBubble"] = new[] { typeof(LayoutElement) }
         };
 
         /// <summary>
@@ -240,7 +244,7 @@ namespace TableScene
                     // which one is the user's or the dealer's is the table's state, set as it plays.
                     continue;
                 }
-                else if (type == typeof(GameObject))
+                else if (type == typeof(GameObject) || type == typeof(Transform) || type == typeof(RectTransform))
                 {
                     var part = Child(owner, field.Name);
                     foreach (var carriedType in Carried.TryGetValue(key, out var types) ? types : Type.EmptyTypes)
@@ -248,11 +252,7 @@ namespace TableScene
                         part.AddComponent(carriedType);
                     }
 
-                    value = part;
-                }
-                else if (type == typeof(Transform) || type == typeof(RectTransform))
-                {
-                    value = Child(owner, field.Name).transform;
+                    value = type == typeof(GameObject) ? part : part.transform;
                 }
                 else if (typeof(Component).IsAssignableFrom(type))
                 {

@@ -59,6 +59,7 @@ namespace Program.Tests.Client.Features
         public void TableSpecificationShowsTheTablesFeatures()
         {
             Init();
+            Assert.Contains(Get<List<SpecificationItemTopPart>>(Row("offload"), "topPartLayoutItemsItems"), item => Get<TMP_Text>(item, "descriptionText").text == "40BB");
             ShowSpecification();
 
             Assert.True(Row("evCashout").gameObject.activeSelf);
@@ -70,7 +71,6 @@ namespace Program.Tests.Client.Features
             Assert.Contains("100", Get<ToolTipListener>(Row("rit"), "topPart3ToolTipListener").messageText);
             Assert.EndsWith("run once", Get<TextMeshProUGUI>(Row("rit"), "descriptionText").text);
             Assert.Equal("30 %", Get<TMP_Text>(Get<List<SpecificationItemTopPart>>(Row("splash"), "topPartLayoutItemsItems")[0], "descriptionText").text);
-            Assert.Contains(StandIn.Calls, c => c.StartsWith("GameResultsPanelComponent.SetTableSpecificationData") && c.Contains("\"Text\":\"40BB\""));
         }
 
         [Fact]
