@@ -74,6 +74,7 @@ public static partial class TableDataManager
         DynamicRakeConfigType = roomProperties.dynamicRakeConfigType;
         IsKPoker = roomProperties.isKPoker == true;
         IsPrivate = roomProperties.isPrivate;
+        IsPasswordProtected = roomProperties.isPasswordProtected;
         IsBlackHoursTable = roomProperties.isBlackHoursTable;
         FixedBombPotTable = roomProperties.fixedBombPotTable;
         OffloadingChipsThresholdValueInBBAOF = roomProperties.offloadingChipsThresholdValueInBBAOF;

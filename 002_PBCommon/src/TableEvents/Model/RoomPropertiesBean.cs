@@ -50,6 +50,7 @@ namespace PBCommon.TableEvents.Model
         public bool isStraddle;
         public bool isRit;
         public bool isPrivate;
+        public bool isPasswordProtected;
         public bool isBlackHoursTable;
         public bool fixedBombPotTable;
         public double offloadingChipsThresholdValueInBBAOF;
