@@ -1,5 +1,5 @@
 // Stand-in for a seat's All-In Club badge (AICPlayerComponent): keeps the membership data it was
-// handed and whether the action multiplier badge shows.
+// handed and prints whether the action multiplier badge shows.
 using System;
 using UnityEngine;
 
@@ -14,9 +14,7 @@ namespace _PROJECT_NEW.Components.Player_Component
             StandIn.Called(this, nameof(SetAicMemberData), data);
         }
         public void ToggleAICStatus(bool isMember, bool isPowerActive, bool animate, bool isSelf) => StandIn.Called(this, nameof(ToggleAICStatus), isMember, isPowerActive, animate, isSelf);
-        public bool ActionMultiplierBadgeActive;
-
-        public void IsActionMultiplierBadgeActive(bool active) => ActionMultiplierBadgeActive = active;
+        public void IsActionMultiplierBadgeActive(bool active) => StandIn.Called(this, nameof(IsActionMultiplierBadgeActive), active);
         public void PlayOpponentPlayerActivateAnimation(Action onComplete) => StandIn.Called(this, nameof(PlayOpponentPlayerActivateAnimation), new object[] { onComplete });
     }
 }

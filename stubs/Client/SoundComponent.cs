@@ -10,9 +10,7 @@ public class SoundComponent : GenericMonoSingleton<SoundComponent>
     public SoundType? LastSoundType;
     public bool IsStopped;
 
-    public int buttonTapCount;
-
-    public void PlayButtonTapSound() => buttonTapCount++;
+    public void PlayButtonTapSound() { }
 
     public void PlayAudioClip(SoundType soundType, bool loop = false, float volume = 1f, bool oneShot = false)
     {

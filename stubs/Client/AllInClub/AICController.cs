@@ -5,10 +5,9 @@ namespace _PROJECT_NEW.AllInClub
     public class AICController : GenericMonoSingleton<AICController>
     {
         public string LastPopupShown;
-        public ActivatePowerUpResponse LastPowerUp;
 
         public void ShowAICInfoPopup() => LastPopupShown = nameof(ShowAICInfoPopup);
         public void ShowAICPowerUpInfoPopup() => LastPopupShown = nameof(ShowAICPowerUpInfoPopup);
-        public void ActivateAicPowerUp(ActivatePowerUpResponse powerUp) => LastPowerUp = powerUp;
+        public void ActivateAicPowerUp(ActivatePowerUpResponse powerUp) => StandIn.Called(this, nameof(ActivateAicPowerUp), powerUp);
     }
 }

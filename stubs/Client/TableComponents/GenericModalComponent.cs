@@ -9,14 +9,9 @@ namespace _PROJECT_NEW.Prefabs.Components.TableComponents
     {
         public bool IsShown;
         public AppStringKey LastTitle;
-        public AppStringKey LastDescription;
-        public AppStringKey LastPrimaryButton;
-        public AppStringKey LastSecondaryButton;
         public AppStringKey LastDangerButton;
         public AppStringKey LastDangerButton2;
         public Action LastPrimaryButtonHandler;
-        public object[] LastDescriptionParams;
-        public object[] LastTitleParams;
 
         public void Show(AppStringKey title, AppStringKey description,
             Action primaryButtonHandler, Color primaryButtonColor, AppStringKey primaryButton, bool primaryButtonState,
@@ -28,14 +23,9 @@ namespace _PROJECT_NEW.Prefabs.Components.TableComponents
         {
             IsShown = true;
             LastTitle = title;
-            LastDescription = description;
-            LastPrimaryButton = primaryButton;
-            LastSecondaryButton = secondaryButton;
             LastDangerButton = dangerButton;
             LastDangerButton2 = dangerButton2;
             LastPrimaryButtonHandler = primaryButtonHandler;
-            LastDescriptionParams = descriptionParams;
-            LastTitleParams = titleParams;
         }
 
         public void Hide() => IsShown = false;

@@ -39,8 +39,6 @@ namespace DG.Tweening
             return Insert(duration, tween);
         }
 
-        public Sequence Join(Tween tween) => Insert(lastAppendAt, tween);
-
         public Sequence AppendInterval(float interval)
         {
             duration += interval;

@@ -7,8 +7,6 @@ namespace DG.Tweening
 
         public static bool IsActive(this Tween t) => t != null && t.active;
 
-        public static bool IsPlaying(this Tween t) => t != null && t.active && t.playing && !t.completed;
-
         public static T Play<T>(this T t) where T : Tween
         {
             if (t != null) t.playing = true;

@@ -34,12 +34,6 @@ namespace DG.Tweening
             return t;
         }
 
-        public static T OnKill<T>(this T t, TweenCallback action) where T : Tween
-        {
-            t.onKill = action;
-            return t;
-        }
-
         /// <summary>Ties the tween to a GameObject: destroying it kills the tween.</summary>
         public static T SetLink<T>(this T t, UnityEngine.GameObject gameObject) where T : Tween
         {

@@ -22,8 +22,6 @@ namespace PimDeWitte.UnityMainThreadDispatcher
             }
         }
 
-        public static bool Exists() => instance != null;
-
         // As the package's own Awake: the dispatcher outlives scene loads.
         private void Awake() => DontDestroyOnLoad(gameObject);
 

@@ -56,8 +56,6 @@ namespace TMPro
             set => SetValue(value, true);
         }
 
-        public void SetValueWithoutNotify(int input) => SetValue(input, false);
-
         private void SetValue(int input, bool notify)
         {
             if (options.Count > 0) input = Mathf.Clamp(input, 0, options.Count - 1);

@@ -23,7 +23,6 @@ namespace TMPro
         public SelectionEvent onDeselect { get; set; } = new SelectionEvent();
         public SubmitEvent onSubmit { get; set; } = new SubmitEvent();
         public OnChangeEvent onValueChanged { get => m_OnValueChanged; set => m_OnValueChanged = value; }
-        public Graphic placeholder { get => m_Placeholder; set => m_Placeholder = value; }
 
         public string text
         {

@@ -7,7 +7,6 @@ namespace UnityEngine
     {
         public RenderMode renderMode { get; set; }
         public Camera worldCamera { get; set; }
-        public float scaleFactor { get; set; } = 1f;
 
         public static void ForceUpdateCanvases() { }
     }

@@ -21,18 +21,7 @@ namespace UnityEngine
             set => gameObjectRef.name = value;
         }
 
-        public string tag
-        {
-            get => gameObjectRef.tag;
-            set => gameObjectRef.tag = value;
-        }
-
-        public bool CompareTag(string t) => gameObjectRef.CompareTag(t);
-
         public T GetComponent<T>() => gameObjectRef.GetComponent<T>();
-        public Component GetComponent(Type type) => gameObjectRef.GetComponent(type);
-        public bool TryGetComponent<T>(out T component) => gameObjectRef.TryGetComponent(out component);
-        public T[] GetComponents<T>() => gameObjectRef.GetComponents<T>();
         public T GetComponentInChildren<T>(bool includeInactive = false) => gameObjectRef.GetComponentInChildren<T>(includeInactive);
         public T[] GetComponentsInChildren<T>(bool includeInactive = false) => gameObjectRef.GetComponentsInChildren<T>(includeInactive);
         public T GetComponentInParent<T>(bool includeInactive = false) => gameObjectRef.GetComponentInParent<T>(includeInactive);

@@ -25,9 +25,6 @@ namespace UnityEngine
             return co;
         }
 
-        public Coroutine StartCoroutine(string methodName)
-            => StartCoroutine((IEnumerator)GetType().GetMethod(methodName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic)?.Invoke(this, null));
-
         public void StopCoroutine(Coroutine routine)
         {
             if (routine == null) return;
@@ -49,8 +46,6 @@ namespace UnityEngine
         public void Invoke(string methodName, float time) => invokes.Add((methodName, Time.time + time));
 
         public void CancelInvoke() => invokes.Clear();
-
-        public void CancelInvoke(string methodName) => invokes.RemoveAll(i => i.method == methodName);
 
         /// <summary>Fires the Invoke calls that are due; run once a frame by UnityHost.</summary>
         internal void RunInvokes()

@@ -43,7 +43,7 @@ namespace Program.Tests.Client.Table
                     string line;
                     while ((line = reader.ReadLine()) != null) Received.Enqueue(line);
                 }
-                catch (IOException) { }
+                catch (Exception e) when (e is IOException || e is ObjectDisposedException) { }
             }) { IsBackground = true }.Start();
             Scene = TableSceneBuilder.Build();
             UnityHost.Step(0.02f);
