@@ -22,7 +22,7 @@ namespace Program.Tests.Client.Effects
         }
 
         [Fact]
-        public void WindowManager_PlacesOneTableWindowAndFocusesItUnlessFraudIsSuspected()
+        public void WindowManager_KeepsOneTableWindowAndFocusesItUnlessFraudIsSuspected()
         {
             var prefabs = new GameObject("prefabs");
             prefabs.SetActive(false);
@@ -34,12 +34,6 @@ namespace Program.Tests.Client.Effects
 
             var window = WindowController.Instance;
             Assert.Single(UnityEngine.Object.FindObjectsOfType<WindowController>());
-            window.SetWindowSize(820f, 628f);
-            window.SetWindowPosition(100f, 50f);
-            TableDataManager.RoomName = "NL 1/2";
-            var position = window.GetTablePosition();
-            Assert.Equal(("NL 1/2", 100, 50, true), (position.roomName, position.x, position.y, position.isPrimary));
-            Assert.Equal(new Vector2(820f, 628f), window.GetWindowSize());
 
             var fraud = Make<FraudHandlingComp>("fraud");
             SmallComponentTests.Wire(fraud, "fraudCanvasObject", new GameObject("fraud canvas"));

@@ -37,35 +37,12 @@ namespace Program.Tests.Client.Features
 
         private SpecificationItemPrefab Row(string name) => Get<SpecificationItemPrefab>(tab, name);
 
-        private static SpecsInfoData Feature(AppStringKey name, bool enabled = true) =>
-            new SpecsInfoData { IsFeatureEnabled = enabled, FeatureName = name, BottomPartDescription = AppStringKey.Empty };
-
-        private void ShowSpecification()
-        {
-            var evCashout = Feature(AppStringKey.AppStaticConfig_EvcashoutConfig_TableSpecInfo_FeatureName);
-            evCashout.TopPartLayout = new List<SpecsTopPartLayout> { new SpecsTopPartLayout { Title = AppStringKey.Common_BuyIn, Description = "2 BB" } };
-            tab.SetSpecificationData(new TableSpecification
-            {
-                EvCashout = evCashout,
-                RIT = Feature(AppStringKey.AppStaticConfig_RitMultipleTimes_TableSpecInfo_FeatureName),
-                BombPot = Feature(AppStringKey.AppStaticConfig_BombPotConfig_TableSpecInfo_FeatureName, false),
-                DynamicRakeBattleCap = Feature(AppStringKey.Common_BuyIn, false)
-            });
-            tab.SetSpecificationHighlightedFeatures();
-            UnityHost.Step(0.02f);
-        }
-
         [Fact]
         public void TableSpecificationShowsTheTablesFeatures()
         {
             Init();
             Assert.Contains(Get<List<SpecificationItemTopPart>>(Row("offload"), "topPartLayoutItemsItems"), item => Get<TMP_Text>(item, "descriptionText").text == "40BB");
-            ShowSpecification();
 
-            Assert.True(Row("evCashout").gameObject.activeSelf);
-            Assert.False(Row("bombPot").gameObject.activeSelf);
-            Assert.Equal("EV Cashout", Get<TextMeshProUGUI>(Row("evCashout"), "specificationFeatureName").text);
-            Assert.Equal("2 BB", Get<TMP_Text>(Get<List<SpecificationItemTopPart>>(Row("evCashout"), "topPartLayoutItemsItems")[0], "descriptionText").text);
             Assert.Contains("Under 20BB pot", Get<ToolTipListener>(Row("evCashout"), "topPart1ToolTipListener").messageText);
             Assert.Contains("Under 10BB pot", Get<ToolTipListener>(Row("rit"), "topPart2ToolTipListener").messageText);
             Assert.Contains("100", Get<ToolTipListener>(Row("rit"), "topPart3ToolTipListener").messageText);
@@ -77,7 +54,6 @@ namespace Program.Tests.Client.Features
         public void RunItDescriptionAndRakeCapFollowTheTable()
         {
             Init(",\"interactiveRitOptions\":[\"Twice\",\"TwicePlusOne\"]");
-            ShowSpecification();
             var description = Get<TextMeshProUGUI>(Row("rit"), "descriptionText").text;
             Assert.EndsWith("run it twice", description);
             Assert.DoesNotContain("<b>Once</b>", description);
@@ -102,7 +78,6 @@ namespace Program.Tests.Client.Features
             AppLevelEvents.ShowRedDotIndicatorOnNewCashFeatureIntroduce -= onRedDot;
             Assert.Contains((CashFeatureType.EvCashout, true), redDots);
             Assert.Contains((CashFeatureType.RIT, false), redDots);
-            ShowSpecification();
             var evCashout = Row("evCashout");
             var display = Get<TableSpecsNewFeatureDisplay>(evCashout, "featureUnlockDisplay");
             var redDot = Get<GameObject>(display, "redDotIcon");

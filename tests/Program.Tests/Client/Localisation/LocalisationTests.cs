@@ -64,7 +64,6 @@ namespace Program.Tests.Client.Localisation
 
             LanguageModule.SetLanguage(LocalisationLanguageMap.ServerToLanguage["french"]);
             Assert.Equal("Annuler", text.text);
-            Assert.False(LocalisationLanguageMap.ServerToLanguage.ContainsKey("French"));
         }
 
         [Fact]

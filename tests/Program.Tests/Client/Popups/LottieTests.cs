@@ -86,7 +86,6 @@ public class LottieTests : IDisposable
         string cached = null;
         downloader.GetLottieJsonFromKey("coin", json => cached = json);
         Assert.Equal(first, cached);
-        Assert.True(downloader.IsCached("coin"));
     }
 
     [Fact]

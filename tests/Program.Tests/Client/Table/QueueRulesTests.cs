@@ -34,7 +34,7 @@ namespace Program.Tests.Client.Table
             table.Send(InitFor("1002"));
 
             Assert.Equal(-1, IndexOf("BankChipsComponent.UpdateTotalPotAmount"));
-            Assert.Single(StandIn.Calls.Where(c => c.StartsWith("EmojiPanelComponent.ShowEmojiAtPosition")));
+            Assert.Single(StandIn.Calls, c => c.StartsWith("EmojiPanelComponent.ShowEmojiAtPosition"));
 
             using var second = new TableEnd();
             second.Send(Pot("1001", "5000", 10));

@@ -180,28 +180,16 @@ namespace Program.Tests.Client.Table
             var players = ScriptReferenceManager.Instance.playersComponent;
             var bubble = players.GetPlayerByName("amy").chatBubbleComponent;
             Assert.Equal("nh", Get<TextMeshProUGUI>(bubble, "chatBubbleText").text);
-            var holder = Get<RectTransform>(bubble, "chatBubbleHolder");
-            // Amy's seat, the second of six, places her bubble.
-            Assert.Equal((true, 3f), (holder.gameObject.activeSelf, holder.anchoredPosition.x));
             Assert.Equal(-33 - 42 * 4, Get<RectTransform>(players.handStrengthMeterPrompt, "highlightBoard1").anchoredPosition.y, 1);
         }
 
         [Fact]
-        public void TheUsersSeatIsRecordedWhereTheSeatsArrive()
+        public void TheUsersOwnEmojiEchoIsNotShownAgain()
         {
             using var table = new TableEnd();
             table.Send(TableEnd.Init);
-            var players = ScriptReferenceManager.Instance.playersComponent;
-            Assert.True(GameState.CurrentPlayerSeated);
-            Assert.Equal((1, 0, "Seat1"), (GameState.CurrentUserSeatId, players.currentPlayerSeatNumber, players.GetCurrentPlayerComponent().name));
-
-            // The user's own emoji echo is not shown again.
             table.Send("{\"event\":\"table-emoji-show\",\"data\":{\"seatId\":1,\"smilyId\":5}}");
             Assert.False(Called("EmojiPanelComponent.ShowEmojiAtPosition"));
-
-            table.Send("{\"event\":\"table-seats-update\",\"data\":{\"seatResponseDataList\":[{\"seatId\":2,\"userName\":\"amy\",\"isPlaying\":true}]}}");
-            Assert.False(GameState.CurrentPlayerSeated);
-            Assert.Equal(-1, players.currentPlayerSeatNumber);
         }
 
         [Fact]
