@@ -184,12 +184,21 @@ namespace Program.Tests.Client.Table
         }
 
         [Fact]
-        public void TheUsersOwnEmojiEchoIsNotShownAgain()
+        public void TheUsersSeatIsRecordedWhereTheSeatsArrive()
         {
             using var table = new TableEnd();
             table.Send(TableEnd.Init);
+            var players = ScriptReferenceManager.Instance.playersComponent;
+            Assert.True(GameState.CurrentPlayerSeated);
+            Assert.Equal((1, 0, "Seat1"), (GameState.CurrentUserSeatId, players.currentPlayerSeatNumber, players.GetCurrentPlayerComponent().name));
+
+            // The user's own emoji echo is not shown again.
             table.Send("{\"event\":\"table-emoji-show\",\"data\":{\"seatId\":1,\"smilyId\":5}}");
             Assert.False(Called("EmojiPanelComponent.ShowEmojiAtPosition"));
+
+            table.Send("{\"event\":\"table-seats-update\",\"data\":{\"seatResponseDataList\":[{\"seatId\":2,\"userName\":\"amy\",\"isPlaying\":true}]}}");
+            Assert.False(GameState.CurrentPlayerSeated);
+            Assert.Equal(-1, players.currentPlayerSeatNumber);
         }
 
         [Fact]
