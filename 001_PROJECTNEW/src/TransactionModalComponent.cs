@@ -198,6 +198,7 @@ public class TransactionModalComponent : MonoBehaviour
         _balance = double.Parse(balance).Taxonomy(Utils.Conversions.CURRENCY.INTERNATIONAL);
         balanceAmountText.SetText(_balance);
         
+        LanguageModule.ClearFromLanguageMap(addCashButtonText);
         LanguageModule.Translate(addCashButtonText, AppStringKey.PopupConstant_ClaimedChips, FontStyleKey.Medium);
         addCashButton.interactable = false;
         TableDataManager.isPracticeChipsClaimed = true;

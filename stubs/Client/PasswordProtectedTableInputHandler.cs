@@ -1,5 +1,6 @@
 // Stand-in for the invite-code field of password tables (PasswordProtectedTableInputHandler):
-// holds the code, whether it is shown, and the last error it was told to show; an empty code is not valid.
+// holds the code, whether it is shown, and the last error it was told to show; an empty code is not valid
+// and shows that it is required.
 namespace _PROJECT_NEW.ElveFen.Scripts.PasswordProtectedTable
 {
     public class PasswordProtectedTableInputHandler : UnityEngine.MonoBehaviour
@@ -10,7 +11,11 @@ namespace _PROJECT_NEW.ElveFen.Scripts.PasswordProtectedTable
 
         public void SetVisible(bool visible) => isVisible = visible;
 
-        public bool Validate() => !string.IsNullOrEmpty(code);
+        public bool Validate()
+        {
+            if (string.IsNullOrEmpty(code)) ShowError(TransactionConstants.Errors.Error_InviteCodeRequired);
+            return !string.IsNullOrEmpty(code);
+        }
 
         public string GetCode() => code;
 

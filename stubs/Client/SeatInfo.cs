@@ -1,6 +1,7 @@
 // Stand-in for the table's seat handling (SeatInfo): keeps the seats it is handed in GameState, names
-// the seat views after their players and places their chat bubbles, records the user's seat (the
-// seat whose user is TableDataManager's user) in GameState and PlayersComponent, and holds the static
+// the seat views after their players (a seat left out has none) and places their chat bubbles,
+// records the user's seat (the seat whose user is TableDataManager's user) in GameState and
+// PlayersComponent, and holds the static
 // hooks it raises when the user is seated, when the waiting list changes and when an all-in-or-fold
 // table joins the waiting list.
 using System;
@@ -26,6 +27,7 @@ namespace _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI
             GameState.CurrentUserSeatId = userSeat?.seatId ?? 0;
             playersComponent.currentPlayerSeatNumber = (userSeat?.seatId ?? 0) - 1;
             playersComponent.currentPlayerComponent = playersComponent.GetPlayerComponent(playersComponent.currentPlayerSeatNumber);
+            playersComponent.playerComponents.ForEach(player => player.infoUsername = null);
             foreach (var seat in seatInfoBean.seatResponseDataList)
             {
                 var player = playersComponent.GetPlayerComponent(seat.seatId - 1);

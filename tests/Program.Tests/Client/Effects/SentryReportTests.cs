@@ -5,6 +5,8 @@ using Sentry;
 using Sentry.Extensibility;
 using Sentry.Protocol.Envelopes;
 using Sentry.Unity;
+using _PROJECT_NEW.Scripts.UnityUtils;
+using Newtonsoft.Json.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -32,6 +34,18 @@ namespace Program.Tests.Client.Effects
             Assert.Equal(SentryId.Empty, client.CaptureEvent(new SentryEvent { Message = "<Raw Input> device 3 lost" }));
             Assert.Equal(SentryId.Empty, client.CaptureEvent(new SentryEvent { Message = "ApplicationNotRespondingException: 5s" }));
             Assert.NotEqual(SentryId.Empty, client.CaptureEvent(new SentryEvent { Message = "seat update failed" }));
+        }
+
+        [Fact]
+        public void ALobbyAnswerThatFailsToParseIsSentToSentry()
+        {
+            SentryEvent sent = null;
+            using (SentrySdk.Init(o => { o.Dsn = "https://key@127.0.0.1/1"; o.Transport = new NoTransport(); o.SetBeforeSend((e, _) => sent = e); }))
+            {
+                LobbyEventReceiver.OnEventReceived(JObject.Parse("{\"event_type\":\"api\",\"api\":\"aic_action_multiplier\",\"data\":{\"msg\":\"not json\"}}").ToObject<Dictionary<string, object>>());
+            }
+
+            Assert.IsAssignableFrom<Newtonsoft.Json.JsonException>(sent?.Exception);
         }
 
         [Fact]

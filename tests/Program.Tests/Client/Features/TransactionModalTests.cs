@@ -131,8 +131,11 @@ namespace Program.Tests.Client.Features
         {
             TableDataManager.IsPasswordProtected = true;
             var code = Get<_PROJECT_NEW.ElveFen.Scripts.PasswordProtectedTable.PasswordProtectedTableInputHandler>(modal, "passwordProtectedTableInputHandler");
-            code.code = "1234";
             TransactionModalComponent.onShowBuyinModal.Invoke(Reserve());
+            Accept.onClick.Invoke();
+            Assert.Equal(TransactionConstants.Errors.Error_InviteCodeRequired, code.shownError);
+
+            code.code = "1234";
             Accept.onClick.Invoke();
             Assert.Equal("{\"seatId\":3,\"amount\":1000.0,\"code\":\"1234\"}", Sent("table-take-seat"));
             Assert.True(Accept.isLoading);

@@ -1,6 +1,8 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using FraudComp;
+using PBLocalisationModule;
 using PBCommon.TableEvents.Model;
 using TMPro;
 using TournamentComponents;
@@ -114,6 +116,17 @@ namespace Program.Tests.Client.Table
         }
 
         [Fact]
+        public void C3_ATopUpPlaysTheTopUpChips()
+        {
+            using var table = new TableEnd();
+            table.Send(TableEnd.Init);
+            table.Send("{\"event\":\"table-top-up\",\"data\":{}}");
+            UnityHost.Run(0.3f);
+
+            Assert.All(Get<List<RectTransform>>(TopupAnimation.Instance, "chipsTransforms"), chip => Assert.Equal(Vector3.one, chip.localScale));
+        }
+
+        [Fact]
         public void C4_APlayerRegisteredTournamentMessageShowsItsNotification()
         {
             using var table = new TableEnd();
@@ -152,6 +165,21 @@ namespace Program.Tests.Client.Table
             SpinWait.SpinUntil(() => table.Received.Contains(choice), 1000);
 
             Assert.Contains(choice, table.Received);
+        }
+
+        [Fact]
+        public void C9_ClaimedPracticeChipsKeepTheClaimedTextWhenTheLanguageChanges()
+        {
+            UseEnglish();
+            using var table = new TableEnd();
+            table.Send(TableEnd.Init);
+            table.Send("{\"event\":\"received_from_bridge\",\"data\":{\"event_type\":\"api\",\"api\":\"claim_practice_chips\",\"data\":{\"msg\":{\"ClaimChipsResponse\":{\"PracticeChips\":5000}}}}}");
+            table.Send("{\"event\":\"received_from_bridge\",\"data\":{\"event_type\":\"api\",\"api\":\"language_config\",\"data\":{\"msg\":{\"featureEnabled\":true,\"languageId\":\"French\",\"table\":{}}}}}");
+            var (language, text, claimed) = (LanguageModule.GetCurrentLanguage, Get<TMP_Text>(Object.FindObjectOfType<TransactionModalComponent>(), "addCashButtonText").text,
+                AppStringKey.PopupConstant_ClaimedChips.GetTranslatedValue());
+            UseEnglish();
+
+            Assert.Equal((Language.FRENCH, claimed), (language, text));
         }
 
         [Fact]
@@ -195,6 +223,10 @@ namespace Program.Tests.Client.Table
             // The user's own emoji echo is not shown again.
             table.Send("{\"event\":\"table-emoji-show\",\"data\":{\"seatId\":1,\"smilyId\":5}}");
             Assert.False(Called("EmojiPanelComponent.ShowEmojiAtPosition"));
+
+            // Moving to seat 4 leaves seat 1 empty, so the user is found at the new seat.
+            table.Send("{\"event\":\"table-seats-update\",\"data\":{\"seatResponseDataList\":[{\"seatId\":4,\"userName\":\"bob\",\"isPlaying\":true}]}}");
+            Assert.Equal("Seat4", players.GetPlayerByName("bob").name);
 
             table.Send("{\"event\":\"table-seats-update\",\"data\":{\"seatResponseDataList\":[{\"seatId\":2,\"userName\":\"amy\",\"isPlaying\":true}]}}");
             Assert.False(GameState.CurrentPlayerSeated);

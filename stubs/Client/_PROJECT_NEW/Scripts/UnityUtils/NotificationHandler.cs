@@ -1,7 +1,8 @@
 // Stand-in for the client's notification toasts (UI): logs and keeps the last notification it was
-// asked to show.
+// asked to show; a top-up's notification plays the table's top-up animation.
 using PBCommon.TableEvents.Model;
 using _PROJECT_NEW.Overlays;
+using _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI;
 using UnityEngine;
 
 namespace _PROJECT_NEW.Scripts.UnityUtils
@@ -20,6 +21,10 @@ namespace _PROJECT_NEW.Scripts.UnityUtils
             Debug.Log($"[Notification] {type}: {message}");
         }
         public static void ShowOffloadChipsEligibleNotification(OffloadChipsMessageBean offloadChipsMessageBean) => StandIn.Called(typeof(NotificationHandler), nameof(ShowOffloadChipsEligibleNotification), new object[] { offloadChipsMessageBean });
-        public static void ShowTopUpNotification(TopupBean topupBean) => StandIn.Called(typeof(NotificationHandler), nameof(ShowTopUpNotification), new object[] { topupBean });
+        public static void ShowTopUpNotification(TopupBean topupBean)
+        {
+            StandIn.Called(typeof(NotificationHandler), nameof(ShowTopUpNotification), new object[] { topupBean });
+            GameModal.Instance.PlayTopUpSuccessAnimation();
+        }
     }
 }
