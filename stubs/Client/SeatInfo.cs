@@ -1,9 +1,8 @@
 // Stand-in for the table's seat handling (SeatInfo): keeps the seats it is handed in GameState, names
 // the seat views after their players (a seat left out has none) and places their chat bubbles,
 // records the user's seat (the seat whose user is TableDataManager's user) in GameState and
-// PlayersComponent, and holds the static
-// hooks it raises when the user is seated, when the waiting list changes and when an all-in-or-fold
-// table joins the waiting list.
+// PlayersComponent, and holds the static hooks it raises when the user is seated, when the waiting
+// list changes and when an all-in-or-fold table joins the waiting list.
 using System;
 using UnityEngine;
 using PBCommon.TableEvents.Model;
