@@ -21,6 +21,7 @@ using UnityEngine.UI;
 using VGExtension;
 using _PROJECT_NEW.AllInClub;
 using _PROJECT_NEW.Overlays;
+using _PROJECT_NEW.Prefabs.Components;
 using _PROJECT_NEW.Components.Player_Component;
 using _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI;
 using _PROJECT_NEW.Prefabs.Components.CommonComponents.Notification;
@@ -50,7 +51,8 @@ namespace TableScene
             typeof(LeaderBoardGamification), typeof(GameResultsPanelComponent), typeof(RITComponent),
             typeof(ThrowablePopupComponent), typeof(ITMLottieComponent), typeof(ITMAnimComponent),
             typeof(LottieAnimationController), typeof(AICController), typeof(TransactionModalComponent),
-            typeof(BombThePotComponent), typeof(Data), typeof(LottieDownloader), typeof(TopupAnimation)
+            typeof(BombThePotComponent), typeof(Data), typeof(LottieDownloader), typeof(TopupAnimation),
+            typeof(IngameDebugConsole.DebugLogManager)
         };
 
         /// <summary>
@@ -119,6 +121,16 @@ namespace TableScene
         };
 
         /// <summary>
+        /// The parts ("Type.field") that sit under another part of their component (that part's field).
+        /// </summary>
+        private static readonly Dictionary<string, string> Under = new Dictionary<string, string>
+        {
+            // The creator picks the run count; the respondent accepts or rejects.
+            ["InteractiveRITUI.ritOnce"] = "creatorUI", ["InteractiveRITUI.ritTwice"] = "creatorUI", ["InteractiveRITUI.ritThrice"] = "creatorUI",
+            ["InteractiveRITUI.acceptBtn"] = "respondantUI", ["InteractiveRITUI.rejectBtn"] = "respondantUI"
+        };
+
+        /// <summary>
         /// The parts ("Type.field") that the component moves itself under: each sits beside it.
         /// </summary>
         private static readonly HashSet<string> Beside = new HashSet<string>
@@ -174,12 +186,32 @@ namespace TableScene
 
             // The fraud popup's canvas starts hidden, as in the scene.
             var fraud = (FraudHandlingComp)shared[typeof(FraudHandlingComp)];
-            ((GameObject)Field(fraud, "fraudCanvasObject").GetValue(fraud)).SetActive(false);
+            var fraudCanvas = (GameObject)Field(fraud, "fraudCanvasObject").GetValue(fraud);
+            fraudCanvas.SetActive(false);
+            // Its Try again button asks for the recheck, as the button's listener in the scene does.
+            var tryAgain = Child(fraudCanvas.transform, "TryAgainButton").AddComponent<Button>();
+            Child(tryAgain, "Text (TMP)").AddComponent<TextMeshProUGUI>();
+            tryAgain.onClick.AddListener(fraud.OnClickTryAgainButton);
             // The table closed popup shows only when the table closes.
             shared[typeof(TableClosedPopupComponent)].gameObject.SetActive(false);
             // The throwables panel opens only from a seat.
             var throwables = (ThrowablePopupComponent)shared[typeof(ThrowablePopupComponent)];
             ((GameObject)Field(throwables, "throwablePanel").GetValue(throwables)).SetActive(false);
+            // The RIT prompt's creator and respondent parts and its timer row show only with the RIT options, as in the scene.
+            var rit = ((ScriptReferenceManager)shared[typeof(ScriptReferenceManager)]).InteractiveRITUI;
+            ((GameObject)Field(rit, "creatorUI").GetValue(rit)).SetActive(false);
+            ((GameObject)Field(rit, "respondantUI").GetValue(rit)).SetActive(false);
+            ((Image)Field(rit, "ritImageInTimerUI").GetValue(rit)).transform.parent.gameObject.SetActive(false);
+            // Every specification row's red dot and "new" tags start hidden; the RIT row's are the RIT's, as in the scene.
+            foreach (var display in root.GetComponentsInChildren<TableSpecsNewFeatureDisplay>(true))
+            {
+                ((GameObject)Field(display, "redDotIcon").GetValue(display)).SetActive(false);
+                ((List<GameObject>)Field(display, "newFeatureTagList").GetValue(display)).ForEach(tag => tag.SetActive(false));
+            }
+
+            var specification = ((GameResultsPanelComponent)shared[typeof(GameResultsPanelComponent)]).TableSpecificationComponent;
+            var ritRow = (SpecificationItemPrefab)Field(specification, "rit").GetValue(specification);
+            UnityHost.Wire(Field(ritRow, "featureUnlockDisplay").GetValue(ritRow), "featureType", CashFeatureType.RIT);
             // The Lottie downloader keeps itself across scene loads, so it sits at the scene's top.
             var downloader = shared[typeof(LottieDownloader)];
             UnityHost.Wire(downloader, "apiUrl", Environment.GetEnvironmentVariable(LottieApiUrlSetting) ?? "");
@@ -206,7 +238,8 @@ namespace TableScene
 
                 var type = field.FieldType;
                 var key = field.DeclaringType.Name + "." + field.Name;
-                var owner = Rows.Contains(key) ? Child(component, field.Name + "Row").transform : Beside.Contains(key) ? component.transform.parent : component;
+                var owner = Rows.Contains(key) ? Child(component, field.Name + "Row").transform : Beside.Contains(key) ? component.transform.parent
+                    : Under.TryGetValue(key, out var under) ? ((GameObject)Field(component, under).GetValue(component)).transform : component;
                 object value;
                 if (Prefabs.TryGetValue(key, out var carried))
                 {

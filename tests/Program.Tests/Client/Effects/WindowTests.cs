@@ -3,6 +3,7 @@ using System.IO;
 using _PROJECT_NEW.Scripts.WindowsNative;
 using FraudComp;
 using IngameDebugConsole;
+using Program.Tests.Client.Table;
 using TMPro;
 using UnityEngine;
 using Xunit;
@@ -61,7 +62,7 @@ namespace Program.Tests.Client.Effects
                 Directory.CreateDirectory(Path.Combine(temp, "Desktop"));
                 Directory.CreateDirectory(Path.Combine(temp, "Downloads"));
 
-                new GameObject("IngameDebugConsole").AddComponent<DebugLogManager>();
+                using var table = new TableEnd();
                 Debug.Log("seat 3 joined");
                 Debug.LogError("hand history missing");
                 TableDataManager.RoomName = "NL 1/2";

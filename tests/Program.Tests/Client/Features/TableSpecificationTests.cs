@@ -74,24 +74,29 @@ namespace Program.Tests.Client.Features
             Action<CashFeatureType, bool> onRedDot = (type, on) => redDots.Add((type, on));
             AppLevelEvents.OnNewCashFeatureIntroductionFinish += onFinish;
             AppLevelEvents.ShowRedDotIndicatorOnNewCashFeatureIntroduce += onRedDot;
-            Init();
+            var rows = tab.GetComponentsInChildren<SpecificationItemPrefab>(true);
+            Func<SpecificationItemPrefab, bool> showsNew = row => Get<List<GameObject>>(Get<TableSpecsNewFeatureDisplay>(row, "featureUnlockDisplay"), "newFeatureTagList")[0].activeSelf;
+            Assert.DoesNotContain(rows, row => showsNew(row) || Get<GameObject>(Get<TableSpecsNewFeatureDisplay>(row, "featureUnlockDisplay"), "redDotIcon").activeSelf);
+            Init(",\"interactiveRitTime\":10");
             AppLevelEvents.ShowRedDotIndicatorOnNewCashFeatureIntroduce -= onRedDot;
             Assert.Contains((CashFeatureType.EvCashout, true), redDots);
-            Assert.Contains((CashFeatureType.RIT, false), redDots);
+            Assert.Contains((CashFeatureType.RIT, true), redDots);
             var evCashout = Row("evCashout");
             var display = Get<TableSpecsNewFeatureDisplay>(evCashout, "featureUnlockDisplay");
             var redDot = Get<GameObject>(display, "redDotIcon");
 
             Get<Toggle>(evCashout, "toggle").isOn = true;
+            foreach (var row in rows.Where(row => row != evCashout)) Get<Toggle>(row, "toggle").isOn = true;
             AppLevelEvents.OnNewCashFeatureIntroductionFinish -= onFinish;
 
             Assert.False(redDot.activeSelf);
-            Assert.True(Get<List<GameObject>>(display, "newFeatureTagList")[0].activeSelf);
-            Assert.True(TableDataManager.IsEVNewTagRevealed());
-            SpinWait.SpinUntil(() => table.Received.Any(l => l.Contains("UPDATE_USER_FIRESTORE_SETTINGS")), 1000);
-            var request = JObject.Parse(table.Received.First(l => l.Contains("UPDATE_USER_FIRESTORE_SETTINGS")));
-            Assert.Equal("UPDATE_USER_FIRESTORE_SETTINGS", (string)request["data"]["action"]);
-            Assert.True((bool)request["data"]["params"]["settings"]["isEVChopNewFeatureDisplayed"]);
+            Assert.Equal(new[] { Row("rit"), evCashout }, rows.Where(showsNew));
+            Assert.True(TableDataManager.IsEVNewTagRevealed() && TableDataManager.IsRITNewTagRevealed());
+            SpinWait.SpinUntil(() => table.Received.Count(l => l.Contains("UPDATE_USER_FIRESTORE_SETTINGS")) == 2, 1000);
+            var requests = table.Received.Where(l => l.Contains("UPDATE_USER_FIRESTORE_SETTINGS")).Select(l => JObject.Parse(l)["data"]).ToList();
+            Assert.Equal("UPDATE_USER_FIRESTORE_SETTINGS", (string)requests[0]["action"]);
+            Assert.True((bool)requests[0]["params"]["settings"]["isEVChopNewFeatureDisplayed"]);
+            Assert.True((bool)requests[1]["params"]["settings"]["isRITNewFeatureDisplayed"]);
             Assert.Equal(1, finished);
         }
     }

@@ -143,10 +143,12 @@ namespace Program.Tests.Client.Table
         {
             using var table = new TableEnd();
             const string choice = "{\"event\":\"interactive-rit-options\",\"data\":{\"option\":\"RUN_IT_TWICE\"}}";
-            table.Send(TableEnd.Init);
-            table.Send("{\"event\":\"show-interactive-rit-options\",\"data\":{\"ritOptions\":[\"RUN_IT_ONCE\",\"RUN_IT_TWICE\"],\"ritTimer\":10}}");
             var rit = ScriptReferenceManager.Instance.InteractiveRITUI;
-            Assert.True(Get<GameObject>(rit, "creatorUI").activeSelf);
+            string[] buttons = { "ritOnce", "ritTwice", "ritThrice", "acceptBtn", "rejectBtn" };
+            table.Send(TableEnd.Init);
+            Assert.DoesNotContain(buttons, button => Get<Button>(rit, button).gameObject.activeInHierarchy);
+            table.Send("{\"event\":\"show-interactive-rit-options\",\"data\":{\"ritOptions\":[\"RUN_IT_ONCE\",\"RUN_IT_TWICE\"],\"ritTimer\":10}}");
+            Assert.Equal(new[] { "ritOnce", "ritTwice" }, buttons.Where(button => Get<Button>(rit, button).gameObject.activeInHierarchy));
 
             Get<Button>(rit, "ritTwice").onClick.Invoke();
             SpinWait.SpinUntil(() => table.Received.Contains(choice), 1000);
@@ -225,8 +227,9 @@ namespace Program.Tests.Client.Table
             Assert.True(fraud.IsFraudSuspicious);
             Assert.Contains(fraud.GetComponentsInChildren<TextMeshProUGUI>(true), t => t.text == "Odd play");
 
-            fraud.OnClickTryAgainButton();
+            Assert.Single(fraud.GetComponentsInChildren<Button>()).onClick.Invoke();
             Assert.False(fraud.IsFraudSuspicious);
+            Assert.Empty(fraud.GetComponentsInChildren<Button>());
             table.Send("{\"event\":\"auto-quit-table\",\"data\":{\"code\":1}}");
             SpinWait.SpinUntil(() => table.Received.Count(line => line == recheck) == 2, 1000);
 
