@@ -202,7 +202,7 @@ namespace TableScene
             ((GameObject)Field(rit, "creatorUI").GetValue(rit)).SetActive(false);
             ((GameObject)Field(rit, "respondantUI").GetValue(rit)).SetActive(false);
             ((Image)Field(rit, "ritImageInTimerUI").GetValue(rit)).transform.parent.gameObject.SetActive(false);
-            // Every specification row's red dot and "new" tags start hidden; the RIT row's are the RIT's, as in the scene.
+            // Every specification row's red dot and "new" tags start hidden; the EV and RIT rows' are their feature's, as in the scene.
             foreach (var display in root.GetComponentsInChildren<TableSpecsNewFeatureDisplay>(true))
             {
                 ((GameObject)Field(display, "redDotIcon").GetValue(display)).SetActive(false);
@@ -210,8 +210,11 @@ namespace TableScene
             }
 
             var specification = ((GameResultsPanelComponent)shared[typeof(GameResultsPanelComponent)]).TableSpecificationComponent;
-            var ritRow = (SpecificationItemPrefab)Field(specification, "rit").GetValue(specification);
-            UnityHost.Wire(Field(ritRow, "featureUnlockDisplay").GetValue(ritRow), "featureType", CashFeatureType.RIT);
+            foreach (var (row, feature) in new[] { ("evCashout", CashFeatureType.EvCashout), ("rit", CashFeatureType.RIT) })
+            {
+                var item = (SpecificationItemPrefab)Field(specification, row).GetValue(specification);
+                UnityHost.Wire(Field(item, "featureUnlockDisplay").GetValue(item), "featureType", feature);
+            }
             // The Lottie downloader keeps itself across scene loads, so it sits at the scene's top.
             var downloader = shared[typeof(LottieDownloader)];
             UnityHost.Wire(downloader, "apiUrl", Environment.GetEnvironmentVariable(LottieApiUrlSetting) ?? "");

@@ -85,8 +85,9 @@ namespace Program.Tests.Client.Features
             var display = Get<TableSpecsNewFeatureDisplay>(evCashout, "featureUnlockDisplay");
             var redDot = Get<GameObject>(display, "redDotIcon");
 
-            Get<Toggle>(evCashout, "toggle").isOn = true;
+            // The other rows first: none of them takes the EV row's reveal.
             foreach (var row in rows.Where(row => row != evCashout)) Get<Toggle>(row, "toggle").isOn = true;
+            Get<Toggle>(evCashout, "toggle").isOn = true;
             AppLevelEvents.OnNewCashFeatureIntroductionFinish -= onFinish;
 
             Assert.False(redDot.activeSelf);
@@ -95,8 +96,8 @@ namespace Program.Tests.Client.Features
             SpinWait.SpinUntil(() => table.Received.Count(l => l.Contains("UPDATE_USER_FIRESTORE_SETTINGS")) == 2, 1000);
             var requests = table.Received.Where(l => l.Contains("UPDATE_USER_FIRESTORE_SETTINGS")).Select(l => JObject.Parse(l)["data"]).ToList();
             Assert.Equal("UPDATE_USER_FIRESTORE_SETTINGS", (string)requests[0]["action"]);
-            Assert.True((bool)requests[0]["params"]["settings"]["isEVChopNewFeatureDisplayed"]);
-            Assert.True((bool)requests[1]["params"]["settings"]["isRITNewFeatureDisplayed"]);
+            Assert.True((bool)requests[0]["params"]["settings"]["isRITNewFeatureDisplayed"]);
+            Assert.True((bool)requests[1]["params"]["settings"]["isEVChopNewFeatureDisplayed"]);
             Assert.Equal(1, finished);
         }
     }
