@@ -57,7 +57,7 @@ public static partial class TableDataManager
         RoomProperties = roomProperties;
         GameId = roomProperties.gameId;
         GameName = roomProperties.gameName;
-        TableId = roomProperties.tableId;
+        TableId = RoomName = Id = roomProperties.tableId;
         ListType = roomProperties.listType;
         GameBigBlind = roomProperties.bigBlind;
         GameSmallBlind = roomProperties.smallBlind;

@@ -215,6 +215,22 @@ namespace TableScene
                 var item = (SpecificationItemPrefab)Field(specification, row).GetValue(specification);
                 UnityHost.Wire(Field(item, "featureUnlockDisplay").GetValue(item), "featureType", feature);
             }
+            // Each seat's chat bubble shows only with a chat, and every specification row starts collapsed, as their hide paths leave them.
+            foreach (var bubble in root.GetComponentsInChildren<ChatBubbleComponent>(true))
+            {
+                var holder = (RectTransform)Field(bubble, "chatBubbleHolder").GetValue(bubble);
+                holder.localScale = Vector3.zero;
+                holder.gameObject.SetActive(false);
+            }
+            foreach (var item in root.GetComponentsInChildren<SpecificationItemPrefab>(true))
+            {
+                foreach (var part in new[] { "active", "activeBG", "HideDropdownIcon" })
+                    ((GameObject)Field(item, part).GetValue(item)).SetActive(false);
+            }
+            // The hand-strength meter's board markers show only with a hand.
+            var meter = root.GetComponentInChildren<HandStrengthMeterPrompt>(true);
+            foreach (var marker in new[] { "highlightBoard1", "highlightBoard2" })
+                ((RectTransform)Field(meter, marker).GetValue(meter)).gameObject.SetActive(false);
             // The Lottie downloader keeps itself across scene loads, so it sits at the scene's top.
             var downloader = shared[typeof(LottieDownloader)];
             UnityHost.Wire(downloader, "apiUrl", Environment.GetEnvironmentVariable(LottieApiUrlSetting) ?? "");

@@ -15,6 +15,8 @@ namespace PBClient
 
         private void Start()
         {
+            // The shared library logs to the Unity console, as the bridge sets its own outputs at its start.
+            PBCommon.Utils.BaseLogger.SetLoggerMethod(Debug.Log, Debug.LogWarning, Debug.LogError, null);
             EventResponseHandler.OnRegisteredWithPBClient(eventResponseHandler);
             ClientEventHandler.SetUiEventHandler(eventResponseHandler);
 

@@ -6,6 +6,9 @@ using PBBridge;
 using PBContainer;
 using Xunit;
 
+// The shared library's log outputs are one per process, and the bridge and the table client each set them at start, so their tests take turns.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Program.Tests.Bridge
 {
     [Collection("Bridge")]

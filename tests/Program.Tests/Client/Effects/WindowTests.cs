@@ -63,9 +63,9 @@ namespace Program.Tests.Client.Effects
                 Directory.CreateDirectory(Path.Combine(temp, "Downloads"));
 
                 using var table = new TableEnd();
+                table.Send(TableEnd.Init.Replace("\"gameType\"", "\"tableId\":\"NL 1/2\",\"gameType\""));
                 Debug.Log("seat 3 joined");
                 Debug.LogError("hand history missing");
-                TableDataManager.RoomName = "NL 1/2";
                 DebugLogConsole.ExecuteCommand("make-report");
                 string report = File.ReadAllText(Directory.GetFiles(Path.Combine(temp, "Desktop"), "DebugReport-NL1_2-*.txt")[0]);
                 string block = AppConstants.debugLogBlockLine;
