@@ -34,7 +34,7 @@ public static partial class TableDataManager
 
     public static bool IsMegaSplashThemeLoaded;
     public static bool IsTournamentFinalTable;
-    public static bool IsDoubleBoardHand;
+    public static bool IsDoubleBoardHand => IsBombPotInducesDoubleBoardHand;
 
     public static int NumberOfCards => RoomProperties?.numberOfCards ?? 2;
 

@@ -160,7 +160,7 @@ public static partial class TableDataManager
 
     public static bool IsNewSplashUIEnabled() => AppStaticConfig?.SplashThePotConfig?.IsNewUIEnabled == true;
 
-    public static CashierConfig GetCashierConfig() => CashierConfig;
+    public static CashierConfig GetCashierConfig() => AppStaticConfig?.CashierConfig ?? CashierConfig;
 
     public static bool IsMultiDayQualifierTable() => IsMultiDayQualifier;
 

@@ -1,8 +1,9 @@
 // Stand-in for the table's seat handling (SeatInfo): keeps the seats it is handed in GameState, names
 // the seat views after their players (a seat left out has none) and places their chat bubbles,
 // records the user's seat (the seat whose user is TableDataManager's user) in GameState and
-// PlayersComponent, and holds the static hooks it raises when the user is seated, when the waiting
-// list changes and when an all-in-or-fold table joins the waiting list.
+// PlayersComponent, and raises onUserSeated when an update seats the user who was not seated before
+// it. It also holds the static hooks raised when the waiting list changes and when an
+// all-in-or-fold table joins the waiting list.
 using System;
 using UnityEngine;
 using PBCommon.TableEvents.Model;
@@ -22,6 +23,7 @@ namespace _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI
             StandIn.Called(this, nameof(UpdateSeats), seatInfoBean, isFromInit);
             GameState.PlayerList = seatInfoBean.seatResponseDataList;
             var userSeat = seatInfoBean.seatResponseDataList.Find(seat => TableDataManager.IsLocalUser(seat.userName));
+            var wasSeated = GameState.CurrentPlayerSeated;
             GameState.CurrentPlayerSeated = userSeat != null;
             GameState.CurrentUserSeatId = userSeat?.seatId ?? 0;
             playersComponent.currentPlayerSeatNumber = (userSeat?.seatId ?? 0) - 1;
@@ -36,6 +38,7 @@ namespace _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI
                     player.chatBubbleComponent.UpdateBubblePosition(player.SeatNumber, playersComponent.playersCount);
                 }
             }
+            if (!wasSeated && GameState.CurrentPlayerSeated) onUserSeated?.Invoke(true);
         }
     }
 }

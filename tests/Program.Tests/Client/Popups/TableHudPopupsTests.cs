@@ -5,6 +5,8 @@ using _PROJECT_NEW.AllInClub;
 using _PROJECT_NEW.Components.Player_Component;
 using _PROJECT_NEW.Prefabs.Components.TableComponents;
 using _PROJECT_NEW.Scripts.LobbyData;
+using _PROJECT_NEW.Scripts.UnityUtils;
+using Newtonsoft.Json.Linq;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
@@ -23,7 +25,7 @@ public class TableHudPopupsTests
         UnityScene.Reset();
         TableDataManager.GameId = null;
         TableDataManager.ListType = null;
-        TableDataManager.CashierConfig = new CashierConfig();
+        TableDataManager.AppStaticConfig = null;
     }
 
     [Fact]
@@ -52,7 +54,10 @@ public class TableHudPopupsTests
         var rebuy = PopupManager.GetRebuyPopupData();
         Assert.Equal(AppStringKey.Empty, rebuy.SecondaryButton);
 
-        TableDataManager.CashierConfig.isAddCashEnabled = true;
+        // As PBClient hands on the lobby's answer: the "data" of the bridge's received_from_bridge line.
+        LobbyEventReceiver.OnEventReceived(JObject.Parse(
+            "{\"event_type\":\"api\",\"api\":\"app_static_config\",\"data\":{\"msg\":{\"cashierConfig\":{\"isAddCashEnabled\":true}}}}")
+            .ToObject<Dictionary<string, object>>());
         rebuy = PopupManager.GetRebuyPopupData();
         Assert.Equal(AppStringKey.PopupConstant_AddCash, rebuy.SecondaryButton);
         Assert.Equal(rebuy.PrimaryButtonColor, rebuy.SecondaryButtonColor);

@@ -99,6 +99,16 @@ namespace Program.Tests.Client.Table
             Assert.Contains("BankChipsComponent.UpdateTotalPotAmount [80.0]", StandIn.Calls);
             Assert.Contains("BankChipsComponent.CollectChips [[0,1],false]", StandIn.Calls);
             Assert.True(Called("UserChipsComponent.ReturnChips"));
+
+            // A double-board bomb pot's rabbit cards without a river toggle both boards' rabbit cards; after a reset, the main board's alone.
+            const string rabbit = "{\"event\":\"table-rabbit-cards\",\"data\":{\"rabbitRunCards\":{\"TURN\":[{\"rank\":\"J\",\"suit\":\"c\"}],\"RIVER\":[]}}}";
+            int Toggled() => StandIn.Calls.Count(c => c == "OpenCardsComponent.ToggleRabbitCard [true,false]");
+            table.Send("{\"event\":\"bomb-the-pot\",\"data\":{\"isBombpotHand\":true,\"bombpotInducesDoubleBoard\":true}}");
+            table.Send(rabbit);
+            Assert.Equal(2, Toggled());
+            table.Send("{\"event\":\"table-reset\",\"data\":{}}");
+            table.Send(rabbit);
+            Assert.Equal(3, Toggled());
         }
 
         [Theory]
@@ -233,6 +243,17 @@ namespace Program.Tests.Client.Table
             table.Send("{\"event\":\"table-seats-update\",\"data\":{\"seatResponseDataList\":[{\"seatId\":2,\"userName\":\"amy\",\"isPlaying\":true}]}}");
             Assert.False(GameState.CurrentPlayerSeated);
             Assert.Equal(-1, players.currentPlayerSeatNumber);
+
+            // The buy-in modal open while the user watches closes when a seats update seats the user; a seated user's top-up stays open.
+            var modal = Get<GameObject>(Object.FindObjectOfType<TransactionModalComponent>(true), "buyModalUIObjectContainer");
+            const string seated = "{\"event\":\"table-seats-update\",\"data\":{\"seatResponseDataList\":[{\"seatId\":3,\"userName\":\"bob\",\"isPlaying\":true}]}}";
+            table.Send("{\"event\":\"table-buy-in-open\",\"data\":{\"seatId\":3,\"isReserved\":true,\"balance\":5000,\"minBuyin\":100,\"maxBuyin\":1000}}");
+            Assert.True(modal.activeSelf);
+            table.Send(seated);
+            Assert.False(modal.activeSelf);
+            table.Send("{\"event\":\"table-top-up-open\",\"data\":{\"topupLoad\":true,\"balance\":900,\"minbuyin\":100,\"maxbuyin\":500}}");
+            table.Send(seated);
+            Assert.True(modal.activeSelf);
         }
 
         [Fact]

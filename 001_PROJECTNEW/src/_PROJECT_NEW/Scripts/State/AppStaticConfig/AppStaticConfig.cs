@@ -29,5 +29,6 @@ namespace _PROJECT_NEW.Scripts.State.AppStaticConfig
         public MultiDayGameTableConfigData MultiDayGameTableConfig;
         public TourneyBreakSummaryConfigData TourneyBreakSummaryConfig;
         public DynamicRakeConfigData DynamicRakeConfig;
+        public CashierConfig CashierConfig;
     }
 }
