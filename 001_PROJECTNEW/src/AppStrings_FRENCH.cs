@@ -968,14 +968,12 @@ public static class AppStrings_FRENCH
         {
             AppStringKey.AppStaticConfig_RitMultipleTimes_TableSpecInfo_UpperThresholdToolTipText,
             "<size=3><color=#FFFFFF00>0</color></size>" +
-            "<br><size=12><color=#E6E6E8>For a pot size greater than {0}BB, player(s) will always be shown Interactive RIT options</color></size>" +
-            "<br><size=2><color=#FFFFFF00>0</color></size> → <size=3><color=#FFFFFF00>0</color></size>" +
             "<br><size=12><color=#E6E6E8>Pour un pot supérieur à {0}BB, les options RIT interactives seront toujours affichées aux joueurs.</color></size>" +
             "<br><size=2><color=#FFFFFF00>0</color></size>"
         },
         {
             AppStringKey.AppStaticConfig_RitMultipleTimes_TableSpecInfo_MinPotToolTipText,
-            "<size=2><color=#FFFFFF00>0</color></size> → <size=3><color=#FFFFFF00>0</color></size>" +
+            "<size=3><color=#FFFFFF00>0</color></size>" +
             "<br><size=12><color=#E6E6E8>Sous un pot de {0}BB, les options RIT interactives ne seront pas affichées aux joueurs.</color></size>" +
             "<br><size=2><color=#FFFFFF00>0</color></size>"
         },
