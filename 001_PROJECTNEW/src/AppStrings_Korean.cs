@@ -871,7 +871,7 @@ public static class AppStrings_KOREAN
    {AppStringKey.OptionPanel_RunItTwice, "런 잇 트와이스"},
    {AppStringKey.OptionPanel_AutoOffload, "자동 하약"},
    {AppStringKey.OptionPanel_AutoRebuy, "자동차 재구매"},
-   {AppStringKey.OptionPanel_SitOutNextHand, "다음 핸드에서 앉으세요"},
+   {AppStringKey.OptionPanel_SitOutNextHand, "다음 핸드 싯아웃"},
    {AppStringKey.OptionPanel_SitOutNextTournament, "싯아웃 토너먼트"},
    {AppStringKey.OptionPanel_SitOutAll, "모두 앉아있으세요"},
    {AppStringKey.OptionPanel_SitOutAllTablesNextHand, "Sit Out All Tables Next Hand"},

@@ -2878,7 +2878,7 @@ public static class AppStrings_SPANISH
 		},
 		{
 			AppStringKey.OptionPanel_SitOutNextHand,
-			"Siéntate en la siguiente mano"
+			"Ausentarse en la Siguiente Mano"
 		},
 		{
 			AppStringKey.OptionPanel_SitOutNextTournament,
