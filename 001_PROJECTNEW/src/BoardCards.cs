@@ -67,13 +67,13 @@ public class BoardCards : GenericMonoSingleton<BoardCards>
 
     // Only when the second board lacks either flop or turn: a turn without a flop means two cards
     // remain, and a river alone means one card remains.
-    if ((dealerCardsBean.dealerCardsRit.FLOP is { Count: > 0 } && dealerCardsBean.dealerCardsRit.TURN is { Count: > 0 }) == false)
+    if ((dealerCardsBean.dealerCardsRit?.FLOP is { Count: > 0 } && dealerCardsBean.dealerCardsRit?.TURN is { Count: > 0 }) == false)
     {
-      if (dealerCardsBean.dealerCardsRit.TURN is { Count: > 0 })
+      if (dealerCardsBean.dealerCardsRit?.TURN is { Count: > 0 })
       {
         noOfCardsRemaining = 2;
       }
-      else if (dealerCardsBean.dealerCardsRit.RIVER is { Count: > 0 })
+      else if (dealerCardsBean.dealerCardsRit?.RIVER is { Count: > 0 })
       {
         noOfCardsRemaining = 1;
       }
@@ -129,7 +129,7 @@ public class BoardCards : GenericMonoSingleton<BoardCards>
   {
     // A river on the rabbit cards means the hidden cards are revealed and the rabbit panel closes;
     // otherwise the rabbit card stays visible for a fixed time.
-    if (rabbitRunCardsBean.rabbitRunCards?.RIVER.Count > 0)
+    if (rabbitRunCardsBean.rabbitRunCards?.RIVER?.Count > 0)
     {
       playersComponent.mainBoardOpenCards.ToggleRabbitCard(false, Data.Instance.enableAnimations);
       playerButtonsController.ToggleRabbitPanel(false);
