@@ -47,19 +47,21 @@ public class BombThePotComponent : MonoBehaviour
         TableDataManager.isBombpotHand = this.bombThePotBean.isBombpotHand;
         TableDataManager.IsBombPotInducesDoubleBoardHand = this.bombThePotBean.bombpotInducesDoubleBoard;
         
+        bool openedInfoPopup = false;
         if (TableDataManager.AppStaticConfig != null && TableDataManager.AppStaticConfig.BombThePotConfig != null)
         {
             // The popup is shown only while the persisted show count is under
             // rulesModalMaxOpenCount; the popup itself increments that count.
             if (UserPrefs.CurrentUserPrefData != null && UserPrefs.CurrentUserPrefData.currentBombThePotInfoPopupShowCount < TableDataManager.AppStaticConfig.BombThePotConfig.rulesModalMaxOpenCount)
             {
+                openedInfoPopup = !isAlreadyShownInfoPopup;
                 ShowInfoPopup();
             }
         }
         
         // The announcement needs a gameHandId. Because ShowView replaces the current view, it
-        // takes the place of an info popup opened just before it.
-        if (this.bombThePotBean.gameHandId != null)
+        // is skipped when an info popup was opened just before it.
+        if (this.bombThePotBean.gameHandId != null && !openedInfoPopup)
         {
             ShowBombThePotAnim();
         }
