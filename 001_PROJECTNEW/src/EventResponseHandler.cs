@@ -554,7 +554,7 @@ public class EventResponseHandler : GenericMonoSingleton<EventResponseHandler>, 
         }
 
         tableOptionsController.ShowStraddleAndRITOptions(initBean.roomProperties?.isStraddle ?? false,
-            (initBean.roomProperties?.isRit != true) && !TableDataManager.IsTourney && !TableDataManager.IsAllInFold());
+            (initBean.roomProperties?.isRit == true) && !TableDataManager.IsTourney && !TableDataManager.IsAllInFold());
 
         if (initBean.straddleResponseData is not null)
         {
