@@ -118,7 +118,7 @@ namespace TournamentComponents
         }
 
         /// <summary>
-        /// Same teardown as StopLottie, but the sound is left to play on.
+        /// Same teardown as StopLottie.
         /// </summary>
         private void OnAnimationFinished(string arg0)
         {
@@ -127,6 +127,7 @@ namespace TournamentComponents
             {
                 Destroy(skottiePlayer.gameObject);
                 skottiePlayer.OnAnimationFinished -= OnAnimationFinished;
+                SoundComponent.Instance.StopAudio();
             }
             
             skipButton.onClick.RemoveAllListeners();

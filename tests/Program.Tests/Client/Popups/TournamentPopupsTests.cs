@@ -232,13 +232,13 @@ public class TournamentPopupsTests
         Assert.False(blackout.gameObject.activeSelf);
         Assert.False(skip.gameObject.activeSelf);
 
-        // The animation's own end tears it down before the seat chips but leaves the sound on.
+        // The animation's own end tears it down before the seat chips and stops its looping sound.
         UnityHost.Step(0.05f);
         itm.ShowLottie(false);
         itm.GetComponentInChildren<SkottiePlayerV2>().FinishAnimation();
         Run(4f);
         Assert.False(itm.IsPlaying);
-        Assert.False(SoundComponent.Instance.IsStopped);
+        Assert.True(SoundComponent.Instance.IsStopped);
         Assert.Equal(2, seats.PlayedSeatIndexes.Count);
     }
 }
