@@ -38,7 +38,7 @@ namespace Utils
         /// Floor2 cuts to two places (1.239 -&gt; 1.23). Round2 uses Math.Round's default to-even
         /// midpoint rule, unlike the away-from-zero rule in AddCommasToNumberInternational.
         /// </summary>
-        private static double Floor2(double v) => Math.Floor(v * 100.0) / 100.0;
+        private static double Floor2(double v) => Math.Floor(v * 100.0 + EPS) / 100.0;
         private static double Round2(double v) => Math.Round(v, 2);
 
         /// <summary>
@@ -427,7 +427,7 @@ namespace Utils
                             ? string.Format("{0}", numericValue)
                             : allowTrailingZeros
                                 ? numericValue.ToString(fmt)
-                                : string.Format("{0}", float.Parse(value.ToString(fmt)));
+                                : string.Format("{0}", float.Parse(numericValue.ToString(fmt)));
                         break;
                     case 3:
                         result = string.Format("{0}", nValue);
