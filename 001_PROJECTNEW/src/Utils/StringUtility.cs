@@ -123,12 +123,12 @@ namespace Utils
         {
             if (!addIndianSymbol)
             {
-                // Custom grouping gives 12345678 as "1,23,45,678". Every placeholder is '#', so a
-                // value of zero produces no digits.
-                return String.Format(indianCultureInfo, "{0:#,##,##,###}", value);
+                // Custom grouping gives 12345678 as "1,23,45,678". The last placeholder is '0', so a
+                // value of zero produces "0".
+                return String.Format(indianCultureInfo, "{0:#,##,##,##0}", value);
             }
 
-            return AddCurrencySymbol(String.Format(indianCultureInfo, "{0:#,##,##,###}", value));
+            return AddCurrencySymbol(String.Format(indianCultureInfo, "{0:#,##,##,##0}", value));
         }
 
         /// <summary>
@@ -217,11 +217,11 @@ namespace Utils
 
             // Matching is by substring and in this order, so the first suffix found wins.
             if (amount.Contains("K"))
-                return (TryParseFloat(amount.Replace("K", ""), 0) * 1000).ToString(CultureInfo.InvariantCulture);
+                return ((decimal)(TryParseFloat(amount.Replace("K", ""), 0) * 1000)).ToString(CultureInfo.InvariantCulture);
             if (amount.Contains("Cr"))
-                return (TryParseFloat(amount.Replace("Cr", ""), 0) * 10000000).ToString(CultureInfo.InvariantCulture);
+                return ((decimal)(TryParseFloat(amount.Replace("Cr", ""), 0) * 10000000)).ToString(CultureInfo.InvariantCulture);
             if (amount.Contains("L"))
-                return (TryParseFloat(amount.Replace("L", ""), 0) * 100000).ToString(CultureInfo.InvariantCulture);
+                return ((decimal)(TryParseFloat(amount.Replace("L", ""), 0) * 100000)).ToString(CultureInfo.InvariantCulture);
 
             return amount;
         }
