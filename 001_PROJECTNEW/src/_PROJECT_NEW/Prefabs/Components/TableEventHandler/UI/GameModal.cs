@@ -118,11 +118,11 @@ namespace _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI
 
             var maxBuyIn = TableDataManager.MaxBuyIn;
             // On an all-in-or-fold table a balance at or above the max buy-in seats the player at
-            // once with the whole balance, skipping the buy-in dialog. For example, with a max
+            // once with the max buy-in, skipping the buy-in dialog. For example, with a max
             // buy-in of 100 and a balance of 100, the seat is taken with 100.
             if (TableDataManager.IsAllInFold() && (reserveSeatBean.balance >= maxBuyIn))
             {
-                TakeSeatHandler.TakeSeat(reserveSeatBean.seatId, Convert.ToDecimal(reserveSeatBean.balance));
+                TakeSeatHandler.TakeSeat(reserveSeatBean.seatId, Convert.ToDecimal(maxBuyIn));
                 LobbyTrackEventManager.SeatSelected();
             }
             else
