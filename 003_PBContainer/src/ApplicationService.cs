@@ -442,8 +442,8 @@ namespace PBContainer
         }
 
         /// <summary>
-        /// Accepts "key=value" arguments; others are dropped. Only the part between the first and
-        /// second '=' is kept, so "k=a=b" yields "a". A repeated key makes Add throw.
+        /// Accepts "key=value" arguments; others are dropped. Everything after the key's '=' is
+        /// kept, so "k=a=b" yields "a=b". A repeated key makes Add throw.
         /// </summary>
         private static Dictionary<string, string> ParseCliArgs(IEnumerable<string> args)
         {
@@ -475,7 +475,7 @@ namespace PBContainer
                     // one.
                     if (arg.StartsWith(key + "="))
                     {
-                        parsed.Add(key, arg.Split('=')[1]);
+                        parsed.Add(key, arg.Substring(key.Length + 1));
                         break;
                     }
                 }

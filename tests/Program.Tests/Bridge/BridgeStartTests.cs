@@ -33,10 +33,10 @@ namespace Program.Tests.Bridge
             ApplicationService.Init(args, _log.Enqueue);
             await lobby.Open();
 
-            Assert.Contains(_log, l => l.StartsWith("Bridge is running on version") && l.EndsWith(" in dev mode"));
+            Assert.Contains(_log, l => l.StartsWith("Bridge is running on version") && l.EndsWith(" in dev=staging mode"));
             Assert.Equal(2500, ConnectionConfig.RoomJoinTimeoutMs);
             Assert.Equal(7, ConnectionConfig.PartnerId);
-            Assert.Equal("42", WSConnectionManager.Instance.UserId);
+            Assert.Equal("42=x", WSConnectionManager.Instance.UserId);
 
             // The first requests come after 5 s; answering them stops the retries.
             var first = await lobby.Read(7000, 2);
