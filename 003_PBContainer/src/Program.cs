@@ -24,7 +24,8 @@ namespace PBContainer
 
             // Keeps the process alive so the async pipe/websocket startup isn't
             // torn down; background threads carry the actual work.
-            Console.ReadLine();
+            if (Console.ReadLine() == null)
+                System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
         }
     }
 }
