@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Concurrent;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using PBBridge;
@@ -57,6 +59,20 @@ namespace Program.Tests.Bridge
 
             Assert.Contains("Bridge initialization failed, a few parameters are missing", _log);
             await Assert.ThrowsAnyAsync<Exception>(() => lobby.Open(300));
+        }
+
+        [Fact]
+        public void KeepsRunningWhenItsInputIsClosed()
+        {
+            var start = new ProcessStartInfo("dotnet") { RedirectStandardInput = true, RedirectStandardOutput = true };
+            start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "PBContainer.dll"));
+            foreach (var arg in Args("bridge-closed-" + Guid.NewGuid().ToString("N"))) start.ArgumentList.Add(arg);
+            using var bridge = Process.Start(start);
+            bridge.StandardInput.Close();
+
+            var exited = bridge.WaitForExit(3000);
+            bridge.Kill();
+            Assert.False(exited);
         }
     }
 }

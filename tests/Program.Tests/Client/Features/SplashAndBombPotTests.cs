@@ -83,10 +83,11 @@ namespace Program.Tests.Client.Features
         {
             config.BombThePotConfig = new BombThePotConfig { rulesModalMaxOpenCount = 1, rulesModalData = new BombThePotConfig.RulesModal { bodyContent = new JArray() } };
             config.SplashThePotConfig = new SplashThePotConfig { RulesModalMaxCount = 1 };
-            var bombPotHand = new BombThePotBean { isBombpotHand = true };
+            var bombPotHand = new BombThePotBean { isBombpotHand = true, gameHandId = "h1" };
 
             var bombPot = BombPot();
             AppLevelEvents.OnBombThePotInit(bombPotHand);
+            UnityHost.Step(0.02f);
             Assert.NotNull(bombPot.GetComponentInChildren<BombThePotInfoPopup>());
             var splash = Splash();
             AppLevelEvents.OnToggleSplashThePotAction(true);

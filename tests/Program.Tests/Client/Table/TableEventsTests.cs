@@ -88,6 +88,7 @@ namespace Program.Tests.Client.Table
             table.Send(TableEnd.Init);
             table.Send("{\"event\":\"table-deal-cards-deal-cards\",\"data\":{\"holeCards\":[{\"rank\":\"A\",\"suit\":\"h\"},{\"rank\":\"K\",\"suit\":\"d\"}]}}");
             table.Send("{\"event\":\"table-open-cards-open\",\"data\":{\"dealerCards\":{\"FLOP\":[{\"rank\":\"2\",\"suit\":\"c\"},{\"rank\":\"7\",\"suit\":\"s\"},{\"rank\":\"9\",\"suit\":\"h\"}]}}}");
+            table.Send("{\"event\":\"table-open-cards-open\",\"data\":{\"dealerCards\":{\"TURN\":[{\"rank\":\"Q\",\"suit\":\"d\"}]},\"dealerCardsRit\":null}}");
             table.Send("{\"event\":\"table-rabbit-cards\",\"data\":{\"username\":\"amy\",\"rabbitRunCards\":{\"RIVER\":[{\"rank\":\"J\",\"suit\":\"c\"}]}}}");
             table.Send("{\"event\":\"table-update-pot-info\",\"data\":{\"totalPotAmount\":80,\"potAmountList\":[80],\"isRoundEnd\":true}}");
             table.Send("{\"event\":\"return-chips\",\"data\":{\"seatId\":2}}");
@@ -95,6 +96,7 @@ namespace Program.Tests.Client.Table
             Assert.Contains("DealCardsComponent.DealCards [[\"Ah\",\"Kd\"],true,2]", StandIn.Calls);
             Assert.Contains("DealCardsComponent.DealCards [null,false,2]", StandIn.Calls);
             Assert.Contains("OpenCardsComponent.ShowCards [[\"2c\",\"7s\",\"9h\"],false,true]", StandIn.Calls);
+            Assert.Contains("OpenCardsComponent.ShowCards [[\"Qd\"],false,true]", StandIn.Calls);
             Assert.Contains("OpenCardsComponent.ShowRabbitCards [[\"Jc\"]]", StandIn.Calls);
             Assert.Contains("BankChipsComponent.UpdateTotalPotAmount [80.0]", StandIn.Calls);
             Assert.Contains("BankChipsComponent.CollectChips [[0,1],false]", StandIn.Calls);
@@ -199,7 +201,8 @@ namespace Program.Tests.Client.Table
         {
             UseEnglish();
             using var table = new TableEnd();
-            table.Send(TableEnd.Init.Replace("\"maxPlayers\":6", "\"maxPlayers\":6,\"isStraddle\":true"));
+            table.Send(TableEnd.Init.Replace("\"maxPlayers\":6", "\"maxPlayers\":6,\"isStraddle\":true,\"isRit\":true"));
+            Assert.Contains("TableOptionsController.ShowStraddleAndRITOptions [true,true]", StandIn.Calls);
 
             var specification = Object.FindObjectOfType<GameResultsPanelComponent>().TableSpecificationComponent;
             var straddle = Get<SpecificationItemPrefab>(specification, "straddle");
@@ -254,6 +257,18 @@ namespace Program.Tests.Client.Table
             table.Send("{\"event\":\"table-top-up-open\",\"data\":{\"topupLoad\":true,\"balance\":900,\"minbuyin\":100,\"maxbuyin\":500}}");
             table.Send(seated);
             Assert.True(modal.activeSelf);
+        }
+
+        [Fact]
+        public void AnAllInOrFoldBuyInTakesTheSeatWithTheMaxBuyInAtOnce()
+        {
+            using var table = new TableEnd();
+            const string takeSeat = "{\"event\":\"table-take-seat\",\"data\":{\"seatId\":3,\"amount\":100.0,\"code\":null}}";
+            table.Send(TableEnd.Init.Replace("\"maxPlayers\":6", "\"maxPlayers\":6,\"listType\":\"Allinfold\",\"maxBuyIn\":100"));
+            table.Send("{\"event\":\"table-buy-in-open\",\"data\":{\"seatId\":3,\"isReserved\":true,\"balance\":5000}}");
+            SpinWait.SpinUntil(() => table.Received.Any(line => line.Contains("table-take-seat")), 1000);
+
+            Assert.Contains(takeSeat, table.Received);
         }
 
         [Fact]
