@@ -8,7 +8,7 @@ using static Program.Tests.Client.Popups.UnityScene;
 
 namespace Program.Tests.Client.Popups;
 
-/// <summary>C5: the interactive run-it-twice options, their timer and table messages.</summary>
+/// <summary>The interactive run-it-twice options, their timer and table messages.</summary>
 [Collection("Unity")]
 public class InteractiveRitTests
 {

@@ -16,7 +16,7 @@ using static Program.Tests.Client.Popups.UnityScene;
 
 namespace Program.Tests.Client.Popups;
 
-/// <summary>C12: Lottie downloads over HTTP (127.0.0.1), the looping player and the controller with its sounds.</summary>
+/// <summary>Lottie downloads over HTTP (127.0.0.1), the looping player and the controller with its sounds.</summary>
 [Collection("Unity")]
 public class LottieTests : IDisposable
 {

@@ -16,7 +16,7 @@ using static Program.Tests.Client.Popups.UnityScene;
 
 namespace Program.Tests.Client.Popups;
 
-/// <summary>C11: the popup manager, hand strength meter, chat bubbles, the top-up animation and AIC HUD stats.</summary>
+/// <summary>The popup manager, hand strength meter, chat bubbles, the top-up animation and AIC HUD stats.</summary>
 [Collection("Unity")]
 public class TableHudPopupsTests
 {

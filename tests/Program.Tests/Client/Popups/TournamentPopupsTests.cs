@@ -17,7 +17,7 @@ using static Program.Tests.Client.Popups.UnityScene;
 
 namespace Program.Tests.Client.Popups;
 
-/// <summary>C4: the generic tournament popup by type, the notification queue and the ITM Lottie.</summary>
+/// <summary>The generic tournament popup by type, the notification queue and the ITM Lottie.</summary>
 [Collection("Unity")]
 public class TournamentPopupsTests
 {

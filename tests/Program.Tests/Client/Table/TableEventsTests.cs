@@ -27,7 +27,7 @@ namespace Program.Tests.Client.Table
         private static int IndexOf(string call) => StandIn.Calls.FindIndex(c => c.StartsWith(call + " "));
 
         [Fact]
-        public void C1_TableInitInitialisesTheTableAndReplaysTheQueueByTimeStamp()
+        public void TableInitInitialisesTheTableAndReplaysTheQueueByTimeStamp()
         {
             using var table = new TableEnd();
             table.Send("{\"event\":\"table-update-pot-info\",\"data\":{\"gameHandId\":\"1001\",\"initTimeStamp\":\"5000\",\"totalPotAmount\":30}}");
@@ -45,7 +45,7 @@ namespace Program.Tests.Client.Table
         }
 
         [Fact]
-        public void C1_AnEventOfANewerHandResetsTheTableFirst()
+        public void AnEventOfANewerHandResetsTheTableFirst()
         {
             using var table = new TableEnd();
             table.Send(TableEnd.Init);
@@ -56,7 +56,7 @@ namespace Program.Tests.Client.Table
         }
 
         [Fact]
-        public void C1_AfterALoaderErrorOnlyThePreInitEventsGetThrough()
+        public void AfterALoaderErrorOnlyThePreInitEventsGetThrough()
         {
             using var table = new TableEnd();
             table.Send(TableEnd.Init);
@@ -70,7 +70,7 @@ namespace Program.Tests.Client.Table
         }
 
         [Fact]
-        public void C1_AnEmptyPayloadIsItsModelAndANullPayloadIsDropped()
+        public void AnEmptyPayloadIsItsModelAndANullPayloadIsDropped()
         {
             using var table = new TableEnd();
             table.Send(TableEnd.Init);
@@ -82,7 +82,7 @@ namespace Program.Tests.Client.Table
         }
 
         [Fact]
-        public void C2_HoleCardsBoardRabbitCardsPotsAndReturnedChipsReachTheirComponents()
+        public void HoleCardsBoardRabbitCardsPotsAndReturnedChipsReachTheirComponents()
         {
             using var table = new TableEnd();
             table.Send(TableEnd.Init);
@@ -118,7 +118,7 @@ namespace Program.Tests.Client.Table
         [InlineData("table-chat-message", "{\"userName\":\"amy\",\"message\":\"nh\",\"seatId\":2}", "ChatPanelComponent.WriteMessageToPanel")]
         [InlineData("show-message", "{\"messageID\":1,\"message\":\"EV\"}", "EVCashoutComponent.ShowToastMessageForEVDecision")]
         [InlineData("table-emoji-show", "{\"seatId\":2,\"smilyId\":5}", "EmojiPanelComponent.ShowEmojiAtPosition")]
-        public void C3_C5_C7_GameModalsMessagesAndEmojisArriveThroughTheirEvents(string eventName, string data, string call)
+        public void GameModalsMessagesAndEmojisArriveThroughTheirEvents(string eventName, string data, string call)
         {
             using var table = new TableEnd();
             table.Send(TableEnd.Init);
@@ -128,7 +128,7 @@ namespace Program.Tests.Client.Table
         }
 
         [Fact]
-        public void C3_ATopUpPlaysTheTopUpChips()
+        public void ATopUpPlaysTheTopUpChips()
         {
             using var table = new TableEnd();
             table.Send(TableEnd.Init);
@@ -139,7 +139,7 @@ namespace Program.Tests.Client.Table
         }
 
         [Fact]
-        public void C4_APlayerRegisteredTournamentMessageShowsItsNotification()
+        public void APlayerRegisteredTournamentMessageShowsItsNotification()
         {
             using var table = new TableEnd();
             table.Send(TableEnd.Init);
@@ -151,7 +151,7 @@ namespace Program.Tests.Client.Table
         }
 
         [Fact]
-        public void C4_AWinnerMessageThenABlindsUpBothShowTheirPopup()
+        public void AWinnerMessageThenABlindsUpBothShowTheirPopup()
         {
             using var table = new TableEnd();
             table.Send(TableEnd.Init);
@@ -164,7 +164,7 @@ namespace Program.Tests.Client.Table
         }
 
         [Fact]
-        public void C5_TheRitOptionsShowAndTheChoiceClickedGoesUpThePipe()
+        public void TheRitOptionsShowAndTheChoiceClickedGoesUpThePipe()
         {
             using var table = new TableEnd();
             const string choice = "{\"event\":\"interactive-rit-options\",\"data\":{\"option\":\"RUN_IT_TWICE\"}}";
@@ -182,7 +182,7 @@ namespace Program.Tests.Client.Table
         }
 
         [Fact]
-        public void C9_ClaimedPracticeChipsKeepTheClaimedTextWhenTheLanguageChanges()
+        public void ClaimedPracticeChipsKeepTheClaimedTextWhenTheLanguageChanges()
         {
             UseEnglish();
             using var table = new TableEnd();
@@ -197,7 +197,7 @@ namespace Program.Tests.Client.Table
         }
 
         [Fact]
-        public void C10_TheSpecificationRowsFollowTheRoomProperties()
+        public void TheSpecificationRowsFollowTheRoomProperties()
         {
             UseEnglish();
             using var table = new TableEnd();
@@ -212,7 +212,7 @@ namespace Program.Tests.Client.Table
         }
 
         [Fact]
-        public void C11_AChatLineShowsInTheSpeakersBubbleAndTheBestHandMarksItsChartRow()
+        public void AChatLineShowsInTheSpeakersBubbleAndTheBestHandMarksItsChartRow()
         {
             using var table = new TableEnd();
             table.Send(TableEnd.Init);
@@ -272,7 +272,7 @@ namespace Program.Tests.Client.Table
         }
 
         [Fact]
-        public void C6_SplashThePotArrivesThroughItsEvent()
+        public void SplashThePotArrivesThroughItsEvent()
         {
             using var table = new TableEnd();
             bool? illusion = null;
@@ -285,7 +285,7 @@ namespace Program.Tests.Client.Table
         }
 
         [Fact]
-        public void C17_AFraudMessageOpensThePopup_TryAgainSendsARecheck_AQuitClosesTheTable()
+        public void AFraudMessageOpensThePopup_TryAgainSendsARecheck_AQuitClosesTheTable()
         {
             using var table = new TableEnd();
             const string recheck = "{\"event\":\"fraud_recheck\",\"data\":{\"type\":\"table\"}}";
