@@ -30,6 +30,6 @@ public class CircularLoaderComp : MonoBehaviour
     {
         // A -360 degree turn every 0.5 s looping forever; FastBeyond360 keeps the full clockwise
         // turn.
-        myRect.DORotate(circularRotVector3, 0.5f, RotateMode.FastBeyond360).SetLoops(-1).SetEase(Ease.Linear);
+        myRect.DORotate(circularRotVector3, easeSpeed, RotateMode.FastBeyond360).SetLoops(-1).SetEase(Ease.Linear);
     }
 }
