@@ -200,12 +200,10 @@ public class EventResponseHandler : GenericMonoSingleton<EventResponseHandler>, 
 
             var reconnectionTimestamp = DateTime.Now;
 
-            // Despite the name, this measures seconds since the table first loaded, not since the
-            // disconnect.
-            var secondsSpentInLobbyForReconnectedTable = (reconnectionTimestamp - GameState._tableInitialLoadedTimeStamp).TotalSeconds;
+            var secondsSinceFirstLoad = (reconnectionTimestamp - GameState._tableInitialLoadedTimeStamp).TotalSeconds;
 
             LobbyTrackEventManager.TableReconnected(new TableReconnectedGAParams(GameState._tableDisconnectedTimeStamp,
-                reconnectionTimestamp, secondsSpentInLobbyForReconnectedTable));
+                reconnectionTimestamp, secondsSinceFirstLoad));
         }
         catch (Exception e)
         {
@@ -1520,11 +1518,8 @@ public class EventResponseHandler : GenericMonoSingleton<EventResponseHandler>, 
             return;
         }
 
-        foreach (var (key, value) in data)
+        foreach (var (userId, aicData) in data)
         {
-            var userId = key;
-            var aicData = value;
-
             // The local player is skipped; only opponents get AIC badges here.
             if (TableDataManager.UserId == userId) continue;
             // Throws if a user id key is not numeric.
@@ -1548,7 +1543,7 @@ public class EventResponseHandler : GenericMonoSingleton<EventResponseHandler>, 
                     false, false);
 
                 /*
-                 *  Reason (VIK-24578): Quick Stats should reflect newly joined opponents, not just the local player
+                 *  Reason: Quick Stats should reflect newly joined opponents, not just the local player
                  *  Action: Push AIC state into HUD for the opponent that was just updated
                  */
                 var hudView = ScriptReferenceManager.Instance.hudStatsComponent;
