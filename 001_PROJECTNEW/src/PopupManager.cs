@@ -179,7 +179,7 @@ public class PopupManager
 
     public static PopupData GetMinVPIPKickedOutPopupData()
     {
-        PopupData popupData = new PopupData
+        return new PopupData
         {
             Title = AppStringKey.AppStaticConfig_MinVPIPConfig_KickedOutPopup_HeaderTitle,
             Description = AppStringKey.AppStaticConfig_MinVPIPConfig_KickedOutPopup_MessageDescriptionText,
@@ -187,8 +187,6 @@ public class PopupManager
             DangerButton = AppStringKey.AppStaticConfig_MinVPIPConfig_KickedOutPopup_LobbyButtonText,
             PopupType = PopupType.MinVpipKickedOut
         };
-
-        return popupData;
     }
 
     /// <summary>
@@ -196,35 +194,31 @@ public class PopupManager
     /// </summary>
     public static PopupData GetMinVPIPKickedUserJoinPopupData(object banRemaining = null)
     {
-        PopupData popupData = new PopupData
+        return new PopupData
         {
             Title = AppStringKey.AppStaticConfig_MinVPIPConfig_JoinPopup_HeaderTitle,
             Description = AppStringKey.AppStaticConfig_MinVPIPConfig_JoinPopup_MessageDescriptionText,
             DangerButton = AppStringKey.AppStaticConfig_MinVPIPConfig_JoinPopup_ButtonText,
             DescriptionParams = new[] { banRemaining }
         };
-
-        return popupData;
     }
 
-    public static PopupData ShowPopUpOnLockedEmojiThrowables(string descriptionParams, AppStringKey buttonTextKey, AppStringKey titleTextKey, AppStringKey descriptionTextKey)
+    public static PopupData GetLockedEmojiThrowablesPopupData(string descriptionParams, AppStringKey buttonTextKey, AppStringKey titleTextKey, AppStringKey descriptionTextKey)
     {
 
         // Invariant culture keeps the title casing the same on every device locale.
         TextInfo textInfo = CultureInfo.InvariantCulture.TextInfo;
         // Only the title gets the title-cased, plural form; the description keeps the raw text,
         // e.g. "rocket" gives "Rockets" in the title and "rocket" in the description.
-        string UpdatedDescriptionParams = textInfo.ToTitleCase(descriptionParams) + "s";
-        PopupData popupData = new PopupData
+        string titleParam = textInfo.ToTitleCase(descriptionParams) + "s";
+        return new PopupData
         {
             Title = titleTextKey,
             Description = descriptionTextKey,
             DangerButton = buttonTextKey,
             DescriptionParams = new[] { descriptionParams },
-            TitleParams = new[] { UpdatedDescriptionParams }
+            TitleParams = new[] { titleParam }
         };
-
-        return popupData;
     }
 
     /// <summary>

@@ -563,7 +563,7 @@ public class ThrowablePopupComponent : MonoBehaviour
                     PopupManager.HidePopUp();
                 })
                 : PopupManager.HidePopUp;
-            PopupManager.ShowPopUp(PopupManager.ShowPopUpOnLockedEmojiThrowables("throwable", lockedButtonLabel, AppStringKey.ThreeBet_ExclusiveThrowables_Title, AppStringKey.ThreeBet_ExclusiveThrowables_DescriptionText), null, null, lockedPopupButtonAction);
+            PopupManager.ShowPopUp(PopupManager.GetLockedEmojiThrowablesPopupData("throwable", lockedButtonLabel, AppStringKey.ThreeBet_ExclusiveThrowables_Title, AppStringKey.ThreeBet_ExclusiveThrowables_DescriptionText), null, null, lockedPopupButtonAction);
             return;
         }
         // Hidden before the player lookup, so the panel also closes when either player is not

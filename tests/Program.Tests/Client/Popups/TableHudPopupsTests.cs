@@ -67,7 +67,7 @@ public class TableHudPopupsTests
         Assert.Equal(AppStringKey.PopupConstant_ClaimedChips, PopupManager.GetRebuyPopupData().SecondaryButton);
         TableDataManager.isPracticeChipsClaimed = false;
 
-        var locked = PopupManager.ShowPopUpOnLockedEmojiThrowables("rocket", AppStringKey.PopupConstant_Ok, AppStringKey.PopupConstant_Alert, AppStringKey.PopupConstant_Alert);
+        var locked = PopupManager.GetLockedEmojiThrowablesPopupData("rocket", AppStringKey.PopupConstant_Ok, AppStringKey.PopupConstant_Alert, AppStringKey.PopupConstant_Alert);
         Assert.Equal(("Rockets", "rocket"), (locked.TitleParams[0], locked.DescriptionParams[0]));
     }
 
