@@ -626,7 +626,7 @@ public class ThrowablePopupComponent : MonoBehaviour
         Vector2 correctPositionToPlace = ComputeCorrectPositionToPlace(elementGlobalPosition, canvas.GetComponent<RectTransform>().sizeDelta, throwablePanelRectTransform.sizeDelta);
         Vector2 shiftPositionBasedOnPlayerPosition = ShiftPanelBasedOnPlayerPosition(elementGlobalPosition, toPlayer);
         Vector2 finalPositionToPlace = new Vector2(correctPositionToPlace.x + shiftPositionBasedOnPlayerPosition.x, correctPositionToPlace.y + shiftPositionBasedOnPlayerPosition.y);
-        var playerPosition = toPlayer.GetComponent<Player_Component.PlayerComponent>().PositionOnTable;
+        var playerPosition = toPlayer.PositionOnTable;
         if (playerPosition == Player_Component.PlayerComponent.TablePosition.Top)
         {
             // Nudges the panel toward the target seat vertically by panelOffsetTowardsTarget.
@@ -644,8 +644,6 @@ public class ThrowablePopupComponent : MonoBehaviour
 
         if (isCategoryView)
         {
-            const float panelSideMargin = 8f;
-
             // Compares against the pre-clamp position, so the direction is decided before the
             // clamp can change it.
             if (elementGlobalPosition.y < finalPositionToPlace.y)
@@ -660,7 +658,7 @@ public class ThrowablePopupComponent : MonoBehaviour
             }
 
             // keep the panel vertically inside the canvas
-            float halfPanelClampY = ((canvas.GetComponent<RectTransform>().sizeDelta.y - throwablePanelRectTransform.sizeDelta.y) / 2f) - panelSideMargin;
+            float halfPanelClampY = ((canvas.GetComponent<RectTransform>().sizeDelta.y - throwablePanelRectTransform.sizeDelta.y) / 2f) - PANEL_EDGE_MARGIN;
             finalPositionToPlace.y = Mathf.Clamp(finalPositionToPlace.y, -halfPanelClampY, halfPanelClampY);
         }
 
