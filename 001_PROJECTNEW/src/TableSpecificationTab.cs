@@ -138,34 +138,34 @@ public class TableSpecificationComponent:MonoBehaviour
     /// </summary>
     private void SetBottomIRITDescription()
     {
-        string iritOnceDescription = string.Empty;
+        string iritOptionsDescription = string.Empty;
         if (TableDataManager.InteractiveRitOptions == null || TableDataManager.InteractiveRitOptions.Contains(InteractiveRITOption.Once))
         {
-            iritOnceDescription = PBLocalisationModule.LanguageModule.GetTranslatedValue(AppStringKey.AppStaticConfig_RitMultipleTimes_TableSpecInfo_InteractiveRITOnceDescription)??"";
+            iritOptionsDescription = PBLocalisationModule.LanguageModule.GetTranslatedValue(AppStringKey.AppStaticConfig_RitMultipleTimes_TableSpecInfo_InteractiveRITOnceDescription)??"";
         }
 
         if (TableDataManager.InteractiveRitOptions == null || TableDataManager.InteractiveRitOptions.Contains(InteractiveRITOption.Twice))
         {
-            if (!string.IsNullOrEmpty(iritOnceDescription))
+            if (!string.IsNullOrEmpty(iritOptionsDescription))
             {
                 // The spacer is a small transparent character between line breaks, giving a
                 // visible gap between paragraphs.
-                iritOnceDescription += "\n<size=10><color=#FFFFFF00>0</color></size>\n";
+                iritOptionsDescription += "\n<size=10><color=#FFFFFF00>0</color></size>\n";
             }
             
             string iritTwiceDescriptionText = PBLocalisationModule.LanguageModule.GetTranslatedValue(AppStringKey.AppStaticConfig_RitMultipleTimes_TableSpecInfo_InteractiveRITTwiceDescription);
-            iritOnceDescription += iritTwiceDescriptionText;
+            iritOptionsDescription += iritTwiceDescriptionText;
         }
 
         if (TableDataManager.InteractiveRitOptions == null || TableDataManager.InteractiveRitOptions.Contains(InteractiveRITOption.TwicePlusOne))
         {
-            if (!string.IsNullOrEmpty(iritOnceDescription))
+            if (!string.IsNullOrEmpty(iritOptionsDescription))
             {
-                iritOnceDescription += "\n<size=10><color=#FFFFFF00>0</color></size>\n";
+                iritOptionsDescription += "\n<size=10><color=#FFFFFF00>0</color></size>\n";
             }
             
             string iritTwicePlusOneDescriptionText = PBLocalisationModule.LanguageModule.GetTranslatedValue(AppStringKey.AppStaticConfig_RitMultipleTimes_TableSpecInfo_InteractiveRITTwicePlusOneDescription);
-            iritOnceDescription += iritTwicePlusOneDescriptionText;
+            iritOptionsDescription += iritTwicePlusOneDescriptionText;
         }
 
         // The end text adds a literal English suffix. "it twice" is used only when the list
@@ -179,26 +179,26 @@ public class TableSpecificationComponent:MonoBehaviour
 
         var iritDescriptionStart = PBLocalisationModule.LanguageModule.GetTranslatedValue(AppStringKey.AppStaticConfig_RitMultipleTimes_TableSpecInfo_InteractiveRITStartDescription);
 
-        var description = iritDescriptionStart + "\n<size=10><color=#FFFFFF00>0</color></size>\n" + iritOnceDescription + "\n<size=10><color=#FFFFFF00>0</color></size>\n" + iritDescriptionEnd;
+        var description = iritDescriptionStart + "\n<size=10><color=#FFFFFF00>0</color></size>\n" + iritOptionsDescription + "\n<size=10><color=#FFFFFF00>0</color></size>\n" + iritDescriptionEnd;
         rit.SetBottomPartDescription(description);
     }
 
     /// <summary>
     /// These helpers pass a value in big blinds through to the item's tooltip slot.
     /// </summary>
-    private void SetupTopPart1ToolTip(SpecificationItemPrefab specificationItem, AppStringKey tooltipText, float minPotValueInBB)
+    private void SetupTopPart1ToolTip(SpecificationItemPrefab specificationItem, AppStringKey tooltipText, float valueInBB)
     {
-        specificationItem.SetTopPart1ToolTipText(tooltipText, minPotValueInBB);
+        specificationItem.SetTopPart1ToolTipText(tooltipText, valueInBB);
     }
 
-    private void SetupTopPart2ToolTip(SpecificationItemPrefab specificationItem, AppStringKey tooltipText, float minPotValueInBB)
+    private void SetupTopPart2ToolTip(SpecificationItemPrefab specificationItem, AppStringKey tooltipText, float valueInBB)
     {
-        specificationItem.SetTopPart2ToolTipText(tooltipText, minPotValueInBB);
+        specificationItem.SetTopPart2ToolTipText(tooltipText, valueInBB);
     }
 
-    private void SetupTopPart3ToolTip(SpecificationItemPrefab specificationItem, AppStringKey tooltipText, float minPotValueInBB)
+    private void SetupTopPart3ToolTip(SpecificationItemPrefab specificationItem, AppStringKey tooltipText, float valueInBB)
     {
-        specificationItem.SetTopPart3ToolTipText(tooltipText, minPotValueInBB);
+        specificationItem.SetTopPart3ToolTipText(tooltipText, valueInBB);
     }
 }
 
