@@ -269,10 +269,10 @@ public class TransactionModalComponent : MonoBehaviour
     }
     
     /// <summary>
-    /// Returns the handler instead of wiring it, and only updates the label; unlike the overload
-    /// above it does not touch listeners or interactable.
+    /// Returns the handler instead of wiring it, and only updates the label; unlike
+    /// RegisterAddCashEvents above it does not touch listeners or interactable.
     /// </summary>
-    Action RegisterAddCashEvents(Button actionButton)
+    Action GetAddCashAction(Button actionButton)
     {
         if (TableDataManager.IsPracticeGame())
         {
@@ -655,9 +655,9 @@ public class TransactionModalComponent : MonoBehaviour
             // and 5% gives 100.
             if (_buyInPercentage != 0 && _isDefaultBuyInAllowed)
             {
-                var tableMaxBuyin = Mathf.Max((float)bean.minBuyin, (float)bean.maxBuyin * (_buyInPercentage / 100.0f));
+                var preferredBuyIn = Mathf.Max((float)bean.minBuyin, (float)bean.maxBuyin * (_buyInPercentage / 100.0f));
                 var tableMinBuyin = (float)bean.minBuyin;
-                value = Mathf.Clamp((float)bean.maxBuyin, tableMinBuyin, tableMaxBuyin);
+                value = Mathf.Clamp((float)bean.maxBuyin, tableMinBuyin, preferredBuyIn);
             }
 
             SetMinMaxBuyInText();
