@@ -65,14 +65,14 @@ public class TopupAnimation : GenericMonoSingleton<TopupAnimation>
         foreach(RectTransform t in chipsTransforms)
         {
             // The loop index is copied so each callback keeps its own value.
-            int temp = chipCount;
+            int chipIndex = chipCount;
             t.DOAnchorPos(targetPositionForChips, 0.5f).SetEase(Ease.InOutSine);
             // The shrink starts at 0.35 s and ends at 0.5 s, the same time the move ends.
             t.DOScale(0, 0.15f).SetEase(Ease.InOutSine).SetDelay(0.35f).OnComplete(() =>
             {
 
                 // Only the last chip's callback resets the chips, once all have arrived.
-                if (temp == chipsTransforms.Count - 1)
+                if (chipIndex == chipsTransforms.Count - 1)
                 {
                     ResetChips();
                 }
