@@ -95,8 +95,7 @@ public static class UserPrefs
     /// </summary>
     public static UserPrefData GetUserPrefData(string userID)
     {
-        var key = userID;
-        var json = LocalSaveHandler.GetString(key, "");
+        var json = LocalSaveHandler.GetString(userID, "");
         if (string.IsNullOrEmpty(json))
             return null;
         userPrefData = Newtonsoft.Json.JsonConvert.DeserializeObject<UserPrefData>(json);

@@ -100,7 +100,7 @@ public class WindowController : MonoBehaviour
 #if UNITY_EDITOR
         return Vector2.zero;
 #else
-        return (Vector2)uniwinc.windowPosition;
+        return uniwinc.windowPosition;
 #endif
     }
     public Vector2 GetWindowSize()
