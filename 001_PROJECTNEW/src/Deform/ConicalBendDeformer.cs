@@ -129,7 +129,7 @@ namespace Deform
 
                 // Arc length over angle in radians. For example, top - bottom = 1 at 90° gives
                 // about 0.637.
-                float diameter = (top - bottom) / theta;
+                float radius = (top - bottom) / theta;
 
                 // Blend factor is 1 at z = 0 and falls to 0 at |z| = Span. When Span == 0 the
                 // factor is held at 1.0, producing a standard (non-tapered) bend.
@@ -160,11 +160,11 @@ namespace Deform
 
                 // Angle in radians already swept at this height. It is measured from the clamped
                 // y, so points outside the band take the boundary angle.
-                float bendUpto = (yFinal - yBottomLocal) / diameter;
+                float bendUpto = (yFinal - yBottomLocal) / radius;
                 float cb = math.cos(math.PI - bendUpto);
                 float sb = math.sin(math.PI - bendUpto);
 
-                v.xy = math.float2(diameter * cb + diameter - (v.x * cb), diameter * sb - (v.x * sb));
+                v.xy = math.float2(radius * cb + radius - (v.x * cb), radius * sb - (v.x * sb));
 
                 // End caps: points beyond a bend limit continue straight along the boundary.
                 if (limitTop && vertexV4.y > top)

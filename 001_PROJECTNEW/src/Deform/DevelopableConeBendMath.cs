@@ -89,12 +89,12 @@ namespace Deform
                 return math.max(dihedral, 1e-12);
             }
             // A target beyond the fold reachable at π saturates there.
-            if (target >= Fold(phiTop, 3.141592653589793))
+            if (target >= Fold(phiTop, System.Math.PI))
             {
-                return 3.141592653589793;
+                return System.Math.PI;
             }
             // Fold is 0 at ψ = phiTop, so the bracket starts below any positive target.
-            double lo = phiTop, hi = 3.141592653589793;
+            double lo = phiTop, hi = System.Math.PI;
             for (int i = 0; i < SolveIterations; i++)
             {
                 double mid = 0.5 * (lo + hi);
@@ -138,11 +138,11 @@ namespace Deform
 
             // Position across the band, clamped to [0, arcExtent]. Points outside continue
             // straight along the end tangent below.
-            float along0 = math.min(arcExtent, math.max(0f, over));
+            float overClamped = math.min(arcExtent, math.max(0f, over));
 
-            float theta = along0 / arcExtent * rawAngle;
-            float cos0 = math.cos(3.14159265f - theta);
-            float sin0 = math.sin(3.14159265f - theta);
+            float theta = overClamped / arcExtent * rawAngle;
+            float cos0 = math.cos(math.PI - theta);
+            float sin0 = math.sin(math.PI - theta);
 
             float paneY = radius * cos0 + radius - point.x * cos0;
             float paneZ = radius * sin0 - point.x * sin0;
