@@ -102,11 +102,11 @@ namespace _PROJECT_NEW.Scripts.UnityUtils
                     }
                     break;
                 case LobbyEvents.ApiEvent.BAD_BEAT_COUNTER:
-                    if (data.TryGetValue("msg", out var updateStateObject))
+                    if (data.TryGetValue("msg", out var badBeatData))
                     {
-                        var updateStateComponent =
-                            JsonConvert.DeserializeObject<Dictionary<string, BadBeatResponse>>($"{updateStateObject}");
-                        EventResponseHandler.Instance.UpdateBadBeatUI(updateStateComponent);
+                        var badBeatCounters =
+                            JsonConvert.DeserializeObject<Dictionary<string, BadBeatResponse>>($"{badBeatData}");
+                        EventResponseHandler.Instance.UpdateBadBeatUI(badBeatCounters);
                     }
                     break;
                 case LobbyEvents.ApiEvent.TABLE_SETTINGS:
@@ -145,9 +145,9 @@ namespace _PROJECT_NEW.Scripts.UnityUtils
                     }                
                     break;
                  case LobbyEvents.ApiEvent.GET_PLAYER_NOTES:
-                    if (data.TryGetValue("usersNoteByUserId", out var streamApi))
+                    if (data.TryGetValue("usersNoteByUserId", out var usersNoteData))
                     {
-                        var userNoteResponse = JsonConvert.DeserializeObject<Dictionary<string, UserNote>>($"{streamApi}");
+                        var userNoteResponse = JsonConvert.DeserializeObject<Dictionary<string, UserNote>>($"{usersNoteData}");
                         // Leaves Handle entirely when the notes map is null.
                         if (userNoteResponse == null)
                             return;
@@ -181,9 +181,9 @@ namespace _PROJECT_NEW.Scripts.UnityUtils
                     data.TryGetValue("userNote", out var userNoteData);
                     data.TryGetValue("userId", out var userIdData);
                     data.TryGetValue("userName", out var userNameData);
-                    var userNoteResponse2 = JsonConvert.DeserializeObject<UserNote>($"{userNoteData}");
+                    var updatedUserNote = JsonConvert.DeserializeObject<UserNote>($"{userNoteData}");
                     if (userIdData != null && userNameData != null)
-                        EventResponseHandler.Instance.UpdatePlayerNotes(userNoteResponse2);
+                        EventResponseHandler.Instance.UpdatePlayerNotes(updatedUserNote);
                     break;
                 case LobbyEvents.ApiEvent.APP_STATIC_CONFIG:
                     // Only JsonException is caught here; any other exception from the conversion
@@ -228,27 +228,27 @@ namespace _PROJECT_NEW.Scripts.UnityUtils
                     // A missing or null msg only breaks, but a null result after deserializing
                     // leaves Handle.
                     if (userSpecificTableData == null) break;
-                    var chipsClaimedUserMessage =
+                    var userTableData =
                         JsonConvert.DeserializeObject<UserSpecificTableData>($"{userSpecificTableData}");
-                    if (chipsClaimedUserMessage == null)
+                    if (userTableData == null)
                         return;
 
-                    if (chipsClaimedUserMessage.isPracticeChipsClaimed != null)
+                    if (userTableData.isPracticeChipsClaimed != null)
                     {
-                        TableDataManager.isPracticeChipsClaimed = chipsClaimedUserMessage.isPracticeChipsClaimed.Value;
+                        TableDataManager.isPracticeChipsClaimed = userTableData.isPracticeChipsClaimed.Value;
                     }
 
-                    if(chipsClaimedUserMessage.responsibleGamingData != null)
+                    if(userTableData.responsibleGamingData != null)
                     {
-                        TableDataManager.ResponsibleGamingData = chipsClaimedUserMessage.responsibleGamingData;
+                        TableDataManager.ResponsibleGamingData = userTableData.responsibleGamingData;
                     }
 
-                    if (chipsClaimedUserMessage.userFireStoreSetting != null)
+                    if (userTableData.userFireStoreSetting != null)
                     {
-                        TableDataManager.UserFireStoreSetting = chipsClaimedUserMessage.userFireStoreSetting;
+                        TableDataManager.UserFireStoreSetting = userTableData.userFireStoreSetting;
                     }
-                    TableDataManager.ShowStackInBB = chipsClaimedUserMessage.showStackInBB;
-                    TableDataManager.IsStateBannedUser = chipsClaimedUserMessage.isStateBannedUser;
+                    TableDataManager.ShowStackInBB = userTableData.showStackInBB;
+                    TableDataManager.IsStateBannedUser = userTableData.isStateBannedUser;
 
                     // The practice, responsible-gaming and Firestore fields are always applied
                     // first. Only the AIC part below depends on the feature flag.
@@ -257,16 +257,16 @@ namespace _PROJECT_NEW.Scripts.UnityUtils
                         UnityLogger.Instance.Log($"AIC is disabled from config returning - {userSpecificTableData}");
                         return;
                     }
-                    TableDataManager.ShowJoinNowAIC = chipsClaimedUserMessage.showJoinNowAIC;
-                    if (chipsClaimedUserMessage.aicMemberData != null)
+                    TableDataManager.ShowJoinNowAIC = userTableData.showJoinNowAIC;
+                    if (userTableData.aicMemberData != null)
                     {
                         TableDataManager.AicMemberData =
-                            chipsClaimedUserMessage.aicMemberData;
+                            userTableData.aicMemberData;
                         // Benefits are stored only alongside member data; benefits sent without
                         // member data are ignored.
-                        if (chipsClaimedUserMessage.aicBenefitsData != null)
+                        if (userTableData.aicBenefitsData != null)
                         {
-                            TableDataManager.AicBenefitsData = chipsClaimedUserMessage.aicBenefitsData;
+                            TableDataManager.AicBenefitsData = userTableData.aicBenefitsData;
                         }
                         // The event fires after both member and benefits data have been stored.
                         TableDataManager.OnAicMemberDataLoaded?.Invoke();

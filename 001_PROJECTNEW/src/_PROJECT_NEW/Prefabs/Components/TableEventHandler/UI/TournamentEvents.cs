@@ -561,8 +561,8 @@ namespace _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI
                             // an explicit false hides the popup and returns. When the JSON does
                             // not parse, the error is logged and the code falls through to the
                             // show path.
-                            var dataObj = JObject.Parse(tournamentMessageBean.data)["isPause"]?.Value<bool>() ?? true;
-                            if (!dataObj)
+                            var isPause = JObject.Parse(tournamentMessageBean.data)["isPause"]?.Value<bool>() ?? true;
+                            if (!isPause)
                             {
                                 TournamentGenericPopup.Instance
                                     .HidePopup(TournamentPopupType.MysteryBountyHandForHandPauseUpdate);
