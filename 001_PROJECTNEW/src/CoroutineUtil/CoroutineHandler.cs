@@ -5,13 +5,13 @@ namespace CoroutineUtil
 {
     /// <summary>
     /// Runs coroutines for code that is not a MonoBehaviour, or that may be disabled while the
-    /// coroutine runs, on one CH host object kept across scenes.
+    /// coroutine runs, on one CoroutineHost object kept across scenes.
     /// </summary>
     public static class CoroutineHandler
     {
-        private static CH host;
+        private static CoroutineHost host;
 
-        private static CH Host
+        private static CoroutineHost Host
         {
             get
             {
@@ -19,7 +19,7 @@ namespace CoroutineUtil
                 {
                     var go = new GameObject("CoroutineHandler");
                     Object.DontDestroyOnLoad(go);
-                    host = go.AddComponent<CH>();
+                    host = go.AddComponent<CoroutineHost>();
                 }
 
                 return host;

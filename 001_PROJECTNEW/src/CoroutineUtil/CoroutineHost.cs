@@ -5,7 +5,7 @@ namespace CoroutineUtil
     /// <summary>
     /// Coroutine host that stops everything it started when destroyed.
     /// </summary>
-    public class CH : MonoBehaviour
+    public class CoroutineHost : MonoBehaviour
     {
         void OnDestroy()
         {
