@@ -143,7 +143,7 @@ namespace Utils
                 if (!IsNumber(value))
                     return value.ToString(CultureInfo.InvariantCulture);
 
-                double numericValue = Convert.ToDouble(value, CultureInfo.InvariantCulture);
+                double numericValue = value;
                 bool isNegative = numericValue < 0;
                 if (isNegative) numericValue = -numericValue;
                 // Flooring after the sign is removed truncates toward zero: -12.7 -> -12.
@@ -241,7 +241,7 @@ namespace Utils
                 if (!IsNumber(value))
                     return value.ToString(CultureInfo.InvariantCulture);
 
-                double numericValue = Convert.ToDouble(value, CultureInfo.InvariantCulture);
+                double numericValue = value;
                 bool isNegative = numericValue < 0;
                 if (isNegative) numericValue = -numericValue;
                 if (forceRound) numericValue = Math.Floor(numericValue);
@@ -324,7 +324,7 @@ namespace Utils
                 if (!IsNumber(value))
                     return value.ToString(CultureInfo.InvariantCulture);
 
-                double numericValue = Convert.ToDouble(value, CultureInfo.InvariantCulture);
+                double numericValue = value;
                 bool isNegative = numericValue < 0;
                 if (isNegative) numericValue = -numericValue;
                 if (forceRound) numericValue = Math.Floor(numericValue);
@@ -408,7 +408,7 @@ namespace Utils
                 if (!IsNumber(value))
                     return value.ToString(CultureInfo.InvariantCulture);
 
-                double numericValue = Convert.ToDouble(value, CultureInfo.InvariantCulture);
+                double numericValue = value;
                 bool isNegative = numericValue < 0;
                 if (isNegative) numericValue = -numericValue;
                 if (forceRound) numericValue = Math.Floor(numericValue);

@@ -340,8 +340,7 @@ namespace Utils
             {
                 // Output is the abbreviated month, an apostrophe and a two-digit year. The quote
                 // is escaped so it is emitted literally.
-                string formattedDate = dateValue.ToString("MMM\\'yy", System.Globalization.CultureInfo.InvariantCulture);
-                return formattedDate;
+                return dateValue.ToString("MMM\\'yy", System.Globalization.CultureInfo.InvariantCulture);
             }
 
             return "Invalid date format!";
@@ -385,7 +384,7 @@ namespace Utils
             {
                 return string.Empty;
             }
-            return VGExtension.Extension.Taxonomy((double)amount.Value, Conversions.CURRENCY.INTERNATIONAL, false, false, ("DEFAULT"), true, false);
+            return VGExtension.Extension.Taxonomy(amount.Value, Conversions.CURRENCY.INTERNATIONAL, false, false, ("DEFAULT"), true, false);
         }
 
         public static string GetFormattedPrizeAmountPSL(double? amount, bool needPtsAtEnd = true)
