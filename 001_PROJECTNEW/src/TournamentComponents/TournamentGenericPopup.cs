@@ -75,7 +75,7 @@ namespace TournamentComponents
         /// Localised overload. It does nothing while this object is inactive in the hierarchy,
         /// because StartCoroutine cannot run on an inactive object.
         /// </summary>
-        public void ShowPopup(TournamentPopupType popupType, AppStringKey message, string secondaryMessage = "", float duration = 3f, bool hasInfoIcon = false, params object[] args)
+        public void ShowPopup(TournamentPopupType popupType, AppStringKey message, string secondaryMessage = "", float duration = TournamentConstants.PopupHideTime, bool hasInfoIcon = false, params object[] args)
         {
             if (!gameObject.activeInHierarchy)
             {
@@ -128,7 +128,7 @@ namespace TournamentComponents
         /// Raw-text overload. It drops the language subscription so a later language change cannot
         /// overwrite this literal message.
         /// </summary>
-        public void ShowPopup(TournamentPopupType popupType, string message, string secondaryMessage = "", float duration = 3f, bool hasInfoIcon = false)
+        public void ShowPopup(TournamentPopupType popupType, string message, string secondaryMessage = "", float duration = TournamentConstants.PopupHideTime, bool hasInfoIcon = false)
         {
             if (!gameObject.activeInHierarchy) return;
             

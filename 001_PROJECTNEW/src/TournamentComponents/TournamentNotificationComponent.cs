@@ -126,7 +126,7 @@ namespace TournamentComponents
             var ms = TableDataManager.AppStaticConfig?.TournamentNudgeConfig?.Duration ?? 0;
             // The config value is in milliseconds: 2500 gives 2.5 s. A value of 0, a negative
             // value, or no config falls back to the passed duration.
-            return ms > 0 ? ms / 1000f : fallback;
+            return ms > 0 ? ms / TournamentConstants.MillisecondsPerSecond : fallback;
         }
 
         // If notification type is missing or unrecognised, we allow it through rather than suppress silently.

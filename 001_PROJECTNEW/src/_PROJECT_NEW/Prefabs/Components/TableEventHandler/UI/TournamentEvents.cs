@@ -152,11 +152,11 @@ namespace _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI
 
                 if (string.IsNullOrEmpty(rebuyLastLevelMessage))
                 {
-                    TournamentGenericPopup.Instance.ShowPopup(TournamentPopupType.BlindsUp, blindsMessage, "", 3f, false);                    
+                    TournamentGenericPopup.Instance.ShowPopup(TournamentPopupType.BlindsUp, blindsMessage, "", TournamentConstants.PopupHideTime, false);                    
                 }
                 else
                 {
-                    TournamentGenericPopup.Instance.ShowPopup(TournamentPopupType.BlindsUp, blindsMessage,  rebuyLastLevelMessage, 3f, false);
+                    TournamentGenericPopup.Instance.ShowPopup(TournamentPopupType.BlindsUp, blindsMessage,  rebuyLastLevelMessage, TournamentConstants.PopupHideTime, false);
                 }
             }
         }
@@ -308,7 +308,7 @@ namespace _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI
                     // prize. Bubble protection is considered only for cash prizes. Anything else
                     // is treated as a bust-out. A bounty alone counts as a prize.
                     bool hasPrize = tournamentMessageBean.prize > 0 || tournamentMessageBean.totalUserBounty > 0;
-                    bool isTicketWinning = tournamentMessageBean.prizeCoinTypeId == 8 || tournamentMessageBean.ticketId > 0;
+                    bool isTicketWinning = tournamentMessageBean.prizeCoinTypeId == TournamentConstants.TicketPrizeId || tournamentMessageBean.ticketId > 0;
                     bool isSattyTicketRefund = tournamentMessageBean.isSattyTicketRefund == true;
                     bool isTopRank = tournamentMessageBean.rank is 1 or 2 or 3;
                     // Nullable flag. Only an explicit true selects bubble protection; null behaves
@@ -398,9 +398,9 @@ namespace _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI
                     tournamentDealComponent.TogglePopUp(false);
                     TournamentPopups.Instance.HideBreakPopup();
                     if(tournamentMessageBean.locId.HasValue && GameEngineLocalizationSupport.TournamentTableMessage.TryGetValue(tournamentMessageBean.locId.Value, out var localisationKey))
-                        TournamentGenericPopup.Instance.ShowPopup(TournamentPopupType.Deal, localisationKey, "", 3f, false);
+                        TournamentGenericPopup.Instance.ShowPopup(TournamentPopupType.Deal, localisationKey, "", TournamentConstants.PopupHideTime, false);
                     else
-                        TournamentGenericPopup.Instance.ShowPopup(TournamentPopupType.Deal, tournamentMessageBean.message, "", 3f, false);
+                        TournamentGenericPopup.Instance.ShowPopup(TournamentPopupType.Deal, tournamentMessageBean.message, "", TournamentConstants.PopupHideTime, false);
                     
                     if (tournamentMessageBean.messageID is TourneyGameMessages.DEAL_FAILED or TourneyGameMessages.DEAL_EXPIRED)
                     {
@@ -505,9 +505,9 @@ namespace _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI
                     return;
                 case TourneyGameMessages.HAND_FOR_HAND_FINAL_TABLE:
                     if (tournamentMessageBean.locId.HasValue && GameEngineLocalizationSupport.TournamentTableMessage.TryGetValue(tournamentMessageBean.locId.Value, out var keyFinalTable))
-                        TournamentGenericPopup.Instance.ShowPopup(TournamentPopupType.HandForHandFinalTable, keyFinalTable, "", 3f, false);
+                        TournamentGenericPopup.Instance.ShowPopup(TournamentPopupType.HandForHandFinalTable, keyFinalTable, "", TournamentConstants.PopupHideTime, false);
                     else
-                        TournamentGenericPopup.Instance.ShowPopup(TournamentPopupType.HandForHandFinalTable, tournamentMessageBean.message, "", 3f, false);
+                        TournamentGenericPopup.Instance.ShowPopup(TournamentPopupType.HandForHandFinalTable, tournamentMessageBean.message, "", TournamentConstants.PopupHideTime, false);
                     return;
                 case TourneyGameMessages.HAND_FINALIZING:
                     if (tournamentMessageBean.locId.HasValue && GameEngineLocalizationSupport.TournamentTableMessage.TryGetValue(tournamentMessageBean.locId.Value, out var keyFinalizingMessage))
@@ -591,9 +591,9 @@ namespace _PROJECT_NEW.Prefabs.Components.TableEventHandler.UI
             if (!string.IsNullOrEmpty(tournamentMessageBean.message))
             {
                 if (tournamentMessageBean.locId.HasValue && GameEngineLocalizationSupport.TournamentTableMessage.TryGetValue(tournamentMessageBean.locId.Value, out var key))
-                    TournamentGenericPopup.Instance.ShowPopup(TournamentPopupType.Default, key, "", 3f, false);
+                    TournamentGenericPopup.Instance.ShowPopup(TournamentPopupType.Default, key, "", TournamentConstants.PopupHideTime, false);
                 else
-                    TournamentGenericPopup.Instance.ShowPopup(TournamentPopupType.Default, tournamentMessageBean.message, "", 3f, false);
+                    TournamentGenericPopup.Instance.ShowPopup(TournamentPopupType.Default, tournamentMessageBean.message, "", TournamentConstants.PopupHideTime, false);
             }  
         }
         private void SetRankForTicket(TournamentMessageBean tournamentMessageBean, bool isTopRank)
